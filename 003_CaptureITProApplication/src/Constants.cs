@@ -1,0 +1,32 @@
+using System.Windows.Forms;
+using System.Management;
+
+namespace CaptureITProApplication
+{
+    public enum CropType
+    {
+        Circular=0,
+        Rectangular
+
+    }
+    public enum CropApply
+    {
+        Disable,
+        DuringCapture,
+        DuringPrint,
+    }
+    public enum LogMode
+    {
+        Standard = 0,
+        Verbose = 1,
+    }
+    public enum MasterListName
+    {
+        MasterAttendedDoctor,
+        MasterDiagnostics,
+        MasterReferredDoctor,
+        MasterProcedures,
+        MasterMedications,
+        MasterVisitComments
+    }
+}
