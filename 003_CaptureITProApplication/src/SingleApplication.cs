@@ -3,6 +3,7 @@ using System . Runtime . InteropServices ;
 using System . Diagnostics ;
 using System . Threading ;
 using System . Windows . Forms ;
+using System . IO ;
 namespace CaptureITProApplication
 {
     public class SingleApplication
@@ -18,11 +19,22 @@ namespace CaptureITProApplication
 
         private static Mutex mutex;
 
+        // the lock file held by the running instance; a byte-range lock holds across processes under Mono too
+        private static FileStream instanceLock;
+
         //-----------------------------------------
         // GetCurrentInstanceWindowHandle() method
         //-----------------------------------------
         private static IntPtr GetCurrentInstanceWindowHandle ( )
         {
+            Process current = Process.GetCurrentProcess ( );
+            foreach ( Process process in Process.GetProcessesByName ( current.ProcessName ) )
+            {
+                if ( process.Id != current.Id && process.MainWindowHandle != IntPtr.Zero )
+                {
+                    return process.MainWindowHandle;
+                }
+            }
             return IntPtr.Zero;
         }
 
@@ -31,6 +43,20 @@ namespace CaptureITProApplication
         //-----------------------------------------
         private static void SwitchToCurrentInstance ( )
         {
+            // the user32 calls exist on Windows only
+            if ( Environment.OSVersion.Platform != PlatformID.Win32NT )
+            {
+                return;
+            }
+            IntPtr hWnd = GetCurrentInstanceWindowHandle ( );
+            if ( hWnd != IntPtr.Zero )
+            {
+                if ( IsIconic ( hWnd ) != 0 )
+                {
+                    ShowWindow ( hWnd, 9 ); // SW_RESTORE
+                }
+                SetForegroundWindow ( hWnd );
+            }
         }
 
         //-----------------------------------------
@@ -38,7 +64,13 @@ namespace CaptureITProApplication
         //-----------------------------------------
         public static bool Run ( System.Windows.Forms.Form frmMain )
         {
-        return true;
+            if ( IsAlreadyRunning ( ) )
+            {
+                SwitchToCurrentInstance ( );
+                return false;
+            }
+            Application.Run ( frmMain );
+            return true;
         }
 
         //-----------------------------------------
@@ -46,7 +78,12 @@ namespace CaptureITProApplication
         //-----------------------------------------
         public static bool Run ( )
         {
-        return true;
+            if ( IsAlreadyRunning ( ) )
+            {
+                SwitchToCurrentInstance ( );
+                return false;
+            }
+            return true;
         }
 
         //-----------------------------------------
@@ -54,7 +91,23 @@ namespace CaptureITProApplication
         //-----------------------------------------
         public static bool IsAlreadyRunning ( )
         {
-            return true;
+            if ( instanceLock != null )
+            {
+                return false;
+            }
+            string lockName = Path.GetFileName ( typeof ( SingleApplication ).Assembly.Location ) + ".lock";
+            FileStream stream = new FileStream ( Path.Combine ( Path.GetTempPath ( ), lockName ), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite );
+            try
+            {
+                stream.Lock ( 0, 1 );
+            }
+            catch ( IOException )
+            {
+                stream.Dispose ( );
+                return true;
+            }
+            instanceLock = stream;
+            return false;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using CaptureITProApplication.Properties;
 
 namespace CaptureITProApplication
 {
@@ -16,6 +17,21 @@ namespace CaptureITProApplication
         [STAThread]
         private static void Main()
         {
+            if (Settings.Default.CallUpgrade)
+            {
+                Settings.Default.Upgrade();
+                Settings.Default.CallUpgrade = false;
+                Settings.Default.Save();
+            }
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            if (!SingleApplication.Run())
+            {
+                MessageBox.Show(Resources.Program_AppRunningAlready, Resources.ApplicationName);
+                return;
+            }
+            SingleApplication.Run(new MainRibbonForm());
         }
     }
 }

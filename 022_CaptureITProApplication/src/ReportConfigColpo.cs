@@ -74,7 +74,7 @@ namespace CaptureITProApplication {
                 this.comboBoxReportSave.Items.Clear();
                 this.comboBoxReportSave.Items.Add("PDF");
                 this.comboBoxReportSave.Items.Add("Word");
-                if ((this.MainForm.GetAvailableLicense() != LicenseUtility.LicenseUtil.LicenseType.Freeware) && (this.MainForm.GetAvailableLicense() != LicenseUtility.LicenseUtil.LicenseType.QuaritiaOEM)) {
+                if ((this.MainForm.GetAvailableLicense() != LicenseUtil.LicenseType.Freeware) && (this.MainForm.GetAvailableLicense() != LicenseUtil.LicenseType.QuaritiaOEM)) {
                     this.comboBoxReportSave.Items.Add("DICOM");
                     this.comboBoxReportSave.Items.Add("PDF+DICOM");
                 }
@@ -104,7 +104,7 @@ namespace CaptureITProApplication {
                 this.LoadReportSaveOptions();
                 string setting = MainForm.ReadSettingFromConfigFile(ConfigSettingName.ReportSaveOption);
                 this.comboBoxReportSave.SelectedIndex = Convert.ToInt16(setting);
-                if ((this.MainForm.GetAvailableLicense() == LicenseUtility.LicenseUtil.LicenseType.Freeware) || (this.MainForm.GetAvailableLicense() == LicenseUtility.LicenseUtil.LicenseType.QuaritiaOEM)) {
+                if ((this.MainForm.GetAvailableLicense() == LicenseUtil.LicenseType.Freeware) || (this.MainForm.GetAvailableLicense() == LicenseUtil.LicenseType.QuaritiaOEM)) {
                     this.labelReportResolution.Visible = false;
                     this.comboBoxReportResolution.Visible = false;
                 }

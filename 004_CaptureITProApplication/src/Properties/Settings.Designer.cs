@@ -1,16 +1,6 @@
 namespace CaptureITProApplication.Properties {
     
     
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "15.9.0.0")]
-    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
-        public static Settings Default {
-            get {
-                return defaultInstance;
-            }
-        }
-
-
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
     }
 }

@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Builds the program and its tests, then runs the tests under Mono in a virtual display.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build tests/CaptureITProApplication.Tests -nologo -v q
+packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+work=$(mktemp -d)
+# the tests keep their settings, lock and data files in a folder of their own
+HOME="$work" TMPDIR="$work" MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x800x24" \
+  mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+  tests/CaptureITProApplication.Tests/bin/Debug/net48/CaptureITProApplication.Tests.dll -parallel none -noshadow "$@"
