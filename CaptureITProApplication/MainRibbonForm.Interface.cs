@@ -16,87 +16,6 @@ namespace CaptureITProApplication
             set { throw new NotImplementedException(); }
         }
 
-        public string PatientID
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string PatientName
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string PatientGender
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public int PatientAge
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string ReferredDoctor
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string ContactInformation
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string PatientSSN
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public int VisitID
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string VisitFolder
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string AttendedDoctor
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public DateTime VisitDate
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string VisitComment
-        {
-            get { throw new NotImplementedException(); }
-            set { throw new NotImplementedException(); }
-        }
-
-        public string VisitArchiveVolume
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string VisitProcedure
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string VisitMedication
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string VisitNumber
-        {
-            get { throw new NotImplementedException(); }
-        }
-
         public short Mpeg2Video
         {
             get { throw new NotImplementedException(); }
@@ -112,25 +31,10 @@ namespace CaptureITProApplication
             get { throw new NotImplementedException(); }
         }
 
-        public string ApplicationDBPath
-        {
-            get { throw new NotImplementedException(); }
-        }
-
         public short DeInterlaceValue
         {
             get { throw new NotImplementedException(); }
             set { throw new NotImplementedException(); }
-        }
-
-        public string DiagnosticInfo
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public string PatientDOB
-        {
-            get { throw new NotImplementedException(); }
         }
 
         public string InstrumentName
@@ -290,11 +194,6 @@ namespace CaptureITProApplication
         }
 
         public void ReadOptionToolsSettingFromConfigFile(ref OptionTools toolsSettings)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool SaveVisitImageData(string imageFileFullName)
         {
             throw new NotImplementedException();
         }
@@ -459,87 +358,12 @@ namespace CaptureITProApplication
             throw new NotImplementedException();
         }
 
-        public void AddtoMessageLog(string message)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool AddPatientToDatabase(string id, string fName, string lName, Int16? age, DateTime? dob, string gender, string address1, string address2, string city, string state, string country, string zip, string contact1, string contact2, string ssn, string refdr, DateTime visitdate, string attnddr, string visitnum, string consultdr, string procedure, ref string visitfldrPath)
-        {
-            throw new NotImplementedException();
-        }
-
         public bool AddMIDSPatientToDatabase(string id, string fName, string lName, Int16? age, DateTime? dob, string gender, string address1, string address2, string city, string state, string country, string zip, string contact1, string contact2, string ssn, string refdr, DateTime visitdate, string attnddr, string visitnum, string consultdr, string procedure, ref string visitfldrPath)
         {
             throw new NotImplementedException();
         }
 
-        public bool AddPatientToDatabaseForXMLMigration(string id, string fName, string lName, Int16? age, DateTime? dob, string gender, string address1, string address2, string city, string state, string country, string zip, string contact1, string contact2, string ssn, string refdr, DateTime visitdate, string attnddr, string visitnum, string consultdr, string procedure, ref string visitfldrPath, ref int visitID)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int AddPatientToDatabase(string id, string fName, string lName, Int16? age, DateTime? dob, string gender, string address1, string address2, string city, string state, string country, string zip, string contact1, string contact2, string ssn, string refdr, DateTime visitdate, string attnddr, string visitnum, string consultdr)
-        {
-            throw new NotImplementedException();
-        }
-
-        public int AddPatientDataVisit(int pTableID, string fName, DateTime visitdate, string attnddr, string visitnum, string consultdr, string procedure, ref string visitfldrPath)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool SaveVisitImageDataForImport2(string imageFileFullName, int visitID)
-        {
-            throw new NotImplementedException();
-        }
-
-        public string GetAttendingDrNameFromCode(string drCode)
-        {
-            throw new NotImplementedException();
-        }
-
-        public string GetAttendingDrCodeFromName(string drName)
-        {
-            throw new NotImplementedException();
-        }
-
-        public string GetReferringDrNameFromCode(string drCode)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool PerformOrderCancelProcedure(string visitnum, string msgid)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool PerformPatientMerge(string oldid, string newid, string fName, Int16? age, DateTime? dob, string gender)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool PerformPatientUpdate(string hospitalID, string fName, string lName, DateTime? dob, Int16? age, string gender, string ssn, string address1, string address2, string city, string state, string country, string zip, string contact1, string contact2, string refdr, DateTime visitdate, string consultdr)
-        {
-            throw new NotImplementedException();
-        }
-
-        public string GetDoctorSignature(string drName)
-        {
-            throw new NotImplementedException();
-        }
-
-        public string GetCultiveSensitivePatientFullName()
-        {
-            throw new NotImplementedException();
-        }
-
         public void PerformConfigFileBackup()
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool CheckIfVisitPresent(string accessionNumber)
         {
             throw new NotImplementedException();
         }
@@ -550,11 +374,6 @@ namespace CaptureITProApplication
         }
 
         public void SendMergeReportFileToHMSUsingHL7Messages(string filePath, string mergeProcedure, bool reportStatus)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DisplayTopLevelImage(string imagePath)
         {
             throw new NotImplementedException();
         }

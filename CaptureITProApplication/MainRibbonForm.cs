@@ -46,21 +46,41 @@ namespace CaptureITProApplication
         };
 
         private MenuStrip mainMenu;
+        private StatusStrip statusStrip;
+        private ToolStripStatusLabel messageLabel;
 
         public MainRibbonForm()
         {
             InitializeComponent();
+            InitializeThumbnailStrip();
+            InitializeVisitList();
+            OpenPatientDatabase();
+            LoadProfile();
+            StartXMLReaderTimer();
+        }
+
+        /// <summary>Shows a message of the program's work in the status bar.</summary>
+        public void AddtoMessageLog(string message)
+        {
+            this.messageLabel.Text = message;
         }
 
         private void InitializeComponent()
         {
             this.mainMenu = new MenuStrip();
             ToolStripMenuItem fileMenu = new ToolStripMenuItem("&File");
+            fileMenu.DropDownItems.Add("&Delete selected files", null, (s, e) => DeleteSelectedFiles());
             fileMenu.DropDownItems.Add("E&xit", null, (s, e) => this.Close());
+            ToolStripMenuItem dataMenu = new ToolStripMenuItem("&Data");
+            InitializeDataMenu(dataMenu);
             ToolStripMenuItem helpMenu = new ToolStripMenuItem("&Help");
             helpMenu.DropDownItems.Add("&Licence", null, (s, e) => MessageBox.Show(this, GetAvailableLicense().ToString(), Resources.ApplicationName));
-            this.mainMenu.Items.AddRange(new ToolStripItem[] { fileMenu, helpMenu });
+            this.mainMenu.Items.AddRange(new ToolStripItem[] { fileMenu, dataMenu, helpMenu });
             this.MainMenuStrip = this.mainMenu;
+            this.statusStrip = new StatusStrip();
+            this.messageLabel = new ToolStripStatusLabel();
+            this.statusStrip.Items.Add(this.messageLabel);
+            this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.mainMenu);
             this.Text = Resources.ApplicationTitle;
             this.ClientSize = new Size(1024, 700);

@@ -22,11 +22,15 @@ namespace CaptureITProApplication
     }
     public enum MasterListName
     {
-        MasterAttendedDoctor,
-        MasterDiagnostics,
-        MasterReferredDoctor,
-        MasterProcedures,
-        MasterMedications,
-        MasterVisitComments
+        Emr,
+        MedHistory,
+        Diagnosis,
+        Referred,
+        Attended,
+        VisitComments,
+        ImageComments,
+        Procedure,
+        Medication,
+        Instrument
     }
 }

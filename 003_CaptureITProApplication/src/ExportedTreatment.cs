@@ -29,78 +29,78 @@ public class ExportedTreatment
 
     [XmlElement(ElementName ="Id" )]
     public string Id
-        { get { return null; } set { } }
+        { get { return mId; } set { mId = value; } }
 
     [XmlElement(ElementName = "Attendee")]
     public string Attendee
-        { get { return null; } set { } }
+        { get { return mAttendee; } set { mAttendee = value; } }
     
     [XmlElement(ElementName ="EndoscopeSerialNumber")]
     public string EndoscopeSerialNumber
-        { get { return null; } set { } }
+        { get { return mScopeEndoSNum; } set { mScopeEndoSNum = value; } }
 
     [XmlElement(ElementName ="AETitle")]
     public string AETitle
-        { get { return null; } set { } }
+        { get { return mAETitle; } set { mAETitle = value; } }
 
     [XmlElement(ElementName ="Tray1")]
     public string Tray1
-        { get { return null; }  set { } }
+        { get { return mTray1Name; } set { mTray1Name = value; } }
 
     [XmlElement(ElementName ="Tray2")]
     public string Tray2
-        { get { return null; } set { } }
+        { get { return mTray2Name; } set { mTray2Name = value; } }
 
     [XmlElement(ElementName ="Tray3")]
     public string Tray3
-        { get { return null; } set { } }
+        { get { return mTray3Name; } set { mTray3Name = value; } }
 
     [XmlElement(ElementName ="Tray4")]
     public string Tray4
-        { get { return null; } set { } }
+        { get { return mTray4Name; } set { mTray4Name = value; } }
 
     [XmlElement(ElementName ="Implants")]
     public string Implants
-        { get { return null; } set { } }
+        { get { return mImplants; } set { mImplants = value; } }
 
     [XmlElement(ElementName ="CreatedByUser")]
     public CreatedByUser CreatedByUser
-        { get { return null; } set { } }
+        { get { return mCreatedByUser; } set { mCreatedByUser = value; } }
 
     [XmlElement(ElementName ="Patient")]
     public Patient Patient
-        { get { return null; } set { } }
+        { get { return mPatient; } set { mPatient = value; } }
 
     [XmlElement(ElementName ="Study")]
     public Study Study
-        { get { return null; } set { } }
+        { get { return mStudy; } set { mStudy = value; } }
 
     [XmlElement(ElementName ="Series")]
     public Series Series
-        { get { return null; } set { } }
+        { get { return mSeries; } set { mSeries = value; } }
 
     [XmlElement(ElementName ="PerformingTeam")]
     public PerformingTeam PerformingTeam
-        { get { return null; } set { } }
+        { get { return mPerfTeam; } set { mPerfTeam = value; } }
 
     [XmlElement(ElementName ="Artifacts")]
     public Artifacts Artifacts  
-        { get { return null; } set { } }
+        { get { return mArtifacts; } set { mArtifacts = value; } }
 
     [XmlElement(ElementName ="AIDAHardware")]
     public AIDAHardware AIDAHardware  
-        { get { return null; } set { } }
+        { get { return mAIDAHardware; } set { mAIDAHardware = value; } }
 
     [XmlElement(ElementName ="Location")]
     public Location Location  
-        { get { return null; } set { } }
+        { get { return mLocation; } set { mLocation = value; } }
 
     [XmlAttribute(AttributeName ="VersionNumber")]
     public double VersionNumber
-        { get { return 0; } set { } }
+        { get { return mVersion; } set { mVersion = value; } }
 
     [XmlText]
     public string Text
-        { get { return null; } set { } }
+        { get { return mElementText; } set { mElementText = value; } }
     }
 }

@@ -87,5 +87,8 @@ namespace CaptureITProApplication
         private TextBox textBoxFees;
         private TextBox textBoxNoOfPolyp;
         private TextBox textBoxBedNo;
+        // the nurse and team names read from the resources, before they are listed
+        private CheckedListBox chckNurse;
+        private CheckedListBox chckTeam;
     }
 }

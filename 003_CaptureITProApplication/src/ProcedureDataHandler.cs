@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
@@ -16,9 +17,9 @@ namespace CaptureITProApplication
         public string HotBx;
         public string Snare;
         public string NoOfPolyp;
-        public string AssistingNurse;
-        public string SupportingTeam;
-        public string Sedation;
+        public List<string> AssistingNurse;
+        public List<string> SupportingTeam;
+        public string SedationType;
         public string TerminalIleum;
         public string DcAdm;
         public string HPE;
@@ -28,6 +29,7 @@ namespace CaptureITProApplication
         public string GPReferral;
 
         public string FilingNurse;
+        public string Admission;
         public string GU;
         public string DU;
         public string Ca;
@@ -55,9 +57,9 @@ namespace CaptureITProApplication
             this.HotBx = "0";
             this.Snare = "0";
             this.NoOfPolyp = "0";
-            this.AssistingNurse = "N";
-            this.SupportingTeam = "N";
-            this.Sedation = "Y";
+            this.AssistingNurse = new List<string>();
+            this.SupportingTeam = new List<string>();
+            this.SedationType = "Y";
             this.TerminalIleum = "Y";
             this.DcAdm = "DC";
             this.HPE = "N";
@@ -67,6 +69,7 @@ namespace CaptureITProApplication
             this.GPReferral = "N";
 
             this.FilingNurse = "";
+            this.Admission = "";
             this.GU = "N";
             this.DU = "N";
             this.Ca = "N";
@@ -110,9 +113,9 @@ namespace CaptureITProApplication
                 childNode.SetAttribute("HotBx", HotBx);
                 childNode.SetAttribute("Snare", Snare);
                 childNode.SetAttribute("NoOfPolyp", NoOfPolyp);
-                childNode.SetAttribute("AssistingNurse", AssistingNurse);
-                childNode.SetAttribute("SupportingTeam", SupportingTeam);
-                childNode.SetAttribute("Sedation", Sedation);
+                childNode.SetAttribute("AssistingNurse", string.Join(";", AssistingNurse));
+                childNode.SetAttribute("SupportingTeam", string.Join(";", SupportingTeam));
+                childNode.SetAttribute("Sedation", SedationType);
                 childNode.SetAttribute("TerminalIleum", TerminalIleum);
                 childNode.SetAttribute("DcAdm", DcAdm);
                 childNode.SetAttribute("HPE", HPE);
@@ -122,6 +125,7 @@ namespace CaptureITProApplication
                 childNode.SetAttribute("BedNumber", BedNumber);
                 childNode.SetAttribute("GP_Referral", GPReferral);
                 childNode.SetAttribute("FilingNurse", FilingNurse);
+                childNode.SetAttribute("Admission", Admission);
                 childNode.SetAttribute("GU", GU);
                 childNode.SetAttribute("DU", DU);
                 childNode.SetAttribute("Ca", Ca);
@@ -182,9 +186,9 @@ namespace CaptureITProApplication
                                 HotBx = reader.GetAttribute("HotBx");
                                 Snare = reader.GetAttribute("Snare");
                                 NoOfPolyp = reader.GetAttribute("NoOfPolyp");
-                                AssistingNurse = reader.GetAttribute("AssistingNurse");
-                                SupportingTeam = reader.GetAttribute("SupportingTeam");
-                                Sedation = reader.GetAttribute("Sedation");
+                                AssistingNurse = ReadList(reader.GetAttribute("AssistingNurse"));
+                                SupportingTeam = ReadList(reader.GetAttribute("SupportingTeam"));
+                                SedationType = reader.GetAttribute("Sedation");
                                 TerminalIleum = reader.GetAttribute("TerminalIleum");
                                 DcAdm = reader.GetAttribute("DcAdm");
                                 HPE = reader.GetAttribute("HPE");
@@ -194,6 +198,7 @@ namespace CaptureITProApplication
                                 GPReferral = reader.GetAttribute("GP_Referral");
                                 BedNumber = reader.GetAttribute("BedNumber");
                                 FilingNurse = reader.GetAttribute("FilingNurse");
+                                Admission = reader.GetAttribute("Admission");
                                 GU = reader.GetAttribute("GU");
                                 DU = reader.GetAttribute("DU");
                                 Ca = reader.GetAttribute("Ca");
@@ -225,6 +230,12 @@ namespace CaptureITProApplication
             }
 
             return true;
+        }
+
+        // the names of a list attribute, written joined by ';'
+        private static List<string> ReadList(string names)
+        {
+            return new List<string>((names ?? "").Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries));
         }
         #endregion
     }

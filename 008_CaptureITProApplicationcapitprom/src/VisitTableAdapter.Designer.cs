@@ -11,13 +11,13 @@ namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public class VisitTableAdapter : global::System.ComponentModel.Component {
         
-        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        private global::System.Data.SqlServerCe.SqlCeDataAdapter _adapter;
 
-        private global::System.Data.SqlClient.SqlConnection _connection;
+        private global::System.Data.SqlServerCe.SqlCeConnection _connection;
 
-        private global::System.Data.SqlClient.SqlTransaction _transaction;
+        private global::System.Data.SqlServerCe.SqlCeTransaction _transaction;
 
-        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        private global::System.Data.SqlServerCe.SqlCeCommand[] _commandCollection;
         
         private bool _clearBeforeFill;
 
@@ -27,7 +27,7 @@ namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+        protected internal global::System.Data.SqlServerCe.SqlCeDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
                     this.InitAdapter();
@@ -37,8 +37,11 @@ namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlConnection Connection {
+        internal global::System.Data.SqlServerCe.SqlCeConnection Connection {
             get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
                 return this._connection;
             }
             set {
@@ -54,14 +57,14 @@ namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
                 }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::System.Data.SqlServerCe.SqlCeCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+        internal global::System.Data.SqlServerCe.SqlCeTransaction Transaction {
             get {
                 return this._transaction;
             }
@@ -86,7 +89,7 @@ namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+        protected global::System.Data.SqlServerCe.SqlCeCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -107,7 +110,7 @@ namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
-            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            this._adapter = new global::System.Data.SqlServerCe.SqlCeDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Visit";
@@ -122,16 +125,280 @@ namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
             tableMapping.ColumnMappings.Add("VisitMedication", "VisitMedication");
             tableMapping.ColumnMappings.Add("VisitNumber", "VisitNumber");
             this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [Visit] WHERE (([VisitID] = @Original_VisitID) AND ([PatientID] = " +
+                "@Original_PatientID) AND ([VisitDate] = @Original_VisitDate) AND ([AttendedDr] " +
+                "= @Original_AttendedDr) AND ([VisitComments] = @Original_VisitComments) AND " +
+                "([VisitFolder] = @Original_VisitFolder) AND ([VisitArchiveVol] = " +
+                "@Original_VisitArchiveVol) AND ([VisitProcedure] = @Original_VisitProcedure) " +
+                "AND ([VisitMedication] = @Original_VisitMedication) AND ([VisitNumber] = " +
+                "@Original_VisitNumber))";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_PatientID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "PatientID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitDate", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_AttendedDr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "AttendedDr", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitComments", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitComments", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitFolder", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitFolder", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitArchiveVol", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitArchiveVol", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitProcedure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitProcedure", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitMedication", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitMedication", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitNumber", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Visit] ([PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber]) VALUES (@PatientID, @VisitDate, @AttendedDr, @VisitComments, " +
+                "@VisitFolder, @VisitArchiveVol, @VisitProcedure, @VisitMedication, " +
+                "@VisitNumber); SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], " +
+                "[VisitComments], [VisitFolder], [VisitArchiveVol], [VisitProcedure], " +
+                "[VisitMedication], [VisitNumber] FROM [Visit] WHERE ([VisitID] = " +
+                "last_insert_rowid())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.UpdatedRowSource = global::System.Data.UpdateRowSource.Both;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@PatientID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "PatientID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitDate", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@AttendedDr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "AttendedDr", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitComments", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitComments", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitFolder", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitFolder", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitArchiveVol", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitArchiveVol", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitProcedure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitProcedure", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitMedication", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitMedication", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitNumber", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [Visit] SET [PatientID] = @PatientID, [VisitDate] = @VisitDate, " +
+                "[AttendedDr] = @AttendedDr, [VisitComments] = @VisitComments, [VisitFolder] = " +
+                "@VisitFolder, [VisitArchiveVol] = @VisitArchiveVol, [VisitProcedure] = " +
+                "@VisitProcedure, [VisitMedication] = @VisitMedication, [VisitNumber] = " +
+                "@VisitNumber WHERE (([VisitID] = @Original_VisitID) AND ([PatientID] = " +
+                "@Original_PatientID) AND ([VisitDate] = @Original_VisitDate) AND ([AttendedDr] " +
+                "= @Original_AttendedDr) AND ([VisitComments] = @Original_VisitComments) AND " +
+                "([VisitFolder] = @Original_VisitFolder) AND ([VisitArchiveVol] = " +
+                "@Original_VisitArchiveVol) AND ([VisitProcedure] = @Original_VisitProcedure) " +
+                "AND ([VisitMedication] = @Original_VisitMedication) AND ([VisitNumber] = " +
+                "@Original_VisitNumber)); SELECT [VisitID], [PatientID], [VisitDate], " +
+                "[AttendedDr], [VisitComments], [VisitFolder], [VisitArchiveVol], " +
+                "[VisitProcedure], [VisitMedication], [VisitNumber] FROM [Visit] WHERE " +
+                "([VisitID] = @VisitID)";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.UpdatedRowSource = global::System.Data.UpdateRowSource.Both;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@PatientID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "PatientID", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitDate", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@AttendedDr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "AttendedDr", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitComments", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitComments", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitFolder", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitFolder", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitArchiveVol", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitArchiveVol", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitProcedure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitProcedure", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitMedication", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitMedication", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitNumber", global::System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_PatientID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "PatientID", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitDate", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_AttendedDr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "AttendedDr", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitComments", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitComments", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitFolder", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitFolder", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitArchiveVol", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitArchiveVol", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitProcedure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitProcedure", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitMedication", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitMedication", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@Original_VisitNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitNumber", global::System.Data.DataRowVersion.Original, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitID", global::System.Data.DataRowVersion.Current, null));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
-            this._connection = new global::System.Data.SqlClient.SqlConnection();
+            this._connection = new global::System.Data.SqlServerCe.SqlCeConnection();
+            this._connection.ConnectionString = global::CaptureITProApplication.Properties.Settings.Default.capitpromasterConnectionString1;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[22];
+            this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[22];
+            this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([PatientID] = @patientid)";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@patientid", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[1] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([VisitID] IN (SELECT MIN([VisitID]) FROM " +
+                "[Visit] WHERE (CAST(strftime('%Y', [VisitDate]) AS INTEGER) = CAST(@p1 AS " +
+                "INTEGER)) GROUP BY [AttendedDr])) ORDER BY [AttendedDr]";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p1", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([VisitID] IN (SELECT MIN([VisitID]) FROM " +
+                "[Visit] WHERE (CAST(strftime('%Y', [VisitDate]) AS INTEGER) = CAST(@p1 AS " +
+                "INTEGER)) GROUP BY [VisitProcedure])) ORDER BY [VisitProcedure]";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p1", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[3] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([VisitID] IN (SELECT MIN([VisitID]) FROM " +
+                "[Visit] GROUP BY [AttendedDr], [VisitProcedure])) ORDER BY [AttendedDr], " +
+                "[VisitProcedure]";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[4] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[4].Connection = this.Connection;
+            this._commandCollection[4].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE (CAST(strftime('%Y', [VisitDate]) AS INTEGER) " +
+                "= CAST(@p1 AS INTEGER)) AND ([AttendedDr] = @p2) ORDER BY [VisitProcedure], " +
+                "[VisitDate]";
+            this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p1", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[4].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[5] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[5].Connection = this.Connection;
+            this._commandCollection[5].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE (CAST(strftime('%Y', [VisitDate]) AS INTEGER) " +
+                "= CAST(@p1 AS INTEGER)) AND ([VisitProcedure] = @p2) ORDER BY [AttendedDr], " +
+                "[VisitDate]";
+            this._commandCollection[5].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p1", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[6] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[6].Connection = this.Connection;
+            this._commandCollection[6].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE (date([VisitDate]) BETWEEN date(@p1) AND " +
+                "date(@p2)) ORDER BY [VisitDate]";
+            this._commandCollection[6].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p1", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[6].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p2", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[7] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[7].Connection = this.Connection;
+            this._commandCollection[7].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE (CAST(strftime('%Y', [VisitDate]) AS INTEGER) " +
+                "= CAST(@p1 AS INTEGER)) AND ([VisitProcedure] = @p2) ORDER BY [VisitDate]";
+            this._commandCollection[7].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[7].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p1", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[7].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p2", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[8] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[8].Connection = this.Connection;
+            this._commandCollection[8].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE (CAST(strftime('%Y', [VisitDate]) AS INTEGER) " +
+                "= CAST(@p1 AS INTEGER)) ORDER BY [VisitDate]";
+            this._commandCollection[8].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[8].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p1", global::System.Data.SqlDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[9] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[9].Connection = this.Connection;
+            this._commandCollection[9].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([PatientID] = @patientid) ORDER BY " +
+                "[VisitDate] DESC";
+            this._commandCollection[9].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[9].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@patientid", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[10] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[10].Connection = this.Connection;
+            this._commandCollection[10].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([VisitNumber] = @visitnum)";
+            this._commandCollection[10].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[10].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@visitnum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[11] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[11].Connection = this.Connection;
+            this._commandCollection[11].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([VisitID] IN (SELECT MIN([VisitID]) FROM " +
+                "[Visit] GROUP BY [AttendedDr])) ORDER BY [AttendedDr]";
+            this._commandCollection[11].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[12] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[12].Connection = this.Connection;
+            this._commandCollection[12].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([VisitID] IN (SELECT MIN([VisitID]) FROM " +
+                "[Visit] GROUP BY [VisitMedication])) ORDER BY [VisitMedication]";
+            this._commandCollection[12].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[13] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[13].Connection = this.Connection;
+            this._commandCollection[13].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([VisitID] IN (SELECT MIN([VisitID]) FROM " +
+                "[Visit] GROUP BY [VisitProcedure])) ORDER BY [VisitProcedure]";
+            this._commandCollection[13].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[14] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[14].Connection = this.Connection;
+            this._commandCollection[14].CommandText = "SELECT [VisitID], [PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber] FROM [Visit] WHERE ([PatientID] = @patientid) AND " +
+                "(([VisitArchiveVol] IS NULL) OR ([VisitArchiveVol] = '')) ORDER BY [VisitDate]";
+            this._commandCollection[14].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[14].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@patientid", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[15] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[15].Connection = this.Connection;
+            this._commandCollection[15].CommandText = "SELECT [PatientID] FROM [Visit] WHERE ([VisitNumber] = @p1) LIMIT 1";
+            this._commandCollection[15].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[15].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@RETURN_VALUE", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.ReturnValue, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[15].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@p1", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[16] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[16].Connection = this.Connection;
+            this._commandCollection[16].CommandText = "DELETE FROM [Visit] WHERE ([PatientID] = @patientid)";
+            this._commandCollection[16].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[16].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@RETURN_VALUE", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.ReturnValue, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[16].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@patientid", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[17] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[17].Connection = this.Connection;
+            this._commandCollection[17].CommandText = "DELETE FROM [Visit] WHERE ([VisitNumber] = @pVisitNum)";
+            this._commandCollection[17].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[17].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@RETURN_VALUE", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.ReturnValue, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[17].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@pVisitNum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[18] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[18].Connection = this.Connection;
+            this._commandCollection[18].CommandText = "SELECT COUNT(*) FROM [ImageDataFile] WHERE ([VisitID] IN (SELECT [VisitID] FROM " +
+                "[Visit] WHERE ([VisitNumber] = @visitnum)))";
+            this._commandCollection[18].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[18].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@RETURN_VALUE", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.ReturnValue, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[18].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@visitnum", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[19].Connection = this.Connection;
+            this._commandCollection[19].CommandText = "INSERT INTO [Visit] ([PatientID], [VisitDate], [AttendedDr], [VisitComments], " +
+                "[VisitFolder], [VisitArchiveVol], [VisitProcedure], [VisitMedication], " +
+                "[VisitNumber]) VALUES (@PatientID, @VisitDate, @AttendedDr, @VisitComments, " +
+                "@VisitFolder, @VisitArchiveVol, @VisitProcedure, @VisitMedication, @VisitNumber)";
+            this._commandCollection[19].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@PatientID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "PatientID", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitDate", global::System.Data.SqlDbType.DateTime, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitDate", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@AttendedDr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "AttendedDr", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitComments", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitComments", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitFolder", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitFolder", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitArchiveVol", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitArchiveVol", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitProcedure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitProcedure", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitMedication", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitMedication", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitNumber", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[20] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[20].Connection = this.Connection;
+            this._commandCollection[20].CommandText = "UPDATE [Visit] SET [AttendedDr] = @pAttdDr, [VisitComments] = @pComments, " +
+                "[VisitProcedure] = @pProcedure, [VisitMedication] = @pMedication, [VisitNumber] " +
+                "= @pNumber WHERE ([VisitID] = @VisitID)";
+            this._commandCollection[20].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[20].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@pAttdDr", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[20].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@pComments", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[20].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@pProcedure", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[20].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@pMedication", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[20].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@pNumber", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[20].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitID", global::System.Data.DataRowVersion.Original, null));
+            this._commandCollection[21] = new global::System.Data.SqlServerCe.SqlCeCommand();
+            this._commandCollection[21].Connection = this.Connection;
+            this._commandCollection[21].CommandText = "UPDATE [Visit] SET [VisitArchiveVol] = @pVolume, [VisitFolder] = @pFolder WHERE " +
+                "([VisitID] = @VisitID)";
+            this._commandCollection[21].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[21].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@pVolume", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[21].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@pFolder", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "", global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[21].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter("@VisitID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, false, 0, 0, "VisitID", global::System.Data.DataRowVersion.Original, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -255,11 +255,6 @@ namespace System.Data.SqlServerCe
         {
             return ToSqlite().ExecuteReader(behavior);
         }
-
-        public new SqliteDataReader ExecuteReader()
-        {
-            return ToSqlite().ExecuteReader();
-        }
     }
 
     public sealed class SqlCeParameter : DbParameter

@@ -1324,7 +1324,7 @@ namespace CaptureITProApplication.Properties {
             }
         }
         
-        [global::System.Configuration.DefaultSettingValueAttribute("E:\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/var/tmp/CaptureITPro/Archive")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string CurrentArchiveDrive {
@@ -1996,7 +1996,7 @@ namespace CaptureITProApplication.Properties {
             }
         }
         
-        [global::System.Configuration.DefaultSettingValueAttribute("C:\\Temp\\ReportStore")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/var/tmp/CaptureITPro/ReportStore")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string RTFReportFolder {
@@ -2453,8 +2453,7 @@ namespace CaptureITProApplication.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=tcp:dbserver.example\\SQLEXPRESS,2010;Initial Catalog=CaptureITProDB;Integrat" +
-            "ed Security=False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=|DataDirectory|\\CaptureITProDB.sdf")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string NetworkConnectionString {
             get {
@@ -2463,7 +2462,7 @@ namespace CaptureITProApplication.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("R:\\Data Drive")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/var/tmp/CaptureITPro/Data Drive")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string NetworkDataPath {
             get {
@@ -3480,8 +3479,7 @@ namespace CaptureITProApplication.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=devhost.example\\SQLEXPRESS;Initial Catalog=CaptureITProDB;Integrated " +
-            "Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=|DataDirectory|\\CaptureITProDB.sdf")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string LocalConnectionString {
             get {
@@ -4101,7 +4099,7 @@ namespace CaptureITProApplication.Properties {
             }
         }
         
-        [global::System.Configuration.DefaultSettingValueAttribute("C:\\Transfer\\MagewellData")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/var/tmp/CaptureITPro/MagewellData")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string MagewellDataPath {
@@ -4113,7 +4111,7 @@ namespace CaptureITProApplication.Properties {
             }
         }
         
-        [global::System.Configuration.DefaultSettingValueAttribute("C:\\Program Files\\Magewell\\Magewell Capture Express\\CaptureExpress.exe")]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string MagewellExePath {
@@ -4267,7 +4265,7 @@ namespace CaptureITProApplication.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("C:\\CaptureITPro")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/var/tmp/CaptureITPro")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string LocalDataPath {
             get {
@@ -4287,7 +4285,7 @@ namespace CaptureITProApplication.Properties {
             }
         }
         
-        [global::System.Configuration.DefaultSettingValueAttribute("C:\\CaptureITPro")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/var/tmp/CaptureITPro")]
         [global::System.Configuration.SettingsDescriptionAttribute("Folder to store that data files.")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4311,7 +4309,7 @@ namespace CaptureITProApplication.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=devhost2.example;Initial Catalog=CaptureITProDB;Integrated Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=|DataDirectory|\\CaptureITProDB.sdf")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string capitpromasterConnectionString1 {
             get {

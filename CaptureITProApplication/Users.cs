@@ -1,0 +1,124 @@
+/*
+ * Users: a user of the program with the report profile kept in the User table. CurrentUser is the
+ * user the program runs as: the program has no login window, so it is the admin row (LoginName
+ * "admin", else the first user) of the database the program has open.
+ */
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Linq;
+using System.Reflection;
+using CaptureITProApplication.Properties;
+
+namespace CaptureITProApplication
+{
+    public class Users
+    {
+        public const string AdminLoginName = "admin";
+
+        public int UserID;
+        public string FriendlyName;
+        public string LoginName;
+        public string LoginPwd;
+
+        // the report profile: each field stands for the User column of its name
+        public string HospitalName;
+        public string HospitalAddress;
+        public string HospitalLogo;
+        public string HospitalContact;
+        public string ReportHeader;
+        public string DeptHeader;
+        public short ImageScaleType;
+        public short ReportImgBorderStyle;
+        public short ReportSelThumbnailSize;
+        public short LeftPanelPixelPos;
+        public short BottomPanelPixelPos;
+        public bool UsePreprintSheet;
+        public bool ThumbnailNumbering;
+        public bool AutoSaveOnPreview;
+        public bool RTFReporting;
+        public string CurrentReportType;
+        public short ReportSaveType;
+        public short ReportSaveResolution;
+        public string CustomVisitSummaryLabel;
+        public int ReportPreviewStartX;
+        public int ReportPreviewStartY;
+        public int ReportPreviewWidth;
+        public int ReportPreviewHeight;
+        public int ReportPreviewLeftPanelPos;
+        public int ReportPreviewRightPanelPos;
+        public string VisitProcedure;
+        public string VisitMedication;
+        public int AutoSuggestMode;
+
+        private static readonly FieldInfo[] ProfileFields = typeof(Users).GetFields(BindingFlags.Public | BindingFlags.Instance)
+            .Where(f => f.Name != "UserID" && f.Name != "FriendlyName" && f.Name != "LoginName" && f.Name != "LoginPwd").ToArray();
+
+        private static Users currentUser;
+        private static string currentDatabase;
+
+        /// <summary>The user the program runs as, read from the open database (again when another database is opened).</summary>
+        public static Users CurrentUser
+        {
+            get
+            {
+                string connectionString = Settings.Default.CaptureITProConnectionString;
+                string database = new SqlCeConnection(connectionString).DataSource;
+                if (currentUser == null || currentDatabase != database)
+                {
+                    currentUser = ReadAdminUser(connectionString);
+                    currentDatabase = database;
+                }
+                return currentUser;
+            }
+        }
+
+        /// <summary>The admin user of that database: LoginName "admin", else the user of the lowest UserID.</summary>
+        public static Users ReadAdminUser(string connectionString)
+        {
+            using (SqlCeConnection connection = new SqlCeConnection(connectionString))
+            {
+                connection.Open();
+                SqlCeCommand command = new SqlCeCommand(
+                    "SELECT * FROM [User] ORDER BY CASE WHEN lower(LoginName) = @admin THEN 0 ELSE 1 END, UserID", connection);
+                command.Parameters.AddWithValue("@admin", AdminLoginName);
+                using (var reader = command.ExecuteReader())
+                {
+                    if (!reader.Read())
+                        throw new InvalidOperationException("The database has no user.");
+                    Users user = new Users();
+                    user.UserID = Convert.ToInt32(reader["UserID"]);
+                    user.FriendlyName = reader["FriendlyName"] as string;
+                    user.LoginName = reader["LoginName"] as string;
+                    user.LoginPwd = reader["LoginPwd"] as string;
+                    foreach (FieldInfo field in ProfileFields)
+                    {
+                        object value = reader[field.Name];
+                        if (!(value is DBNull))
+                            field.SetValue(user, Convert.ChangeType(value, field.FieldType));
+                    }
+                    return user;
+                }
+            }
+        }
+
+        /// <summary>Stores the user's profile in its row of the User table of that database.</summary>
+        public void UpdateRecord(string connectionString)
+        {
+            using (SqlCeConnection connection = new SqlCeConnection(connectionString))
+            {
+                connection.Open();
+                SqlCeCommand command = new SqlCeCommand("UPDATE [User] SET " +
+                    string.Join(", ", ProfileFields.Select(f => "[" + f.Name + "] = @" + f.Name)) + " WHERE UserID = @UserID", connection);
+                foreach (FieldInfo field in ProfileFields)
+                {
+                    command.Parameters.AddWithValue("@" + field.Name, field.GetValue(this) ?? DBNull.Value).DbType =
+                        field.FieldType == typeof(bool) ? DbType.Boolean : field.FieldType == typeof(short) ? DbType.Int16
+                        : field.FieldType == typeof(int) ? DbType.Int32 : DbType.String;
+                }
+                command.Parameters.AddWithValue("@UserID", UserID);
+                command.ExecuteNonQuery();
+            }
+        }
+    }
+}
