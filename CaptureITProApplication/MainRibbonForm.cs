@@ -54,6 +54,8 @@ namespace CaptureITProApplication
             InitializeComponent();
             InitializeThumbnailStrip();
             InitializeVisitList();
+            this.statusStrip.SendToBack();
+            this.mainMenu.SendToBack();
             OpenPatientDatabase();
             LoadProfile();
             StartXMLReaderTimer();

@@ -3,6 +3,17 @@ namespace CaptureITProApplication.Properties {
     
     internal sealed partial class Settings {
         
+        /// <summary>
+        /// Saves every value as it stands: Mono's settings provider writes a value that was not
+        /// set in this run as empty, so each value is set to itself first.
+        /// </summary>
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues) {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.Save();
+        }
+        
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -11,9 +11,12 @@ namespace CaptureITProApplication.Tests
         [Fact]
         public void SavedSettingIsReadBackAfterReload()
         {
+            string dataPath = mainForm.ReadSettingFromConfigFile(ConfigSettingName.StoragePath);
             Assert.True(mainForm.SaveSettingToConfigFile(ConfigSettingName.HospitalName, "St. Test Hospital"));
             Settings.Default.Reload();
             Assert.Equal("St. Test Hospital", mainForm.ReadSettingFromConfigFile(ConfigSettingName.HospitalName));
+            // the values not saved keep theirs
+            Assert.Equal(dataPath, mainForm.ReadSettingFromConfigFile(ConfigSettingName.StoragePath));
         }
 
         [Fact]
