@@ -6,7 +6,8 @@ using VidGrab;
 namespace CaptureITProApplication
 {
     /// <summary>
-    /// Members of IPatientVisitDataInterface with no behaviour in this program.
+    /// Members of IPatientVisitDataInterface with no behaviour yet: those no code calls, and those
+    /// only the parts not yet built call (capture, DICOM, HL7, reports; see README).
     /// </summary>
     public partial class MainRibbonForm
     {
