@@ -130,6 +130,15 @@ namespace CaptureITProApplication
                     // an application-scoped value lives in the program's own config file
                     Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                     ClientSettingsSection section = (ClientSettingsSection)config.GetSection("applicationSettings/" + typeof(Settings).FullName);
+                    if (section == null)
+                    {
+                        if (config.SectionGroups["applicationSettings"] == null)
+                        {
+                            config.SectionGroups.Add("applicationSettings", new ApplicationSettingsGroup());
+                        }
+                        section = new ClientSettingsSection();
+                        config.SectionGroups["applicationSettings"].Sections.Add(typeof(Settings).FullName, section);
+                    }
                     SettingElement element = section.Settings.Get(property.Name);
                     if (element == null)
                     {
