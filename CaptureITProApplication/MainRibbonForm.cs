@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1Ribbon;
 using CaptureITProApplication.Properties;
@@ -97,14 +98,8 @@ namespace CaptureITProApplication
             string name;
             if (!SettingRenames.TryGetValue(settingName, out name))
             {
-                foreach (string member in Enum.GetNames(typeof(ConfigSettingName)))
-                {
-                    if (Settings.Default.Properties[member] != null && Enum.Parse(typeof(ConfigSettingName), member).Equals(settingName))
-                    {
-                        name = member;
-                        break;
-                    }
-                }
+                name = Enum.GetNames(typeof(ConfigSettingName)).FirstOrDefault(member => Settings.Default.Properties[member] != null
+                    && Enum.Parse(typeof(ConfigSettingName), member).Equals(settingName));
             }
             return name == null ? null : Settings.Default.Properties[name];
         }

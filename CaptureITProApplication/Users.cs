@@ -4,10 +4,10 @@
  * "admin", else the first user) of the database the program has open.
  */
 using System;
-using System.Data;
 using System.Data.SqlServerCe;
 using System.Linq;
 using System.Reflection;
+using CaptureITProApplication.capitpromasterDataSet2TableAdapters;
 using CaptureITProApplication.Properties;
 
 namespace CaptureITProApplication
@@ -73,52 +73,45 @@ namespace CaptureITProApplication
             }
         }
 
+        /// <summary>The User table of that database.</summary>
+        private static UserTableAdapter UserTable(string connectionString)
+        {
+            UserTableAdapter adapter = new UserTableAdapter();
+            adapter.Connection = new SqlCeConnection(connectionString);
+            return adapter;
+        }
+
         /// <summary>The admin user of that database: LoginName "admin", else the user of the lowest UserID.</summary>
         public static Users ReadAdminUser(string connectionString)
         {
-            using (SqlCeConnection connection = new SqlCeConnection(connectionString))
+            capitpromasterDataSet2.UserRow row = UserTable(connectionString).GetData()
+                .OrderBy(u => string.Equals(u["LoginName"] as string, AdminLoginName, StringComparison.OrdinalIgnoreCase) ? 0 : 1)
+                .ThenBy(u => u.UserID).FirstOrDefault();
+            if (row == null)
+                throw new InvalidOperationException("The database has no user.");
+            Users user = new Users();
+            user.UserID = row.UserID;
+            user.FriendlyName = row["FriendlyName"] as string;
+            user.LoginName = row["LoginName"] as string;
+            user.LoginPwd = row["LoginPwd"] as string;
+            foreach (FieldInfo field in ProfileFields)
             {
-                connection.Open();
-                SqlCeCommand command = new SqlCeCommand(
-                    "SELECT * FROM [User] ORDER BY CASE WHEN lower(LoginName) = @admin THEN 0 ELSE 1 END, UserID", connection);
-                command.Parameters.AddWithValue("@admin", AdminLoginName);
-                using (var reader = command.ExecuteReader())
-                {
-                    if (!reader.Read())
-                        throw new InvalidOperationException("The database has no user.");
-                    Users user = new Users();
-                    user.UserID = Convert.ToInt32(reader["UserID"]);
-                    user.FriendlyName = reader["FriendlyName"] as string;
-                    user.LoginName = reader["LoginName"] as string;
-                    user.LoginPwd = reader["LoginPwd"] as string;
-                    foreach (FieldInfo field in ProfileFields)
-                    {
-                        object value = reader[field.Name];
-                        if (!(value is DBNull))
-                            field.SetValue(user, Convert.ChangeType(value, field.FieldType));
-                    }
-                    return user;
-                }
+                if (!row.IsNull(field.Name))
+                    field.SetValue(user, Convert.ChangeType(row[field.Name], field.FieldType));
             }
+            return user;
         }
 
         /// <summary>Stores the user's profile in its row of the User table of that database.</summary>
         public void UpdateRecord(string connectionString)
         {
-            using (SqlCeConnection connection = new SqlCeConnection(connectionString))
+            UserTableAdapter adapter = UserTable(connectionString);
+            capitpromasterDataSet2.UserRow row = adapter.GetData().FindByUserID(UserID);
+            foreach (FieldInfo field in ProfileFields)
             {
-                connection.Open();
-                SqlCeCommand command = new SqlCeCommand("UPDATE [User] SET " +
-                    string.Join(", ", ProfileFields.Select(f => "[" + f.Name + "] = @" + f.Name)) + " WHERE UserID = @UserID", connection);
-                foreach (FieldInfo field in ProfileFields)
-                {
-                    command.Parameters.AddWithValue("@" + field.Name, field.GetValue(this) ?? DBNull.Value).DbType =
-                        field.FieldType == typeof(bool) ? DbType.Boolean : field.FieldType == typeof(short) ? DbType.Int16
-                        : field.FieldType == typeof(int) ? DbType.Int32 : DbType.String;
-                }
-                command.Parameters.AddWithValue("@UserID", UserID);
-                command.ExecuteNonQuery();
+                row[field.Name] = field.GetValue(this) ?? DBNull.Value;
             }
+            adapter.Update(row);
         }
     }
 }
