@@ -48,6 +48,8 @@ namespace CaptureITProApplication
                 form.ProcedureDataFromXML = new ProcedureDataHandler();
                 form.ProcedureDataFromXML.ReadProcedureDataInformation(VisitFolder);
                 form.ShowDialog(this);
+                // the form ends its dialog by hiding, after which Mono leaves the owner disabled
+                this.Enabled = true;
                 form.StoreProcedureDataFromControls();
                 form.ProcedureDataFromXML.WriteProcedureDataInformation(VisitFolder);
             }

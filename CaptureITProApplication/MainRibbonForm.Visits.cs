@@ -349,6 +349,22 @@ namespace CaptureITProApplication
                 return false;
             }
             int oldPatientID = oldPatient.PatientID;
+            object[] details = oldPatient.ItemArray;
+            if (FindPatient(newid) == null)
+            {
+                // a new ID keeps the old patient's details that the merge does not give
+                capitpromasterDataSet2.PatientRow copy = patientData.Patient.NewPatientRow();
+                foreach (DataColumn column in patientData.Patient.Columns)
+                {
+                    if (column != patientData.Patient.PatientIDColumn)
+                    {
+                        copy[column] = details[column.Ordinal];
+                    }
+                }
+                copy.HospitalID = newid;
+                patientData.Patient.AddPatientRow(copy);
+                patientTableAdapter.Update(copy);
+            }
             capitpromasterDataSet2.PatientRow newPatient = StorePatient(newid, fName, null, age, dob, gender, null, null, null, null,
                 null, null, null, null, null, null, null, null);
             capitpromasterDataSet2.VisitDataTable visits = visitTableAdapter.GetData(oldPatientID);

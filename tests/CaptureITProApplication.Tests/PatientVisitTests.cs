@@ -104,7 +104,10 @@ namespace CaptureITProApplication.Tests
             Assert.True(mainForm.PerformPatientMerge("H-100", "H-200", "Janet", (short)42, null, "F"));
             Choose("ACC-6");
             Assert.Equal("H-200", mainForm.PatientID);
-            Assert.Equal("Janet", new PatientTableAdapter().GetData().Single().FirstName);
+            capitpromasterDataSet2.PatientRow merged = new PatientTableAdapter().GetData().Single();
+            Assert.Equal("Janet", merged.FirstName);
+            Assert.Equal("Doe", merged.LastName);
+            Assert.Equal("SSN-1", merged.SSN);
             Assert.False(mainForm.PerformPatientMerge("H-999", "H-300", "Nobody", null, null, "M"));
         }
 

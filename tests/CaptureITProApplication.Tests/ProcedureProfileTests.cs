@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -115,6 +117,42 @@ namespace CaptureITProApplication.Tests
                 Assert.False(form.Visible);
                 Assert.False(form.IsDisposed);
             }
+        }
+
+        [Fact]
+        public void AfterProcedureDetailsTheMainWindowTakesClicks()
+        {
+            string visitFolder = null;
+            mainForm.AddPatientToDatabase("H-2", "Bo", "Berg", null, null, "M", null, null, null, null, null, null, null, null, null, null,
+                DateTime.Today, null, "ACC-2", null, null, ref visitFolder);
+            ListView visits = Get<ListView>(mainForm, "visitListView");
+            visits.Items.Cast<ListViewItem>().Single(i => i.SubItems[3].Text == "ACC-1").Selected = true;
+            EventHandler close = null;
+            close = (s, e) =>
+            {
+                ProcedureData dialog = Application.OpenForms.OfType<ProcedureData>().FirstOrDefault(f => f.Visible);
+                if (dialog != null)
+                {
+                    Application.Idle -= close;
+                    dialog.Close();
+                }
+            };
+            Application.Idle += close;
+            mainForm.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>())
+                .Single(i => i.Text == "&Procedure details").PerformClick();
+            Assert.True(mainForm.Enabled);
+
+            // a real click of the X server on the other visit's row
+            ListViewItem other = visits.Items.Cast<ListViewItem>().Single(i => i.SubItems[3].Text == "ACC-2");
+            Rectangle row = other.Bounds;
+            Point point = visits.PointToScreen(new Point(row.X + 20, row.Y + row.Height / 2));
+            Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", point.X, point.Y)).WaitForExit();
+            for (int i = 0; i < 200 && mainForm.PatientID != "H-2"; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.Equal("H-2", mainForm.PatientID);
         }
 
         [Fact]
