@@ -199,11 +199,6 @@ namespace CaptureITProApplication
             throw new NotImplementedException();
         }
 
-        public bool PerformCropActionFunction(string fileName, int zoomFactor, int zoomCoeff)
-        {
-            throw new NotImplementedException();
-        }
-
         public bool CheckPasswordProtection()
         {
             throw new NotImplementedException();
@@ -235,11 +230,6 @@ namespace CaptureITProApplication
         }
 
         public void GetFillDistinctVisitComments(ref AutoCompleteStringCollection collection)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void CallCropSettingsDialog()
         {
             throw new NotImplementedException();
         }
@@ -280,16 +270,6 @@ namespace CaptureITProApplication
         }
 
         public void SaveInformationForReporting(string attdDr, string procedure, string medication, string summary, string refDoc)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool CallCropImagesDuringPrint(ref string[] imagesPath, int selectedImagesCount)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void CallClearTempImages(ref string[] imagesPath, int selectedImagesCount)
         {
             throw new NotImplementedException();
         }

@@ -6,6 +6,6 @@ dotnet build tests/CaptureITProApplication.Tests -nologo -v q
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 work=$(mktemp -d)
 # the tests keep their settings, lock and data files in a folder of their own
-HOME="$work" TMPDIR="$work" MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x800x24" \
+HOME="$work" TMPDIR="$work" MONO_REGISTRY_PATH="$work/registry" MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x800x24" \
   mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
   tests/CaptureITProApplication.Tests/bin/Debug/net48/CaptureITProApplication.Tests.dll -parallel none -noshadow "$@"

@@ -6,7 +6,8 @@ namespace CaptureITProApplication
     public enum CropType
     {
         Circular=0,
-        Rectangular
+        Rectangular,
+        Crop_8_9 = Rectangular
 
     }
     public enum CropApply
@@ -14,6 +15,7 @@ namespace CaptureITProApplication
         Disable,
         DuringCapture,
         DuringPrint,
+        CropWhileCapture = DuringCapture,
     }
     public enum LogMode
     {

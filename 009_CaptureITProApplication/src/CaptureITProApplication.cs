@@ -80,7 +80,8 @@ namespace CaptureITProApplication
         Preview = 0,
         Print,
         Export,
-        Email
+        Email,
+        ReportPreview = Preview
     };
 
     /// <summary>

@@ -12,6 +12,12 @@ namespace CustomActionInstaller
     {
         private IContainer components;
 
+        /// <summary>The program's database folder, into which the report files and templates go.</summary>
+        private static string DatabaseFolder
+        {
+            get { return CaptureITProApplication.Properties.Settings.Default.LocalDataPath; }
+        }
+
         public CustomActionWork()
         {
             InitializeComponent();
@@ -69,13 +75,13 @@ namespace CustomActionInstaller
             try
             {
                 string folderSrcPath = srcPath + "TARGETPATH\\REPORTS\\AUTOFILLCUSTOMDATA";
-                string folderTargetPath = @"C:\ColpoITPro2DB\AutoFillCustomData";
+                string folderTargetPath = DatabaseFolder + @"\AutoFillCustomData";
 
                 if (Directory.Exists(folderSrcPath))
                 {
                     if (Directory.Exists(folderTargetPath))
                     {
-                        string folderTargetPathBak = String.Format("{0}_{1}", "C:\\ColpoITPro2DB\\AutoFillCustomData", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+                        string folderTargetPathBak = String.Format("{0}_{1}", DatabaseFolder + "\\AutoFillCustomData", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
                         Directory.Move(folderTargetPath, folderTargetPathBak);
                     }
 
@@ -93,13 +99,13 @@ namespace CustomActionInstaller
             try
             {
                 string folderSrcPath = srcPath + "TARGETPATH\\REPORTS\\CUSTOMRTFREPORTS";
-                string folderTargetPath = @"C:\ColpoITPro2DB\CustomRTFReports";
+                string folderTargetPath = DatabaseFolder + @"\CustomRTFReports";
 
                 if (Directory.Exists(folderSrcPath))
                 {
                     if (Directory.Exists(folderTargetPath))
                     {
-                        string folderTargetPathBak = String.Format("{0}_{1}", "C:\\ColpoITPro2DB\\CustomRTFReports", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+                        string folderTargetPathBak = String.Format("{0}_{1}", DatabaseFolder + "\\CustomRTFReports", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
                         Directory.Move(folderTargetPath, folderTargetPathBak);
                     }
 
@@ -117,13 +123,13 @@ namespace CustomActionInstaller
             try
             {
                 string folderSrcPath = srcPath + "TARGETPATH\\WORDTEMPLATES";
-                string folderTargetPath = @"C:\ColpoITPro2DB\WordTemplates";
+                string folderTargetPath = DatabaseFolder + @"\WordTemplates";
 
                 if (Directory.Exists(folderSrcPath))
                 {
                     if (Directory.Exists(folderTargetPath))
                     {
-                        string folderTargetPathBak = String.Format("{0}_{1}", "C:\\ColpoITPro2DB\\WordTemplates", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+                        string folderTargetPathBak = String.Format("{0}_{1}", DatabaseFolder + "\\WordTemplates", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
                         Directory.Move(folderTargetPath, folderTargetPathBak);
                     }
 
@@ -199,13 +205,13 @@ namespace CustomActionInstaller
                     }
 
                     targetFileName = String.Format("{0}\\CPCustomReports.xml", folderSrcPath);
-                    sourceFileName = String.Format("{0}\\CustomReports\\CPCustomReports.xml", "C:\\ColpoITPro2DB");
+                    sourceFileName = String.Format("{0}\\CustomReports\\CPCustomReports.xml", DatabaseFolder);
 
                     if (File.Exists(targetFileName))
                     {
                         if (File.Exists(sourceFileName))
                         {
-                            string sourceFileNameBak = String.Format("{0}_{1}.xml", "C:\\ColpoITPro2DB\\CustomReports\\CPCustomReports", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+                            string sourceFileNameBak = String.Format("{0}_{1}.xml", DatabaseFolder + "\\CustomReports\\CPCustomReports", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
                             File.Move(sourceFileName, sourceFileNameBak);
                         }
 
@@ -214,13 +220,13 @@ namespace CustomActionInstaller
 
 
                     targetFileName = String.Format("{0}\\CustomRTFReports\\CPCustomReports.xml", folderSrcPath);
-                    sourceFileName = String.Format("{0}\\CustomRTFReports\\CPCustomReports.xml", "C:\\ColpoITPro2DB");
+                    sourceFileName = String.Format("{0}\\CustomRTFReports\\CPCustomReports.xml", DatabaseFolder);
 
                     if (File.Exists(targetFileName))
                     {
                         if (File.Exists(sourceFileName))
                         {
-                            string sourceFileNameBak = String.Format("{0}_{1}.xml", "C:\\ColpoITPro2DB\\CustomRTFReports\\CPCustomReports", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
+                            string sourceFileNameBak = String.Format("{0}_{1}.xml", DatabaseFolder + "\\CustomRTFReports\\CPCustomReports", DateTime.Now.ToString("ddMMMyyyy_HHmmss", System.Globalization.DateTimeFormatInfo.InvariantInfo));
                             File.Move(sourceFileName, sourceFileNameBak);
                         }
 
@@ -242,8 +248,10 @@ namespace CustomActionInstaller
 
         private void CustomActionWork_Committed(object sender, InstallEventArgs e)
         {
-            string stringSrcPath = Context.Parameters["SOURCEDIR"];
-            string stringTargetPath = Context.Parameters["TARGETDIR"];
+            // Mono's installutil takes no parameters and sets no install context: there the two
+            // folders come from the environment variables of the same names.
+            string stringSrcPath = Context != null ? Context.Parameters["SOURCEDIR"] : Environment.GetEnvironmentVariable("SOURCEDIR");
+            string stringTargetPath = Context != null ? Context.Parameters["TARGETDIR"] : Environment.GetEnvironmentVariable("TARGETDIR");
 
             PerformTargetPathFilesCopy(stringSrcPath, stringTargetPath);
         }

@@ -44,7 +44,7 @@ namespace CaptureITProApplication
                  // Cuts the path at the first '\bin', so a startup path such as
                  // ...\App\bin\Release becomes ...\App\. Without '\bin' the startup path is kept
                  // and a backslash is appended.
-                 string CaptureITPath = Application.StartupPath;
+                 string CaptureITPath = System.Windows.Forms.Application.StartupPath;
                  int i = CaptureITPath.IndexOf(@"\bin");
                  if (i > -1)
                      CaptureITPath = CaptureITPath.Substring(0, i);
@@ -79,8 +79,7 @@ namespace CaptureITProApplication
         }
         /// <summary>
         /// Appends each matching file name, without extension, to the combo box; it does not clear
-        /// the list, so callers clear it first. The pattern goes to Directory.GetFiles, where a
-        /// three-letter pattern such as '*.doc' also matches '.docx' files. A missing folder throws
+        /// the list, so callers clear it first. The pattern goes to Directory.GetFiles. A missing folder throws
         /// inside the try, is shown, and leaves the list as it was.
         /// </summary>
         public void FillDataFromTemplateFolder(string folder, string extn, ComboBox comboBoxReportType)
@@ -117,7 +116,7 @@ namespace CaptureITProApplication
             {
                 comboBoxReportType.Items.Clear();
                 string localPath = string.Format(@"{0}\WordTemplates", MainForm.ApplicationDBPath);
-                FillDataFromTemplateFolder(localPath, "*.doc", comboBoxReportType);
+                FillDataFromTemplateFolder(localPath, "*.doc*", comboBoxReportType);
             }
             catch (Exception ex)
             {
@@ -179,11 +178,11 @@ namespace CaptureITProApplication
                 //2. Create report file name to save with current date and time
                 string perfName = MainForm.GetCultiveSensitivePatientFullName().Replace(',', '_');
                 DateTime now = DateTime.Now;
-                // The invariant format 'yyMMdd_hhmmss' gives six date digits, an underscore and
-                // six time digits on a 12-hour clock; e.g. 3:15:22 PM appears as 031522. The
-                // report always gets a .doc extension, whatever the template's extension.
-                string timeStr = now.ToString("yyMMdd_hhmmss", DateTimeFormatInfo.InvariantInfo);
-                string repFile = string.Format(@"{0}\{1}_{2}_RP{3}.doc", MainForm.VisitFolder, perfName, MainForm.PatientID, timeStr);
+                // The invariant format 'yyMMdd_HHmmss' gives six date digits, an underscore and
+                // six time digits on a 24-hour clock; e.g. 3:15:22 PM appears as 151522. The
+                // report keeps the template's extension.
+                string timeStr = now.ToString("yyMMdd_HHmmss", DateTimeFormatInfo.InvariantInfo);
+                string repFile = string.Format(@"{0}\{1}_{2}_RP{3}{4}", MainForm.VisitFolder, perfName, MainForm.PatientID, timeStr, Path.GetExtension(templateFile));
 
                 //3. Call copy 
                 File.Copy(templateFile, repFile);
@@ -355,10 +354,10 @@ namespace CaptureITProApplication
 
                 // Runs on both paths. After success only the .NET wrappers are released, so Word
                 // keeps running for the user.
-                if (WordDoc != null)
+                if (WordDoc != null && System.Runtime.InteropServices.Marshal.IsComObject(WordDoc))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(WordDoc);
 
-                if (WordApp != null)
+                if (WordApp != null && System.Runtime.InteropServices.Marshal.IsComObject(WordApp))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(WordApp);
 
             }
@@ -723,10 +722,10 @@ namespace CaptureITProApplication
             }
             finally
             {
-                if (WordDoc != null)
+                if (WordDoc != null && System.Runtime.InteropServices.Marshal.IsComObject(WordDoc))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(WordDoc);
 
-                if (WordApp != null)
+                if (WordApp != null && System.Runtime.InteropServices.Marshal.IsComObject(WordApp))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(WordApp);
             }
         }
