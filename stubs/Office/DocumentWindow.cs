@@ -27,6 +27,7 @@ namespace Microsoft.Office
         {
             this.Text = caption;
             this.textBox.Text = text;
+            this.textBox.Select(0, 0);
             this.Show();
             this.Activate();
         }

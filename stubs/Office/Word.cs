@@ -191,11 +191,14 @@ namespace Microsoft.Office.Interop.Word
             foreach (OpenXmlElement block in Body.ChildElements)
             {
                 if (block is Table)
-                    text.AppendLine(string.Join("\t", block.Elements<TableRow>().Select(row => string.Join("\t", row.Elements<TableCell>().Select(ParagraphText)))));
+                {
+                    foreach (TableRow row in block.Elements<TableRow>())
+                        text.AppendLine(string.Join("\t", row.Elements<TableCell>().Select(ParagraphText)));
+                }
                 else if (block is Paragraph)
                     text.AppendLine(ParagraphText(block));
             }
-            return text.ToString().Replace("\t\r\n", "\r\n");
+            return text.ToString();
         }
 
         private static string ParagraphText(OpenXmlElement element)
