@@ -179,16 +179,6 @@ namespace CaptureITProApplication
             throw new NotImplementedException();
         }
 
-        public void SaveHDCaptureSettingToConfigFile(ref HDCaptureSettingData hdSettings)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void ReadHDCaptureSettingFromConfigFile(ref HDCaptureSettingData hdSettings)
-        {
-            throw new NotImplementedException();
-        }
-
         public void SaveOptionToolsSettingToConfigFile(ref OptionTools toolsSettings)
         {
             throw new NotImplementedException();
@@ -344,21 +334,6 @@ namespace CaptureITProApplication
             throw new NotImplementedException();
         }
 
-        public void HandleHDKeyCodeEvents(int keycode)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SaveHDVideoFileOnNoSignal()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void EnableHDRecordButton(bool enable)
-        {
-            throw new NotImplementedException();
-        }
-
         public bool AddMIDSPatientToDatabase(string id, string fName, string lName, Int16? age, DateTime? dob, string gender, string address1, string address2, string city, string state, string country, string zip, string contact1, string contact2, string ssn, string refdr, DateTime visitdate, string attnddr, string visitnum, string consultdr, string procedure, ref string visitfldrPath)
         {
             throw new NotImplementedException();
@@ -375,11 +350,6 @@ namespace CaptureITProApplication
         }
 
         public void SendMergeReportFileToHMSUsingHL7Messages(string filePath, string mergeProcedure, bool reportStatus)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool IsVideoInPreviewOrRecordMode()
         {
             throw new NotImplementedException();
         }

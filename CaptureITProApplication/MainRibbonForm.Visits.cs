@@ -105,6 +105,7 @@ namespace CaptureITProApplication
             {
                 currentVisit = patientData.Visit.FindByVisitID((int)visitListView.SelectedItems[0].Tag);
                 RefreshThumbnails();
+                StartCaptureChannel();
             }
         }
 

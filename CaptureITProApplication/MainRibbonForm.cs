@@ -55,6 +55,7 @@ namespace CaptureITProApplication
             InitializeComponent();
             InitializeThumbnailStrip();
             InitializeVisitList();
+            InitializeCapture();
             this.statusStrip.SendToBack();
             this.mainMenu.SendToBack();
             OpenPatientDatabase();

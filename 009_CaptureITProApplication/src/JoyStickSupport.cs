@@ -1,10 +1,16 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
 
 
 namespace CaptureITProApplication
 {
     /// <summary>
     /// This class contains functions that are used to interact with joystick.
+    /// Joysticks are the Linux joystick devices /dev/input/js*: a thread reads the device's 8-byte
+    /// events (time, value, type, number), and those of type 1 (button; 0x80 marks the first state)
+    /// set the button states that Poll hands on.
     /// </summary>
     public class JoyStickSupport
     {
@@ -27,6 +33,12 @@ namespace CaptureITProApplication
         /// The system joysticks.
         /// </summary>
         string[] systemJoysticks;
+
+        /// <summary>
+        /// The acquired joystick device, and the button states its thread reads.
+        /// </summary>
+        FileStream device;
+        bool[] deviceButtons = new bool[0];
 
         /// <summary>
         /// Initializes a new instance of the <see cref="JoyStickSupport"/> class.
@@ -56,7 +68,10 @@ namespace CaptureITProApplication
         /// </summary>
         private void Poll()
         {
-
+            lock (this)
+            {
+                this.buttons = (bool[])this.deviceButtons.Clone();
+            }
         }
 
         /// <summary>
@@ -65,7 +80,8 @@ namespace CaptureITProApplication
         /// <returns>array of joystick devices.</returns>
         public string[] FindJoysticks()
         {
-            return new string[] { };
+            this.systemJoysticks = Directory.Exists("/dev/input") ? Directory.GetFiles("/dev/input", "js*").OrderBy(name => name).ToArray() : new string[] { };
+            return this.systemJoysticks;
         }
 
         /// <summary>
@@ -75,7 +91,53 @@ namespace CaptureITProApplication
         /// <returns>true, if joystick is exit.</returns>
         public bool AcquireJoystick(string name)
         {
+            this.ReleaseJoystick();
+            try
+            {
+                this.device = new FileStream(name, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 8);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            FileStream stream = this.device;
+            new Thread(() => this.ReadEvents(stream)) { IsBackground = true, Name = "joystick " + name }.Start();
+            this.JoyStickPlugged = true;
             return true;
+        }
+
+        /// <summary>
+        /// Reads the device's events until it is closed or unplugged.
+        /// </summary>
+        private void ReadEvents(FileStream stream)
+        {
+            byte[] e = new byte[8];
+            try
+            {
+                while (stream.Read(e, 0, 8) == 8)
+                {
+                    int number = e[7];
+                    if ((e[6] & 0x7f) == 1)
+                    {
+                        lock (this)
+                        {
+                            if (number >= this.deviceButtons.Length)
+                            {
+                                Array.Resize(ref this.deviceButtons, number + 1);
+                            }
+                            this.deviceButtons[number] = BitConverter.ToInt16(e, 4) != 0;
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // closed by ReleaseJoystick, or unplugged
+            }
+            if (stream == this.device)
+            {
+                this.JoyStickPlugged = false;
+            }
         }
 
         /// <summary>
@@ -83,7 +145,12 @@ namespace CaptureITProApplication
         /// </summary>
         public void ReleaseJoystick()
         {
-
+            if (this.device != null)
+            {
+                this.device.Dispose();
+                this.device = null;
+            }
+            this.JoyStickPlugged = false;
         }
 
         /// <summary>
@@ -91,7 +158,7 @@ namespace CaptureITProApplication
         /// </summary>
         public void UpdateStatus()
         {
-
+            this.Poll();
         }
     }
 }

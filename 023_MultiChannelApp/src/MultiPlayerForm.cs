@@ -168,7 +168,7 @@ namespace MultiChannelApp
                                  ref cFileExtractedName,
                                  0);
 
-            if (resOfFunction != EXPORTS.ResultOfFunction.NoError)
+            if (resOfFunction != EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
             {
                 AddToStatusMessage(string.Format("CH{0} -> QCAP_OPEN_FILE_EX failed for '{1}': {2}", nCH + 1, cSourceName, resOfFunction));
                 return false;
@@ -489,7 +489,7 @@ namespace MultiChannelApp
                     string pszSnapshotPath = string.Format("{0}\\ImageCH1_{1}.BMP", m_strCurrentDir,
                                                             DateTime.Now.ToString("yyMMdd_HHmmss_fff", System.Globalization.DateTimeFormatInfo.InvariantInfo));
 
-                    if (EXPORTS.QCAP_SNAPSHOT_FILE_BMP(m_pFile[0], ref pszSnapshotPath, 0, 0xffffffff) == EXPORTS.ResultOfFunction.NoError)
+                    if (EXPORTS.QCAP_SNAPSHOT_FILE_BMP(m_pFile[0], ref pszSnapshotPath, 0, 0xffffffff) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
                     {
                         AddToStatusMessage("Channel 01 BMP image snapshot: " + pszSnapshotPath);
                         MainForm.SaveVisitImageData(pszSnapshotPath);
@@ -504,7 +504,7 @@ namespace MultiChannelApp
                     string pszSnapshotPath = string.Format("{0}\\ImageCH2_{1}.BMP", m_strCurrentDir,
                                                             DateTime.Now.ToString("yyMMdd_HHmmss_fff", System.Globalization.DateTimeFormatInfo.InvariantInfo));
 
-                    if (EXPORTS.QCAP_SNAPSHOT_FILE_BMP(m_pFile[1], ref pszSnapshotPath, 0, 0xffffffff) == EXPORTS.ResultOfFunction.NoError)
+                    if (EXPORTS.QCAP_SNAPSHOT_FILE_BMP(m_pFile[1], ref pszSnapshotPath, 0, 0xffffffff) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
                     {
                         AddToStatusMessage("Channel 02 BMP image snapshot: " + pszSnapshotPath);
                         MainForm.SaveVisitImageData(pszSnapshotPath);
@@ -519,7 +519,7 @@ namespace MultiChannelApp
                     string pszSnapshotPath = string.Format("{0}\\ImageCH3_{1}.BMP", m_strCurrentDir,
                                                             DateTime.Now.ToString("yyMMdd_HHmmss_fff", System.Globalization.DateTimeFormatInfo.InvariantInfo));
 
-                    if (EXPORTS.QCAP_SNAPSHOT_FILE_BMP(m_pFile[2], ref pszSnapshotPath, 0, 0xffffffff) == EXPORTS.ResultOfFunction.NoError)
+                    if (EXPORTS.QCAP_SNAPSHOT_FILE_BMP(m_pFile[2], ref pszSnapshotPath, 0, 0xffffffff) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
                     {
                         AddToStatusMessage("Channel 03 BMP image snapshot: " + pszSnapshotPath);
                         MainForm.SaveVisitImageData(pszSnapshotPath);
@@ -534,7 +534,7 @@ namespace MultiChannelApp
                     string pszSnapshotPath = string.Format("{0}\\ImageCH4_{1}.BMP", m_strCurrentDir,
                                                             DateTime.Now.ToString("yyMMdd_HHmmss_fff", System.Globalization.DateTimeFormatInfo.InvariantInfo));
 
-                    if (EXPORTS.QCAP_SNAPSHOT_FILE_BMP(m_pFile[3], ref pszSnapshotPath, 0, 0xffffffff) == EXPORTS.ResultOfFunction.NoError)
+                    if (EXPORTS.QCAP_SNAPSHOT_FILE_BMP(m_pFile[3], ref pszSnapshotPath, 0, 0xffffffff) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
                     {
                         AddToStatusMessage("Channel 04 BMP image snapshot: " + pszSnapshotPath);
                         MainForm.SaveVisitImageData(pszSnapshotPath);
@@ -560,7 +560,7 @@ namespace MultiChannelApp
                     string pszSnapshotPath = string.Format("{0}\\ImageCH1_{1}.JPG", m_strCurrentDir,
                                                          DateTime.Now.ToString("yyMMdd_HHmmss_fff", System.Globalization.DateTimeFormatInfo.InvariantInfo));
 
-                    if (EXPORTS.QCAP_SNAPSHOT_FILE_JPG(m_pFile[0], ref pszSnapshotPath, 100, 0, 0xffffffff) == EXPORTS.ResultOfFunction.NoError)
+                    if (EXPORTS.QCAP_SNAPSHOT_FILE_JPG(m_pFile[0], ref pszSnapshotPath, 100, 0, 0xffffffff) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
                     {
                         AddToStatusMessage("Channel 01 JPG snapshot: " + pszSnapshotPath);
                         MainForm.SaveVisitImageData(pszSnapshotPath);
@@ -575,7 +575,7 @@ namespace MultiChannelApp
                     string pszSnapshotPath = string.Format("{0}\\ImageCH2_{1}.JPG", m_strCurrentDir,
                                                          DateTime.Now.ToString("yyMMdd_HHmmss_fff", System.Globalization.DateTimeFormatInfo.InvariantInfo));
 
-                    if (EXPORTS.QCAP_SNAPSHOT_FILE_JPG(m_pFile[1], ref pszSnapshotPath, 100, 0, 0xffffffff) == EXPORTS.ResultOfFunction.NoError)
+                    if (EXPORTS.QCAP_SNAPSHOT_FILE_JPG(m_pFile[1], ref pszSnapshotPath, 100, 0, 0xffffffff) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
                     {
                         AddToStatusMessage("Channel 02 JPG snapshot: " + pszSnapshotPath);
                         MainForm.SaveVisitImageData(pszSnapshotPath);
@@ -590,7 +590,7 @@ namespace MultiChannelApp
                     string pszSnapshotPath = string.Format("{0}\\ImageCH3_{1}.JPG", m_strCurrentDir,
                                                        DateTime.Now.ToString("yyMMdd_HHmmss_fff", System.Globalization.DateTimeFormatInfo.InvariantInfo));
 
-                    if (EXPORTS.QCAP_SNAPSHOT_FILE_JPG(m_pFile[2], ref pszSnapshotPath, 100, 0, 0xffffffff) == EXPORTS.ResultOfFunction.NoError)
+                    if (EXPORTS.QCAP_SNAPSHOT_FILE_JPG(m_pFile[2], ref pszSnapshotPath, 100, 0, 0xffffffff) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
                     {
                         AddToStatusMessage("Channel 03 JPG snapshot: " + pszSnapshotPath);
                         MainForm.SaveVisitImageData(pszSnapshotPath);
@@ -605,7 +605,7 @@ namespace MultiChannelApp
                     string pszSnapshotPath = string.Format("{0}\\ImageCH4_{1}.JPG", m_strCurrentDir,
                                                        DateTime.Now.ToString("yyMMdd_HHmmss_fff", System.Globalization.DateTimeFormatInfo.InvariantInfo));
 
-                    if (EXPORTS.QCAP_SNAPSHOT_FILE_JPG(m_pFile[3], ref pszSnapshotPath, 100, 0, 0xffffffff) == EXPORTS.ResultOfFunction.NoError)
+                    if (EXPORTS.QCAP_SNAPSHOT_FILE_JPG(m_pFile[3], ref pszSnapshotPath, 100, 0, 0xffffffff) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
                     {
                         AddToStatusMessage("Channel 04 JPG snapshot: " + pszSnapshotPath);
                         MainForm.SaveVisitImageData(pszSnapshotPath);
