@@ -109,6 +109,8 @@ namespace CaptureITProApplication
             {
                 Text = form.ParentForm == null ? string.Empty : form.ParentForm.Text,
                 FormBorderStyle = FormBorderStyle.None,
+                StartPosition = FormStartPosition.Manual,
+                Bounds = Screen.FromControl(form).Bounds,
                 WindowState = FormWindowState.Maximized,
                 BackColor = Color.Black,
                 ShowInTaskbar = false,

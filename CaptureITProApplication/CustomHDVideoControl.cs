@@ -14,6 +14,7 @@ namespace CaptureITProApplication
         private readonly Action<int> keyUp;
         private readonly Action<uint> leftButtonDown;
         private readonly uint channelNumber;
+        private Keys pressed;
 
         public CustomHDVideoControl(Action<int> keyUp, Action<uint> leftButtonDown, uint channelNumber)
         {
@@ -28,10 +29,21 @@ namespace CaptureITProApplication
             Name = "videoControl";
         }
 
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            pressed = e.KeyCode;
+        }
+
+        /// <summary>Hands on a key pressed here; one that a menu took when pressed is not handed on.</summary>
         protected override void OnKeyUp(KeyEventArgs e)
         {
             base.OnKeyUp(e);
-            keyUp((int)e.KeyCode);
+            if (e.KeyCode == pressed)
+            {
+                pressed = Keys.None;
+                keyUp((int)e.KeyCode);
+            }
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

@@ -195,16 +195,16 @@ namespace CaptureITProApplication
         }
 
         /// <summary>
-        /// A key let go on the channel's video. Docked in this window, the menu has taken the key already;
-        /// full screen, it runs the Capture item of that key, and Escape ends full screen.
+        /// A key let go on the channel's video (full screen, where this window's menu does not see the
+        /// keys): runs the Capture item of that key; Escape ends full screen.
         /// </summary>
         public void HandleHDKeyCodeEvents(int keycode)
         {
-            if (this.captureForm == null || !this.captureForm.IsMaximized())
+            if (this.captureForm == null)
             {
                 return;
             }
-            if ((Keys)keycode == Keys.Escape)
+            if ((Keys)keycode == Keys.Escape && this.captureForm.IsMaximized())
             {
                 this.captureForm.ToggleFullScreenMode();
                 return;
