@@ -306,7 +306,7 @@ namespace RecordFourK
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetSDVideoStandard()
         {
-            // the 4K card's inputs are digital: it has no analog standard to set
+            // the 4K cards take digital inputs only, which have no analog standard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

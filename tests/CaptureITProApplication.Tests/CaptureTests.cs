@@ -228,6 +228,7 @@ namespace CaptureITProApplication.Tests
             StartWithVisit();
             FootPedal pedal = (FootPedal)Member(mainForm, "footPedal");
             Assert.False(string.IsNullOrEmpty(pedal.LastErrorMessage));
+            Assert.Equal(pedal.LastErrorMessage, ((ToolStripStatusLabel)Member(mainForm, "messageLabel")).Text);
 
             // central (StartCOMValue 1), right (CaptureCOMValue 2), left (StopCOMValue 0)
             Member(pedal, "ShowStatus", "CD");
