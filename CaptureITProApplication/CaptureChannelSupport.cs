@@ -145,6 +145,7 @@ namespace CaptureITProApplication
             {
                 return false;
             }
+            visit.PerformCropActionFunction(imageFile, 1, 1);
             visit.SaveVisitImageData(imageFile);
             using (Bitmap bitmap = new Bitmap(imageFile))
             {

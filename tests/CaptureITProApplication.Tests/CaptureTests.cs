@@ -198,6 +198,37 @@ namespace CaptureITProApplication.Tests
         }
 
         [Fact]
+        public void CropDuringCaptureCropsTheCapturedImage()
+        {
+            Settings.Default.HDImageFormat = 0;
+            Settings.Default.CropApplySetting = (short)CropApply.DuringCapture;
+            Settings.Default.CropTypeSetting = (short)CropType.Rectangular;
+            Settings.Default.ReferenceImageWidth = 1920;
+            Settings.Default.ReferenceImageHeigth = 1080;
+            Settings.Default.CropRectX = 480;
+            Settings.Default.CropRectY = 270;
+            Settings.Default.CropRectWidth = 960;
+            Settings.Default.CropRectHeight = 540;
+            Settings.Default.WhiteFill = true;
+            Settings.Default.StrechCropImage = false;
+            try
+            {
+                StartWithVisit();
+                Assert.True(Channel.CaptureImageFrame());
+                using (Bitmap image = new Bitmap(Path.Combine(visitFolder, VisitFiles("Image_*.bmp").Single())))
+                {
+                    Assert.Equal(Color.White.ToArgb(), image.GetPixel(10, 10).ToArgb());
+                    Assert.Equal(Color.White.ToArgb(), image.GetPixel(1900, 1070).ToArgb());
+                    Assert.Contains(Enumerable.Range(480, 960), x => image.GetPixel(x, 540).ToArgb() != Color.White.ToArgb());
+                }
+            }
+            finally
+            {
+                Settings.Default.CropApplySetting = (short)CropApply.Disable;
+            }
+        }
+
+        [Fact]
         public void DroppedSignalShowsNoSignalKeepsTheRecordingAndRefusesCapture()
         {
             StartWithVisit();
