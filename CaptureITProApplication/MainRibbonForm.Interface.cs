@@ -17,11 +17,6 @@ namespace CaptureITProApplication
             set { throw new NotImplementedException(); }
         }
 
-        public short Mpeg2Video
-        {
-            get { throw new NotImplementedException(); }
-        }
-
         public VideoGrabber VideoGrabberNET
         {
             get { throw new NotImplementedException(); }
@@ -97,11 +92,6 @@ namespace CaptureITProApplication
         {
             get { throw new NotImplementedException(); }
             set { throw new NotImplementedException(); }
-        }
-
-        public bool NewDicomModule
-        {
-            get { throw new NotImplementedException(); }
         }
 
         public void SaveCaptureSettingToConfigFile(ref CaptureSettingData capSettings)
@@ -325,21 +315,6 @@ namespace CaptureITProApplication
         }
 
         public void ReadAndSetStreamingSettings(ref StreamingSettingData streamingSettingsData)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SetImageBitmap(Bitmap image)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool WriteDICOMFile(string fileName)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool WriteMultiFrameDICOMFile(string fileName, ref string[] bitmapFiles)
         {
             throw new NotImplementedException();
         }

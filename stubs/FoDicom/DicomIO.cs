@@ -468,3 +468,19 @@ namespace Dicom
         }
     }
 }
+
+namespace Dicom.Media
+{
+    /// <summary>DICOMDIR media: the program's files import this namespace and use nothing of it.</summary>
+    public static class DicomDirectoryNamespace
+    {
+    }
+}
+
+namespace Dicom.Imaging.Codec
+{
+    /// <summary>Codecs: the program's files import this namespace and use nothing of it (compressed data is passed on, not decoded).</summary>
+    public static class DicomCodecNamespace
+    {
+    }
+}

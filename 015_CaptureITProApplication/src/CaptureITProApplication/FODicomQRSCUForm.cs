@@ -329,7 +329,7 @@ namespace CaptureITProApplication
                             int asynperformed = 10000;
                             int TableDICOMConnectTimeout = 50;
 
-                            var client = new DicomClient(remoteHost, port1, useTLS, remoteAe, localAe, asynchinvokes, asynperformed, TableDICOMConnectTimeout);
+                            var client = new DicomClient(remoteHost, port1, useTLS, localAe, remoteAe, asynchinvokes, asynperformed, TableDICOMConnectTimeout);
                             client.NegotiateAsyncOps();
 
                             var studyUid = StudyInstanceUID;
@@ -400,7 +400,7 @@ namespace CaptureITProApplication
         public void SaveImage(DicomDataset dataset, string visitfldrPath, int visitID)
         {
             string fullpath;
-            fullpath = visitfldrPath + "\\" + string.Format("Image_{0}.dcm", DateTime.Now.ToString("yyyyMMdd_HHmmss_fff"));
+            fullpath = System.IO.Path.Combine(visitfldrPath, string.Format("Image_{0}.dcm", DateTime.Now.ToString("yyyyMMdd_HHmmss_fff")));
             var file = new DicomFile(dataset);
             file.Save(fullpath);
 
@@ -443,7 +443,7 @@ namespace CaptureITProApplication
                 int asynperformed = 10000;
                 int TableDICOMConnectTimeout = 50;
 
-                var client = new DicomClient(remoteHost, port1, useTLS, remoteAe, localAe, asynchinvokes, asynperformed, TableDICOMConnectTimeout);
+                var client = new DicomClient(remoteHost, port1, useTLS, localAe, remoteAe, asynchinvokes, asynperformed, TableDICOMConnectTimeout);
                 client.NegotiateAsyncOps();
 
                 DicomDateRange datefilter1 = datefilter == true ? new DicomDateRange(fromdate, todate) : null; 

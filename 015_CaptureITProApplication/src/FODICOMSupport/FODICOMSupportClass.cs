@@ -766,7 +766,7 @@ namespace FODICOMSupport
                         var visitId = item.GetSingleValueOrDefault(DicomTag.PatientID, string.Empty);
                         var patientName = item.GetSingleValueOrDefault(DicomTag.PatientName, string.Empty);
                         var birthDateValue = item.GetSingleValueOrDefault(DicomTag.PatientBirthDate, string.Empty);
-                        System.DateTime? patientBirthDateTime = string.IsNullOrEmpty(birthDateValue) ? (DateTime?)null : Convert.ToDateTime(birthDateValue);
+                        System.DateTime? patientBirthDateTime = string.IsNullOrEmpty(birthDateValue) ? (DateTime?)null : DateTime.ParseExact(birthDateValue, DicomDateFormat, CultureInfo.InvariantCulture);
                         var sex = item.GetSingleValueOrDefault(DicomTag.PatientSex, string.Empty);
                         if (sex == "M") sex = "Male";
                         else if (sex == "F") sex = "Female";

@@ -1,0 +1,189 @@
+/*
+ * The main window's DICOM part (the new module of 015, live while UseNewDICOMModule is set): the
+ * DICOM files of the current visit, written by FODICOMSupportClass with the patient and visit in
+ * their header; the DICOM menu (send the selected files, receive into the visit, the worklist,
+ * query/retrieve, a selected DICOM file to BMP or JPG, the selected images as DICOM); and the
+ * automatic worklist import every AutoMWLInterval seconds while AutoMWL is set.
+ */
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CaptureITProApplication.Properties;
+using FODICOMSupport;
+
+namespace CaptureITProApplication
+{
+    public partial class MainRibbonForm
+    {
+        private FODICOMSupportClass dicomSupport;
+        private Timer autoMWLTimer;
+
+        public short Mpeg2Video
+        {
+            get { return Settings.Default.Mpeg2Video; }
+        }
+
+        public bool NewDicomModule
+        {
+            get { return Settings.Default.UseNewDICOMModule; }
+        }
+
+        private ToolStripMenuItem CreateDicomMenu()
+        {
+            ToolStripMenuItem dicomMenu = new ToolStripMenuItem("DI&COM");
+            dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) => SendSelectedFiles());
+            dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => ShowDicomForm(currentVisit == null ? null : new FODicomRecvForm(this)));
+            dicomMenu.DropDownItems.Add("&Worklist", null, (s, e) => ShowDicomForm(new FODicomMWLForm(this)));
+            dicomMenu.DropDownItems.Add("&Query/Retrieve", null, (s, e) => ShowDicomForm(new FODicomQRSCUForm(this)));
+            dicomMenu.DropDownItems.Add("Selected DICOM file to &BMP", null, (s, e) => ConvertSelectedDicomFiles(true));
+            dicomMenu.DropDownItems.Add("Selected DICOM file to &JPG", null, (s, e) => ConvertSelectedDicomFiles(false));
+            dicomMenu.DropDownItems.Add("Selected images as &DICOM", null, (s, e) => WriteSelectedImagesAsDicom());
+            StartAutoMWLTimer();
+            return dicomMenu;
+        }
+
+        private void ShowDicomForm(Form form)
+        {
+            if (form == null)
+            {
+                return;
+            }
+            using (form)
+            {
+                form.ShowDialog(this);
+            }
+            StartAutoMWLTimer();
+        }
+
+        private void SendSelectedFiles()
+        {
+            string[] files = SelectedClipFiles();
+            ShowDicomForm(new FODicomSendForm(ref files, this, false));
+        }
+
+        private void ConvertSelectedDicomFiles(bool bmp)
+        {
+            foreach (string file in SelectedClipFiles().Where(f => string.Equals(Path.GetExtension(f), ".dcm", StringComparison.OrdinalIgnoreCase)))
+            {
+                string image = Path.ChangeExtension(file, bmp ? "bmp" : "jpg");
+                if (DicomSupport().SaveDicomtoJPG(file, image, bmp))
+                {
+                    SaveVisitImageData(image);
+                }
+            }
+        }
+
+        private void WriteSelectedImagesAsDicom()
+        {
+            foreach (string file in SelectedClipFiles().Where(f => !string.Equals(Path.GetExtension(f), ".dcm", StringComparison.OrdinalIgnoreCase)))
+            {
+                Bitmap image;
+                try
+                {
+                    image = new Bitmap(new MemoryStream(File.ReadAllBytes(file)));
+                }
+                catch (ArgumentException)
+                {
+                    continue; // not an image
+                }
+                using (image)
+                {
+                    string dicomFile = Path.ChangeExtension(file, "dcm");
+                    SetImageBitmap(image);
+                    if (WriteDICOMFile(dicomFile))
+                    {
+                        SaveVisitImageData(dicomFile);
+                    }
+                }
+            }
+        }
+
+        /// <summary>The DICOM writer, kept for the run so that a visit's files share its study and series.</summary>
+        private FODICOMSupportClass DicomSupport()
+        {
+            if (this.dicomSupport == null)
+            {
+                this.dicomSupport = new FODICOMSupportClass(this) { SeriesNumber = 1 };
+            }
+            return this.dicomSupport;
+        }
+
+        /// <summary>Puts the current patient and visit, and the institution of the settings, into the writer.</summary>
+        private FODICOMSupportClass DicomSupportForVisit()
+        {
+            FODICOMSupportClass dicom = DicomSupport();
+            capitpromasterDataSet2.PatientRow patient = CurrentPatient;
+            string sex = PatientGender.Trim();
+            dicom.PatientName = ColumnText(patient, "LastName") + "^" + ColumnText(patient, "FirstName");
+            dicom.PatientID = PatientID;
+            dicom.PatientDOB = patient == null || patient.IsDOBNull() ? string.Empty : FODICOMSupportClass.ToDicomDateString(patient.DOB);
+            dicom.PatientGender = sex.Length == 0 ? 'O' : char.ToUpperInvariant(sex[0]);
+            dicom.PatientAge = PatientAge > 0 ? PatientAge.ToString("000", CultureInfo.InvariantCulture) + "Y" : string.Empty;
+            dicom.ReferringPhysicianName = ReferredDoctor;
+            dicom.StudyID = VisitID;
+            dicom.AccessioNumber = VisitNumber;
+            dicom.StudyDescription = VisitProcedure;
+            dicom.SeriesDescription = VisitComment;
+            dicom.Modality = Settings.Default.DICOMModality;
+            dicom.Manufacturer = Resources.ApplicationName;
+            dicom.InstituionName = Settings.Default.HospitalName;
+            dicom.InstitutionalDeptName = Settings.Default.DeptHeader;
+            dicom.StationName = new string(Environment.MachineName.Take(16).ToArray());
+            return dicom;
+        }
+
+        public void SetImageBitmap(Bitmap image)
+        {
+            DicomSupport().CapturedImage = image;
+        }
+
+        public bool WriteDICOMFile(string fileName)
+        {
+            return NewDicomModule && DicomSupportForVisit().CreateDICOMImage(fileName);
+        }
+
+        public bool WriteMultiFrameDICOMFile(string fileName, ref string[] bitmapFiles)
+        {
+            return NewDicomModule && DicomSupportForVisit().CreateMultiFrameDICOMImages(fileName, ref bitmapFiles);
+        }
+
+        /// <summary>(Re)starts the automatic worklist import as the settings now ask.</summary>
+        private void StartAutoMWLTimer()
+        {
+            if (this.autoMWLTimer == null)
+            {
+                this.autoMWLTimer = new Timer();
+                this.autoMWLTimer.Tick += new EventHandler(this.autoMWLTimer_Tick);
+            }
+            this.autoMWLTimer.Stop();
+            if (NewDicomModule && Settings.Default.AutoMWL && Settings.Default.AutoMWLInterval > 0)
+            {
+                this.autoMWLTimer.Interval = Settings.Default.AutoMWLInterval * 1000;
+                this.autoMWLTimer.Start();
+            }
+        }
+
+        private async void autoMWLTimer_Tick(object sender, EventArgs e)
+        {
+            int port;
+            this.autoMWLTimer.Stop();
+            if (int.TryParse(Settings.Default.MwlRemotePort, out port))
+            {
+                int added = await DicomSupport().PerformMWLQuery(Settings.Default.MwlRemoteHost, port, Settings.Default.MwlRemoteAETitle, Settings.Default.MwlLocalAETitle);
+                AddtoMessageLog(Resources.DicomMWLForm_Click_Updated_worklist_with_patients + " " + added);
+            }
+            StartAutoMWLTimer();
+        }
+    }
+}
+
+namespace CaptureITProApplication.API
+{
+    /// <summary>The worklist form imports this namespace and uses nothing of it.</summary>
+    internal static class WorklistNamespace
+    {
+    }
+}
