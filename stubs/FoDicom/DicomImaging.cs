@@ -1,10 +1,11 @@
 // Stand-in for fo-dicom 4 (the Dicom.Imaging namespace), which can't be had here: the frames of
 // native and encapsulated pixel data, and rendering of native 8-bit RGB and 8/16-bit monochrome
-// images to a bitmap (window centre and width, else the frame's own range). Compressed pixel data
-// is kept and passed on as it is, never decoded.
+// images to a bitmap (window centre and width, else the frame's own range), and of JPEG baseline
+// frames through GDI+. Other compressed pixel data is kept and passed on as it is, never decoded.
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Dicom.IO.Buffer;
@@ -143,11 +144,15 @@ namespace Dicom.Imaging
         public IImage RenderImage(int frame = -1)
         {
             DicomPixelData pixels = DicomPixelData.Create(dataset);
+            byte[] data = pixels.GetFrame(frame < 0 ? this.frame : frame).Data;
             if (pixels.IsEncapsulated)
             {
-                throw new DicomImagingException("Compressed pixel data is not decoded here: " + dataset.InternalTransferSyntax);
+                if (dataset.InternalTransferSyntax != DicomTransferSyntax.JPEGProcess1 && dataset.InternalTransferSyntax != DicomTransferSyntax.JPEGProcess2_4)
+                {
+                    throw new DicomImagingException("Compressed pixel data is not decoded here: " + dataset.InternalTransferSyntax);
+                }
+                return new BitmapImage(new Bitmap(new MemoryStream(data))); // a JPEG frame is a JPEG stream, which GDI+ decodes
             }
-            byte[] data = pixels.GetFrame(frame < 0 ? this.frame : frame).Data;
             int width = pixels.Width, height = pixels.Height, count = width * height;
             string photometric = dataset.GetSingleValueOrDefault(DicomTag.PhotometricInterpretation, "MONOCHROME2");
             byte[] bgr = new byte[count * 3];
