@@ -81,6 +81,7 @@ namespace CaptureITProApplication
             helpMenu.DropDownItems.Add("&Licence", null, (s, e) => MessageBox.Show(this, GetAvailableLicense().ToString(), Resources.ApplicationName));
             this.mainMenu.Items.AddRange(new ToolStripItem[] { fileMenu, dataMenu, helpMenu });
             InitializeOfficeMenu();
+            this.mainMenu.Items.Insert(this.mainMenu.Items.Count - 1, CreateDicomMenu());
             this.MainMenuStrip = this.mainMenu;
             this.statusStrip = new StatusStrip();
             this.messageLabel = new ToolStripStatusLabel();

@@ -133,10 +133,11 @@ namespace CaptureITProApplication.Tests
             Assert.False(hd.IsMaximized());
         }
 
-        [Fact(Skip = "needs the DICOM module")]
+        [Fact]
         public void BmpAndDicomFormatCapturesThePair()
         {
             Settings.Default.HDImageFormat = 2;
+            Settings.Default.HDAdditionSaveAs = 0;
             StartWithVisit();
             Assert.True(Channel.CaptureImageFrame());
             string bmp = VisitFiles("Image_*.bmp").Single();
