@@ -196,6 +196,26 @@ namespace CaptureITProApplication.Tests
         }
 
         [Fact]
+        public void VideoFileIsWrappedAsEncapsulatedVideo()
+        {
+            StartMainForm();
+            string visitFolder = AddVisit("D-2", "Ann", "Vik", "ACC-D2");
+            string video = Path.Combine(folder, "clip.mpg"), dicom = Path.Combine(visitFolder, "clip.dcm");
+            File.WriteAllBytes(video, Enumerable.Range(0, 1001).Select(i => (byte)i).ToArray());
+            FODICOMSupportClass support = new FODICOMSupportClass(mainForm)
+            {
+                PatientName = "Vik^Ann", PatientID = "D-2", StudyID = 2, VideoWidth = "640", VideoHeight = "480", FrameTime = 40
+            };
+            Assert.True(support.CreateDICOMVideo(video, dicom, mainForm.Mpeg2Video), string.Join("|", messages));
+            string dump = Run("dcmdump", "-M " + dicom);
+            // the setting's default 0 is H.264; the video's odd length is padded to even
+            Assert.Contains("TransferSyntaxUID", dump);
+            Assert.Contains("=MPEG4HighProfile/Level4.1", dump);
+            Assert.Contains("OB (PixelSequence #=2)", dump);
+            Assert.Contains("# 1002, 1 Item", dump);
+        }
+
+        [Fact]
         public void SendStoresTheFilesAndVerifyAnswersOrTellsOfAWrongPort()
         {
             StartMainForm();
