@@ -2,7 +2,7 @@
 // docking tabs are WinForms tab controls.
 namespace C1.Win.C1Command
 {
-    public class C1DockingTab : System.Windows.Forms.TabControl
+    public partial class C1DockingTab : System.Windows.Forms.TabControl
     {
     }
 

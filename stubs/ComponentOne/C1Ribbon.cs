@@ -4,5 +4,7 @@ namespace C1.Win.C1Ribbon
 {
     public class C1RibbonForm : System.Windows.Forms.Form
     {
+        /// <summary>The caption's font; null is the form's own.</summary>
+        public System.Drawing.Font CaptionFont { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace C1.Win.C1TrueDBGrid
 {
-    public class C1TrueDBGrid : DataGridView
+    public partial class C1TrueDBGrid : DataGridView
     {
         private IBindingList list;
         private bool resyncPending;
