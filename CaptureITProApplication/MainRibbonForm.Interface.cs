@@ -99,11 +99,6 @@ namespace CaptureITProApplication
             set { throw new NotImplementedException(); }
         }
 
-        public bool NewDicomModule
-        {
-            get { throw new NotImplementedException(); }
-        }
-
         public void SaveCaptureSettingToConfigFile(ref CaptureSettingData capSettings)
         {
             throw new NotImplementedException();
@@ -325,21 +320,6 @@ namespace CaptureITProApplication
         }
 
         public void ReadAndSetStreamingSettings(ref StreamingSettingData streamingSettingsData)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SetImageBitmap(Bitmap image)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool WriteDICOMFile(string fileName)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool WriteMultiFrameDICOMFile(string fileName, ref string[] bitmapFiles)
         {
             throw new NotImplementedException();
         }

@@ -18,6 +18,7 @@ using ClearCanvas.ImageViewer.StudyManagement;
 using ClearCanvas.ImageViewer.PresentationStates.Gsps;
 using ClearCanvas.ImageViewer.Rendering;
 using CaptureITProApplication;
+using DICOMVideoSupport;
 
 namespace GarlaTia
 {
@@ -686,7 +687,7 @@ namespace GarlaTia
 
 
                 theSet[DicomTags.FrameIncrementPointer].SetUInt32(0, 1577059);
-                DicomCompressedPixelData item = new DicomCompressedPixelData(theFile, srcVideoFile);
+                DicomCompressedPixelDataCP item = new DicomCompressedPixelDataCP(theFile, srcVideoFile);
                 if (!string.IsNullOrEmpty(VideoWidth))
                 {
                     item.ImageWidth = (UInt16)Convert.ToInt32(VideoWidth);
@@ -832,7 +833,7 @@ namespace GarlaTia
 														address, null, null, country, null,
 														phone, null, null, null,
 														DateTime.Now, null, AccessionNo, null, StudyDescription,
-														out msg);
+														ref msg);
 								}
 								else
 								{
@@ -848,7 +849,7 @@ namespace GarlaTia
 														address, null, null, country, null,
 														phone, null, null, null,
 														DateTime.Now, null, AccessionNo, null, StudyDescription,
-														out msg);
+														ref msg);
 								}
 								if (success)
 									count++;

@@ -17,7 +17,6 @@ using System.Windows.Forms;
 using Dicom;
 using Dicom.Log;
 using Dicom.Network;
-using VideoCaptureWindow;
 
 namespace CaptureITProApplication
 {
@@ -631,6 +630,7 @@ namespace CaptureITProApplication
             this._textBoxStorageScuLocalAe = new System.Windows.Forms.TextBox();
             this._buttonStorageScuVerify = new System.Windows.Forms.Button();
             this._buttonStorageScuSelectDirectory = new System.Windows.Forms.Button();
+            this._buttonOpenDicomdir = new System.Windows.Forms.Button();
             this._buttonStorageScuConnect = new System.Windows.Forms.Button();
             this.buttonStorageScuSelectFiles = new System.Windows.Forms.Button();
             this._textBoxStorageScuRemotePort = new System.Windows.Forms.TextBox();
@@ -691,6 +691,7 @@ namespace CaptureITProApplication
             this.StorageScuTab.Controls.Add(this._textBoxStorageScuLocalAe);
             this.StorageScuTab.Controls.Add(this._buttonStorageScuVerify);
             this.StorageScuTab.Controls.Add(this._buttonStorageScuSelectDirectory);
+            this.StorageScuTab.Controls.Add(this._buttonOpenDicomdir);
             this.StorageScuTab.Controls.Add(this._buttonStorageScuConnect);
             this.StorageScuTab.Controls.Add(this.buttonStorageScuSelectFiles);
             this.StorageScuTab.Controls.Add(this._textBoxStorageScuRemotePort);
@@ -744,7 +745,10 @@ namespace CaptureITProApplication
             resources.ApplyResources(this._buttonStorageScuSelectDirectory, "_buttonStorageScuSelectDirectory");
             this._buttonStorageScuSelectDirectory.Name = "_buttonStorageScuSelectDirectory";
             this._buttonStorageScuSelectDirectory.UseVisualStyleBackColor = true;
-            this._buttonStorageScuSelectDirectory.Click += new System.EventHandler(this._buttonOpenDicomdir_Click);
+            this._buttonStorageScuSelectDirectory.Click += new System.EventHandler(this.buttonStorageScuSelectDirectory_Click);
+            resources.ApplyResources(this._buttonOpenDicomdir, "_buttonOpenDicomdir");
+            this._buttonOpenDicomdir.Name = "_buttonOpenDicomdir";
+            this._buttonOpenDicomdir.Click += new System.EventHandler(this._buttonOpenDicomdir_Click);
             // 
             // _buttonStorageScuConnect
             // 
@@ -864,11 +868,8 @@ namespace CaptureITProApplication
         private Label label2;
         private TextBox _textBoxStorageScuRemoteAe;
         private Label label1;
-        /// <summary>
-        /// The designer wires this button's Click to _buttonOpenDicomdir_Click, so it opens the
-        /// DICOMDIR viewer.
-        /// </summary>
         private Button _buttonStorageScuSelectDirectory;
+        private Button _buttonOpenDicomdir;
         /// <summary>
         /// Shared by the file picker and the DICOMDIR browser, and each of them sets Filter and
         /// Multiselect before showing it.

@@ -1,6 +1,8 @@
 namespace CaptureITProApplication
 {
     using System;
+    using System.Threading;
+    using System.Windows.Forms;
     using ClearCanvas.Common;
     using ClearCanvas.Dicom;
 
@@ -69,4 +71,58 @@ namespace CaptureITProApplication
         string remoteAE, 
         string remoteHost, 
         int remotePort);
+
+    /// <summary>
+    /// Writes the DICOM helpers' messages to the text box of the form that registered last; a
+    /// message from another thread is handed to the box's own thread.
+    /// </summary>
+    public static class Logger
+    {
+        private static TextBox output;
+
+        public static void RegisterLogHandler(TextBox textBox)
+        {
+            output = textBox;
+        }
+
+        public static void LogInfo(string format, params object[] args)
+        {
+            Log(LogLevel.Info, format, args);
+        }
+
+        public static void LogError(string format, params object[] args)
+        {
+            Log(LogLevel.Error, format, args);
+        }
+
+        public static void LogErrorException(Exception exception, string format, params object[] args)
+        {
+            Log(LogLevel.Error, format + " " + exception.Message, args);
+        }
+
+        private static void Log(LogLevel level, string format, object[] args)
+        {
+            CaptureITProApplication.LogInfo info = new CaptureITProApplication.LogInfo
+            {
+                Time = DateTime.Now,
+                Level = level,
+                Message = args.Length == 0 ? format : string.Format(format, args),
+                ThreadId = Thread.CurrentThread.ManagedThreadId
+            };
+            TextBox textBox = output;
+            if (textBox == null || textBox.IsDisposed)
+            {
+                return;
+            }
+            Action append = () => textBox.AppendText(string.Format("{0:HH:mm:ss} {1}: {2}{3}", info.Time, info.Level, info.Message, Environment.NewLine));
+            if (textBox.InvokeRequired)
+            {
+                textBox.BeginInvoke(append);
+            }
+            else
+            {
+                append();
+            }
+        }
+    }
 }

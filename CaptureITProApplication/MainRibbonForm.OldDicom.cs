@@ -1,0 +1,200 @@
+/*
+ * The main window's old DICOM module (001's GarlaTiaClass and 012's forms, live while
+ * UseNewDICOMModule is off): the DICOM files of the current visit, filled by GarlaTiaClass with
+ * the patient and visit in their header and saved here; the menu entries that open the send,
+ * receive and worklist forms, and the print form (which serves both modules); the step of the
+ * automatic worklist import.
+ */
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CaptureITProApplication.Properties;
+using ClearCanvas.Dicom;
+using GarlaTia;
+
+namespace CaptureITProApplication
+{
+    public partial class MainRibbonForm
+    {
+        private GarlaTiaClass oldDicom;
+
+        /// <summary>The old module's DICOM writer, kept for the run so that a visit's files share its study and series.</summary>
+        private GarlaTiaClass OldDicom()
+        {
+            if (this.oldDicom == null)
+            {
+                this.oldDicom = new GarlaTiaClass(this) { SeriesNumber = 1 };
+            }
+            return this.oldDicom;
+        }
+
+        /// <summary>Puts the current patient and visit, and the institution of the settings, into the writer.</summary>
+        private GarlaTiaClass OldDicomForVisit()
+        {
+            GarlaTiaClass dicom = OldDicom();
+            capitpromasterDataSet2.PatientRow patient = CurrentPatient;
+            string sex = PatientGender.Trim();
+            dicom.PatientName = ColumnText(patient, "LastName") + "^" + ColumnText(patient, "FirstName");
+            dicom.PatientID = PatientID;
+            dicom.PatientDOB = patient == null || patient.IsDOBNull() ? string.Empty : patient.DOB.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+            dicom.PatientGender = sex.Length == 0 ? 'O' : char.ToUpperInvariant(sex[0]);
+            dicom.PatientAge = PatientAge > 0 ? PatientAge.ToString("000", CultureInfo.InvariantCulture) + "Y" : string.Empty;
+            dicom.ReferringPhysicianName = ReferredDoctor;
+            dicom.StudyID = VisitID;
+            dicom.AccessioNumber = VisitNumber;
+            dicom.StudyDescription = VisitProcedure;
+            dicom.SeriesDescription = VisitComment;
+            dicom.Modality = Settings.Default.DICOMModality;
+            dicom.Manufacturer = Resources.ApplicationName;
+            dicom.InstituionName = Settings.Default.HospitalName;
+            dicom.InstitutionalDeptName = Settings.Default.DeptHeader;
+            dicom.StationName = new string(Environment.MachineName.Take(16).ToArray());
+            return dicom;
+        }
+
+        private void SetImageBitmapOldModule(Bitmap image)
+        {
+            OldDicom().CapturedImage = image;
+        }
+
+        /// <summary>Saves a file that GarlaTiaClass filled: its meta information, then the data set.</summary>
+        private static bool SaveOldDicomFile(GarlaTiaClass dicom, DicomFile file, string fileName)
+        {
+            try
+            {
+                dicom.SetupMetaInfo(file);
+                file.Save(fileName);
+                return true;
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message, Resources.ApplicationName);
+                return false;
+            }
+        }
+
+        private bool WriteDICOMFileOldModule(string fileName)
+        {
+            GarlaTiaClass dicom = OldDicomForVisit();
+            DicomFile file = new DicomFile();
+            dicom.SetupEndoscopyData(file.DataSet);
+            return SaveOldDicomFile(dicom, file, fileName);
+        }
+
+        private bool WriteMultiFrameDICOMFileOldModule(string fileName, ref string[] bitmapFiles)
+        {
+            GarlaTiaClass dicom = OldDicomForVisit();
+            DicomFile file = new DicomFile();
+            dicom.SetupMultiFrameEndoscopyData(file.DataSet, ref bitmapFiles);
+            return SaveOldDicomFile(dicom, file, fileName);
+        }
+
+        /// <summary>Adds the old module's Send, Receive and Worklist entries, and Print, to the DICOM menu.</summary>
+        private void AddOldDicomMenuItems(ToolStripMenuItem dicomMenu)
+        {
+            dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) => OpenOldDicomForm(files => new DicomSendForm(ref files, this, false)));
+            dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => OpenOldDicomForm(files => currentVisit == null ? null : new DicomRecvForm(this)));
+            dicomMenu.DropDownItems.Add("&Worklist", null, (s, e) => OpenOldDicomForm(files => new DicomMWLForm(this)));
+            dicomMenu.DropDownItems.Add("&Print selected images", null, (s, e) => OpenOldDicomForm(files => new DicomPrintForm(ref files, this, false)));
+        }
+
+        /// <summary>Opens a form of the old module on the files selected in the strip (none: nothing opens).</summary>
+        private void OpenOldDicomForm(Func<string[], Form> create)
+        {
+            Form form = create(SelectedClipFiles());
+            if (form != null)
+            {
+                using (form)
+                {
+                    form.ShowDialog(this);
+                }
+            }
+        }
+
+        /// <summary>One step of the automatic worklist import: adds the worklist's patients not yet present.</summary>
+        private void PerformMWLQueryOldModule()
+        {
+            int port;
+            if (int.TryParse(Settings.Default.MwlRemotePort, out port))
+            {
+                int added = OldDicom().PerformMWLQuery(Settings.Default.MwlRemoteHost, port, Settings.Default.MwlRemoteAETitle, Settings.Default.MwlLocalAETitle);
+                AddtoMessageLog(Resources.DicomMWLForm_Click_Updated_worklist_with_patients + " " + added);
+            }
+        }
+
+        // joined with the new module on merge: from here to the end of the class, the members the
+        // new module's part (MainRibbonForm.Dicom.cs) holds, branching on NewDicomModule.
+        private Timer oldAutoMWLTimer; // joined with the new module on merge
+
+        public bool NewDicomModule // joined with the new module on merge
+        {
+            get { return Settings.Default.UseNewDICOMModule; }
+        }
+
+        public void SetImageBitmap(Bitmap image) // joined with the new module on merge
+        {
+            SetImageBitmapOldModule(image);
+        }
+
+        public bool WriteDICOMFile(string fileName) // joined with the new module on merge
+        {
+            return !NewDicomModule && WriteDICOMFileOldModule(fileName);
+        }
+
+        public bool WriteMultiFrameDICOMFile(string fileName, ref string[] bitmapFiles) // joined with the new module on merge
+        {
+            return !NewDicomModule && WriteMultiFrameDICOMFileOldModule(fileName, ref bitmapFiles);
+        }
+
+        private ToolStripMenuItem CreateOldDicomMenu() // joined with the new module on merge
+        {
+            ToolStripMenuItem dicomMenu = new ToolStripMenuItem("DI&COM");
+            AddOldDicomMenuItems(dicomMenu);
+            dicomMenu.DropDownItems.Add("Selected DICOM file to &BMP", null, (s, e) => ConvertSelectedOldDicomFiles(true));
+            dicomMenu.DropDownItems.Add("Selected DICOM file to &JPG", null, (s, e) => ConvertSelectedOldDicomFiles(false));
+            dicomMenu.DropDownItems.Add("Selected images as &DICOM", null, (s, e) => WriteSelectedImagesAsOldDicom());
+            this.oldAutoMWLTimer = new Timer();
+            this.oldAutoMWLTimer.Tick += (s, e) => PerformMWLQueryOldModule();
+            dicomMenu.DropDownOpening += (s, e) => StartOldAutoMWLTimer();
+            StartOldAutoMWLTimer();
+            return dicomMenu;
+        }
+
+        private void StartOldAutoMWLTimer() // joined with the new module on merge
+        {
+            this.oldAutoMWLTimer.Interval = Math.Max(1, Settings.Default.AutoMWLInterval) * 1000;
+            this.oldAutoMWLTimer.Enabled = !NewDicomModule && Settings.Default.AutoMWL && Settings.Default.AutoMWLInterval > 0;
+        }
+
+        private void ConvertSelectedOldDicomFiles(bool bmp) // joined with the new module on merge
+        {
+            foreach (string file in SelectedClipFiles().Where(f => string.Equals(Path.GetExtension(f), ".dcm", StringComparison.OrdinalIgnoreCase)))
+            {
+                string image = Path.ChangeExtension(file, bmp ? "bmp" : "jpg");
+                if (OldDicom().SaveDicomtoJPG(file, image, bmp))
+                {
+                    SaveVisitImageData(image);
+                }
+            }
+        }
+
+        private void WriteSelectedImagesAsOldDicom() // joined with the new module on merge
+        {
+            foreach (string file in SelectedClipFiles().Where(f => !string.Equals(Path.GetExtension(f), ".dcm", StringComparison.OrdinalIgnoreCase)))
+            {
+                using (Bitmap image = new Bitmap(new MemoryStream(File.ReadAllBytes(file))))
+                {
+                    string dicomFile = Path.ChangeExtension(file, "dcm");
+                    SetImageBitmap(image);
+                    if (WriteDICOMFile(dicomFile))
+                    {
+                        SaveVisitImageData(dicomFile);
+                    }
+                }
+            }
+        }
+    }
+}
