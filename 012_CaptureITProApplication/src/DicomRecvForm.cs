@@ -354,6 +354,11 @@ namespace CaptureITProApplication
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                // the folder watcher is in no container; left watching, it keeps Mono from ending the program
+                fileSystemWatcher1.Dispose();
+            }
             base.Dispose(disposing);
         }
 
