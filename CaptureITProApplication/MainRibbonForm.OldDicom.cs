@@ -98,6 +98,12 @@ namespace CaptureITProApplication
             dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) => OpenOldDicomForm(files => new DicomSendForm(ref files, this, false)));
             dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => OpenOldDicomForm(files => currentVisit == null ? null : new DicomRecvForm(this)));
             dicomMenu.DropDownItems.Add("&Worklist", null, (s, e) => OpenOldDicomForm(files => new DicomMWLForm(this)));
+            AddDicomPrintMenuItem(dicomMenu);
+        }
+
+        /// <summary>Adds Print, which serves both modules (the new one has no print of its own).</summary>
+        private void AddDicomPrintMenuItem(ToolStripMenuItem dicomMenu)
+        {
             dicomMenu.DropDownItems.Add("&Print selected images", null, (s, e) => OpenOldDicomForm(files => new DicomPrintForm(ref files, this, false)));
         }
 

@@ -87,26 +87,31 @@ namespace CaptureITProApplication
 
         public static void LogInfo(string format, params object[] args)
         {
-            Log(LogLevel.Info, format, args);
+            Log(LogLevel.Info, Format(format, args));
         }
 
         public static void LogError(string format, params object[] args)
         {
-            Log(LogLevel.Error, format, args);
+            Log(LogLevel.Error, Format(format, args));
         }
 
         public static void LogErrorException(Exception exception, string format, params object[] args)
         {
-            Log(LogLevel.Error, format + " " + exception.Message, args);
+            Log(LogLevel.Error, Format(format, args) + " " + exception.Message);
         }
 
-        private static void Log(LogLevel level, string format, object[] args)
+        private static string Format(string format, object[] args)
+        {
+            return args.Length == 0 ? format : string.Format(format, args);
+        }
+
+        private static void Log(LogLevel level, string message)
         {
             CaptureITProApplication.LogInfo info = new CaptureITProApplication.LogInfo
             {
                 Time = DateTime.Now,
                 Level = level,
-                Message = args.Length == 0 ? format : string.Format(format, args),
+                Message = message,
                 ThreadId = Thread.CurrentThread.ManagedThreadId
             };
             TextBox textBox = output;
