@@ -1,11 +1,13 @@
 /*
- * The main window's DICOM part (the new module of 015, live while UseNewDICOMModule is set): the
- * DICOM files of the current visit, written by FODICOMSupportClass with the patient and visit in
- * their header; the DICOM menu (send the selected files, receive into the visit, the worklist,
- * query/retrieve, a selected DICOM file to BMP or JPG, the selected images as DICOM); and the
- * automatic worklist import every AutoMWLInterval seconds while AutoMWL is set.
+ * The main window's DICOM part (the new module of 015 while UseNewDICOMModule is set, else the old
+ * one of MainRibbonForm.OldDicom.cs): the DICOM files of the current visit, written by
+ * FODICOMSupportClass with the patient and visit in their header; the DICOM menu (send the selected
+ * files, receive into the visit, the worklist, query/retrieve, print, a selected DICOM file to BMP or
+ * JPG, the selected images as DICOM); and the automatic worklist import every AutoMWLInterval
+ * seconds while AutoMWL is set.
  */
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -34,15 +36,31 @@ namespace CaptureITProApplication
         private ToolStripMenuItem CreateDicomMenu()
         {
             ToolStripMenuItem dicomMenu = new ToolStripMenuItem("DI&COM");
-            dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) => SendSelectedFiles());
-            dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => ShowDicomForm(currentVisit == null ? null : new FODicomRecvForm(this)));
-            dicomMenu.DropDownItems.Add("&Worklist", null, (s, e) => ShowDicomForm(new FODicomMWLForm(this)));
-            dicomMenu.DropDownItems.Add("&Query/Retrieve", null, (s, e) => ShowDicomForm(new FODicomQRSCUForm(this)));
+            FillDicomMenu(dicomMenu);
+            dicomMenu.DropDownOpening += (s, e) => FillDicomMenu(dicomMenu);
+            StartAutoMWLTimer();
+            return dicomMenu;
+        }
+
+        /// <summary>The entries of the module that the settings choose now; Print serves both.</summary>
+        private void FillDicomMenu(ToolStripMenuItem dicomMenu)
+        {
+            dicomMenu.DropDownItems.Clear();
+            if (NewDicomModule)
+            {
+                dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) => SendSelectedFiles());
+                dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => ShowDicomForm(currentVisit == null ? null : new FODicomRecvForm(this)));
+                dicomMenu.DropDownItems.Add("&Worklist", null, (s, e) => ShowDicomForm(new FODicomMWLForm(this)));
+                dicomMenu.DropDownItems.Add("&Query/Retrieve", null, (s, e) => ShowDicomForm(new FODicomQRSCUForm(this)));
+                AddDicomPrintMenuItem(dicomMenu);
+            }
+            else
+            {
+                AddOldDicomMenuItems(dicomMenu);
+            }
             dicomMenu.DropDownItems.Add("Selected DICOM file to &BMP", null, (s, e) => ConvertSelectedDicomFiles(true));
             dicomMenu.DropDownItems.Add("Selected DICOM file to &JPG", null, (s, e) => ConvertSelectedDicomFiles(false));
             dicomMenu.DropDownItems.Add("Selected images as &DICOM", null, (s, e) => WriteSelectedImagesAsDicom());
-            StartAutoMWLTimer();
-            return dicomMenu;
         }
 
         private void ShowDicomForm(Form form)
@@ -69,7 +87,7 @@ namespace CaptureITProApplication
             foreach (string file in SelectedClipFiles().Where(f => string.Equals(Path.GetExtension(f), ".dcm", StringComparison.OrdinalIgnoreCase)))
             {
                 string image = Path.ChangeExtension(file, bmp ? "bmp" : "jpg");
-                if (DicomSupport().SaveDicomtoJPG(file, image, bmp))
+                if (NewDicomModule ? DicomSupport().SaveDicomtoJPG(file, image, bmp) : OldDicom().SaveDicomtoJPG(file, image, bmp))
                 {
                     SaveVisitImageData(image);
                 }
@@ -111,43 +129,60 @@ namespace CaptureITProApplication
             return this.dicomSupport;
         }
 
-        /// <summary>Puts the current patient and visit, and the institution of the settings, into the writer.</summary>
-        private FODICOMSupportClass DicomSupportForVisit()
+        /// <summary>
+        /// Puts the current patient and visit, and the institution of the settings, into the DICOM writer
+        /// of either module (their properties have the same names and types).
+        /// </summary>
+        private T ForVisit<T>(T dicom)
         {
-            FODICOMSupportClass dicom = DicomSupport();
             capitpromasterDataSet2.PatientRow patient = CurrentPatient;
             string sex = PatientGender.Trim();
-            dicom.PatientName = ColumnText(patient, "LastName") + "^" + ColumnText(patient, "FirstName");
-            dicom.PatientID = PatientID;
-            dicom.PatientDOB = patient == null || patient.IsDOBNull() ? string.Empty : FODICOMSupportClass.ToDicomDateString(patient.DOB);
-            dicom.PatientGender = sex.Length == 0 ? 'O' : char.ToUpperInvariant(sex[0]);
-            dicom.PatientAge = PatientAge > 0 ? PatientAge.ToString("000", CultureInfo.InvariantCulture) + "Y" : string.Empty;
-            dicom.ReferringPhysicianName = ReferredDoctor;
-            dicom.StudyID = VisitID;
-            dicom.AccessioNumber = VisitNumber;
-            dicom.StudyDescription = VisitProcedure;
-            dicom.SeriesDescription = VisitComment;
-            dicom.Modality = Settings.Default.DICOMModality;
-            dicom.Manufacturer = Resources.ApplicationName;
-            dicom.InstituionName = Settings.Default.HospitalName;
-            dicom.InstitutionalDeptName = Settings.Default.DeptHeader;
-            dicom.StationName = new string(Environment.MachineName.Take(16).ToArray());
+            Dictionary<string, object> values = new Dictionary<string, object>
+            {
+                { "PatientName", ColumnText(patient, "LastName") + "^" + ColumnText(patient, "FirstName") },
+                { "PatientID", PatientID },
+                { "PatientDOB", patient == null || patient.IsDOBNull() ? string.Empty : FODICOMSupportClass.ToDicomDateString(patient.DOB) },
+                { "PatientGender", sex.Length == 0 ? 'O' : char.ToUpperInvariant(sex[0]) },
+                { "PatientAge", PatientAge > 0 ? PatientAge.ToString("000", CultureInfo.InvariantCulture) + "Y" : string.Empty },
+                { "ReferringPhysicianName", ReferredDoctor },
+                { "StudyID", VisitID },
+                { "AccessioNumber", VisitNumber },
+                { "StudyDescription", VisitProcedure },
+                { "SeriesDescription", VisitComment },
+                { "Modality", Settings.Default.DICOMModality },
+                { "Manufacturer", Resources.ApplicationName },
+                { "InstituionName", Settings.Default.HospitalName },
+                { "InstitutionalDeptName", Settings.Default.DeptHeader },
+                { "StationName", new string(Environment.MachineName.Take(16).ToArray()) },
+            };
+            foreach (KeyValuePair<string, object> value in values)
+            {
+                typeof(T).GetProperty(value.Key).SetValue(dicom, value.Value);
+            }
             return dicom;
         }
 
         public void SetImageBitmap(Bitmap image)
         {
-            DicomSupport().CapturedImage = image;
+            if (NewDicomModule)
+            {
+                DicomSupport().CapturedImage = image;
+            }
+            else
+            {
+                SetImageBitmapOldModule(image);
+            }
         }
 
         public bool WriteDICOMFile(string fileName)
         {
-            return NewDicomModule && DicomSupportForVisit().CreateDICOMImage(fileName);
+            return NewDicomModule ? ForVisit(DicomSupport()).CreateDICOMImage(fileName) : WriteDICOMFileOldModule(fileName);
         }
 
         public bool WriteMultiFrameDICOMFile(string fileName, ref string[] bitmapFiles)
         {
-            return NewDicomModule && DicomSupportForVisit().CreateMultiFrameDICOMImages(fileName, ref bitmapFiles);
+            return NewDicomModule ? ForVisit(DicomSupport()).CreateMultiFrameDICOMImages(fileName, ref bitmapFiles)
+                : WriteMultiFrameDICOMFileOldModule(fileName, ref bitmapFiles);
         }
 
         /// <summary>(Re)starts the automatic worklist import as the settings now ask.</summary>
@@ -159,7 +194,7 @@ namespace CaptureITProApplication
                 this.autoMWLTimer.Tick += new EventHandler(this.autoMWLTimer_Tick);
             }
             this.autoMWLTimer.Stop();
-            if (NewDicomModule && Settings.Default.AutoMWL && Settings.Default.AutoMWLInterval > 0)
+            if (Settings.Default.AutoMWL && Settings.Default.AutoMWLInterval > 0)
             {
                 this.autoMWLTimer.Interval = Settings.Default.AutoMWLInterval * 1000;
                 this.autoMWLTimer.Start();
@@ -170,7 +205,11 @@ namespace CaptureITProApplication
         {
             int port;
             this.autoMWLTimer.Stop();
-            if (int.TryParse(Settings.Default.MwlRemotePort, out port))
+            if (!NewDicomModule)
+            {
+                PerformMWLQueryOldModule();
+            }
+            else if (int.TryParse(Settings.Default.MwlRemotePort, out port))
             {
                 int added = await DicomSupport().PerformMWLQuery(Settings.Default.MwlRemoteHost, port, Settings.Default.MwlRemoteAETitle, Settings.Default.MwlLocalAETitle);
                 AddtoMessageLog(Resources.DicomMWLForm_Click_Updated_worklist_with_patients + " " + added);

@@ -1,0 +1,110 @@
+/*
+ * The main window's old DICOM module (001's GarlaTiaClass and 012's forms, live while
+ * UseNewDICOMModule is off): the DICOM files of the current visit, filled by GarlaTiaClass with
+ * the patient and visit in their header and saved here; the menu entries that open the send,
+ * receive and worklist forms, and the print form (which serves both modules); the step of the
+ * automatic worklist import.
+ */
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CaptureITProApplication.Properties;
+using ClearCanvas.Dicom;
+using GarlaTia;
+
+namespace CaptureITProApplication
+{
+    public partial class MainRibbonForm
+    {
+        private GarlaTiaClass oldDicom;
+
+        /// <summary>The old module's DICOM writer, kept for the run so that a visit's files share its study and series.</summary>
+        private GarlaTiaClass OldDicom()
+        {
+            if (this.oldDicom == null)
+            {
+                this.oldDicom = new GarlaTiaClass(this) { SeriesNumber = 1 };
+            }
+            return this.oldDicom;
+        }
+
+        private void SetImageBitmapOldModule(Bitmap image)
+        {
+            OldDicom().CapturedImage = image;
+        }
+
+        /// <summary>Saves a file that GarlaTiaClass filled: its meta information, then the data set.</summary>
+        private static bool SaveOldDicomFile(GarlaTiaClass dicom, DicomFile file, string fileName)
+        {
+            try
+            {
+                dicom.SetupMetaInfo(file);
+                file.Save(fileName);
+                return true;
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message, Resources.ApplicationName);
+                return false;
+            }
+        }
+
+        private bool WriteDICOMFileOldModule(string fileName)
+        {
+            GarlaTiaClass dicom = ForVisit(OldDicom());
+            DicomFile file = new DicomFile();
+            dicom.SetupEndoscopyData(file.DataSet);
+            return SaveOldDicomFile(dicom, file, fileName);
+        }
+
+        private bool WriteMultiFrameDICOMFileOldModule(string fileName, ref string[] bitmapFiles)
+        {
+            GarlaTiaClass dicom = ForVisit(OldDicom());
+            DicomFile file = new DicomFile();
+            dicom.SetupMultiFrameEndoscopyData(file.DataSet, ref bitmapFiles);
+            return SaveOldDicomFile(dicom, file, fileName);
+        }
+
+        /// <summary>Adds the old module's Send, Receive and Worklist entries, and Print, to the DICOM menu.</summary>
+        private void AddOldDicomMenuItems(ToolStripMenuItem dicomMenu)
+        {
+            dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) => OpenOldDicomForm(files => new DicomSendForm(ref files, this, false)));
+            dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => OpenOldDicomForm(files => currentVisit == null ? null : new DicomRecvForm(this)));
+            dicomMenu.DropDownItems.Add("&Worklist", null, (s, e) => OpenOldDicomForm(files => new DicomMWLForm(this)));
+            AddDicomPrintMenuItem(dicomMenu);
+        }
+
+        /// <summary>Adds Print, which serves both modules (the new one has no print of its own).</summary>
+        private void AddDicomPrintMenuItem(ToolStripMenuItem dicomMenu)
+        {
+            dicomMenu.DropDownItems.Add("&Print selected images", null, (s, e) => OpenOldDicomForm(files => new DicomPrintForm(ref files, this, false)));
+        }
+
+        /// <summary>Opens a form of the old module on the files selected in the strip (none: nothing opens).</summary>
+        private void OpenOldDicomForm(Func<string[], Form> create)
+        {
+            Form form = create(SelectedClipFiles());
+            if (form != null)
+            {
+                using (form)
+                {
+                    form.ShowDialog(this);
+                }
+            }
+        }
+
+        /// <summary>One step of the automatic worklist import: adds the worklist's patients not yet present.</summary>
+        private void PerformMWLQueryOldModule()
+        {
+            int port;
+            if (int.TryParse(Settings.Default.MwlRemotePort, out port))
+            {
+                int added = OldDicom().PerformMWLQuery(Settings.Default.MwlRemoteHost, port, Settings.Default.MwlRemoteAETitle, Settings.Default.MwlLocalAETitle);
+                AddtoMessageLog(Resources.DicomMWLForm_Click_Updated_worklist_with_patients + " " + added);
+            }
+        }
+    }
+}
