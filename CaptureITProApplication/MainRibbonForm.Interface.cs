@@ -244,11 +244,6 @@ namespace CaptureITProApplication
             throw new NotImplementedException();
         }
 
-        public void CallReportConfigDialog()
-        {
-            throw new NotImplementedException();
-        }
-
         public void CallEmailDialog(string[] attachments)
         {
             throw new NotImplementedException();

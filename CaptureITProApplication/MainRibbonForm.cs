@@ -79,6 +79,7 @@ namespace CaptureITProApplication
             ToolStripMenuItem helpMenu = new ToolStripMenuItem("&Help");
             helpMenu.DropDownItems.Add("&Licence", null, (s, e) => MessageBox.Show(this, GetAvailableLicense().ToString(), Resources.ApplicationName));
             this.mainMenu.Items.AddRange(new ToolStripItem[] { fileMenu, dataMenu, helpMenu });
+            this.mainMenu.Items.Insert(this.mainMenu.Items.IndexOf(helpMenu), CreateReportMenu());
             this.MainMenuStrip = this.mainMenu;
             this.statusStrip = new StatusStrip();
             this.messageLabel = new ToolStripStatusLabel();

@@ -80,7 +80,15 @@ namespace CaptureITProApplication
         Preview = 0,
         Print,
         Export,
-        Email
+        Email,
+        PrintLayout,
+        None = Preview,
+        ReportPreview = Preview,
+        SaveOnly = Preview,
+        PreviewPrint = Print,
+        Save = Export,
+        OnlySave = Export,
+        PreviewOnly = PrintLayout
     };
 
     /// <summary>
@@ -1006,5 +1014,12 @@ namespace CaptureITProApplication
         WordType = 1,
         DicomType = 2,
         Both = 3,
+        PDF = PdfType,
+        DICOM = DicomType,
+        DICOMPDF = Both,
+        GeneratePDF = PdfType,
+        GenerateDICOM = DicomType,
+        GeneratePDFAndDICOM = Both,
+        Save = PdfType,
     }
 } // end namespace

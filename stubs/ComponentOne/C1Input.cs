@@ -2,7 +2,14 @@
 // its controls are the matching WinForms controls.
 namespace C1.Win.C1Input
 {
-    public class C1Button : System.Windows.Forms.Button
+    public class C1Button : System.Windows.Forms.Button, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 }

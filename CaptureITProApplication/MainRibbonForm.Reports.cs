@@ -1,0 +1,101 @@
+/*
+ * The main window's Report menu: the report of the images selected in the thumbnail strip, with their
+ * comments, for the chosen visit. ReportForm makes it from the ReportType setting: the images and
+ * comments layouts, or a custom report whose texts CustomInputForm asks for; with RTFReporting the
+ * RTF report window comes first. The report settings open in ReportConfigColpo. The report layouts
+ * the program ships beside itself are put into the database folder when they are missing there.
+ */
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace CaptureITProApplication
+{
+    public partial class MainRibbonForm
+    {
+        private static readonly string[] ImageExtensions = { ".bmp", ".jpg", ".jpeg", ".png", ".gif", ".tif", ".tiff" };
+
+        private ToolStripMenuItem CreateReportMenu()
+        {
+            ToolStripMenuItem reportMenu = new ToolStripMenuItem("&Report");
+            reportMenu.DropDownItems.Add("&Preview", null, (s, e) => MakeReport(ReportExecuteCmd.Preview));
+            reportMenu.DropDownItems.Add("P&rint", null, (s, e) => MakeReport(ReportExecuteCmd.Print));
+            reportMenu.DropDownItems.Add("Print &layout", null, (s, e) => MakeReport(ReportExecuteCmd.PrintLayout));
+            reportMenu.DropDownItems.Add("&Save into the visit", null, (s, e) => MakeReport(ReportExecuteCmd.Save));
+            reportMenu.DropDownItems.Add("Report s&ettings", null, (s, e) => CallReportConfigDialog());
+            return reportMenu;
+        }
+
+        public void CallReportConfigDialog()
+        {
+            CopyShippedReportLayouts();
+            using (ReportConfigColpo form = new ReportConfigColpo(this))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>Copies the custom report layouts the program ships into the database folder, where none are.</summary>
+        private void CopyShippedReportLayouts()
+        {
+            foreach (string folder in new[] { "CustomReports", "CustomRTFReports" })
+            {
+                string target = Path.Combine(ApplicationDBPath, folder, "CPCustomReports.xml");
+                if (!File.Exists(target))
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(target));
+                    File.Copy(Path.Combine(Application.StartupPath, folder, "CPCustomReports.xml"), target);
+                }
+            }
+        }
+
+        private void MakeReport(ReportExecuteCmd command)
+        {
+            if (currentVisit == null)
+            {
+                return;
+            }
+            CopyShippedReportLayouts();
+            string[] images = SelectedClipFiles().Where(f => ImageExtensions.Contains(Path.GetExtension(f).ToLowerInvariant())).ToArray();
+            imageDataFileTableAdapter.Fill(patientData.ImageDataFile);
+            string[] comments = images.Select(image => ColumnText(patientData.ImageDataFile.FirstOrDefault(f => f.VisitID == VisitID
+                && f.ImageFileName == Path.GetFileName(image)), "ImageComments")).ToArray();
+            if (Convert.ToBoolean(ReadSettingFromConfigFile(ConfigSettingName.RTFReporting)))
+            {
+                using (ReportPreviewColpoRTF preview = new ReportPreviewColpoRTF(this, images.Length, ref images, ref comments, command, VisitDate, 0))
+                {
+                    preview.ShowDialog(this);
+                }
+                return;
+            }
+            string reportType = ReadSettingFromConfigFile(ConfigSettingName.ReportType);
+            CustomInputHandler customTexts = string.Compare(reportType, "ImagesAndComments", true) == 0 ? null : AskCustomTexts(reportType);
+            using (ReportForm form = new ReportForm(this, images.Length, ref images, ref comments, command, VisitDate, customTexts, 0))
+            {
+                form.ShowDialog(this);
+            }
+            if (customTexts != null)
+            {
+                customTexts.Dispose();
+            }
+        }
+
+        /// <summary>The texts of the custom report's custom fields, as the user edits them.</summary>
+        private CustomInputHandler AskCustomTexts(string reportName)
+        {
+            string layoutFile = Path.Combine(ApplicationDBPath, "CustomReports", "CPCustomReports.xml");
+            CustomInputHandler customTexts = new CustomInputHandler(new C1.C1Report.C1Report(), reportName, layoutFile);
+            customTexts.LoadReportData(Application.StartupPath);
+            using (CustomInputForm form = new CustomInputForm(reportName, layoutFile))
+            {
+                form.ShowDialog(this);
+                for (int i = 0; i < form.GetCustomCount(); i++)
+                {
+                    customTexts.SetCustomText(i, form.GetCustomText(i));
+                }
+            }
+            return customTexts;
+        }
+    }
+}
