@@ -107,7 +107,7 @@ namespace CaptureITProApplication
                     listBoxCustomField.SelectedIndex = 0;
 
                     //Select first field in list box
-                    String fieldName = String.Format("{0}{1}", curField, listBoxCustomField.SelectedIndex + 1);
+                    String fieldName = (String)listBoxCustomField.SelectedItem;
 
                     // Assigning Text raises TextChanged, which writes the same text back into slot
                     // 0.
@@ -144,8 +144,8 @@ namespace CaptureITProApplication
             {
                 String curField = "CustomField";
 
-                // The report field name is rebuilt from the list position plus one.
-                String fieldName = String.Format("{0}{1}", curField, listBoxCustomField.SelectedIndex + 1);
+                // The list holds the report field names.
+                String fieldName = (String)listBoxCustomField.SelectedItem;
 
                 // Assigning Text here fires TextChanged, which stores the same text back into the
                 // newly selected slot.

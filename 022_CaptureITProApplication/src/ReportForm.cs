@@ -315,7 +315,7 @@ namespace CaptureITProApplication
                 }
                 if (!string.IsNullOrEmpty(partialString))
                 {
-                    scoreText += "\r\n*AW Lesion Margin && Surface Configuration: ";
+                    scoreText += "\r\n*AW Lesion Margin & Surface Configuration: ";
                     scoreText += partialString;
                 }
 
@@ -381,7 +381,7 @@ namespace CaptureITProApplication
                             partialString += @"Positive iodine uptake giving mahogany-brown color; ";
                             break;
                         case 19:
-                            partialString += @"Negative uptake of insignificant lesion, i.e., yellow staining by a lesion scoring 3 points or less on the first 3criteria; ";
+                            partialString += @"Negative uptake of insignificant lesion, i.e., yellow staining by a lesion scoring 3 points or less on the first 3 criteria; ";
                             break;
                         case 20:
                             partialString += @"Areas beyond the margin of the transformation zone, conspicuous on colposcopy, evident as iodine-negative areas; ";
@@ -497,7 +497,7 @@ namespace CaptureITProApplication
                 }
                 if (!string.IsNullOrEmpty(partialString))
                 {
-                    scoreText += "\r\n*Margin && Surface of the Lesion: ";
+                    scoreText += "\r\n*Margin & Surface of the Lesion: ";
                     scoreText += partialString;
                 }
 
@@ -563,7 +563,7 @@ namespace CaptureITProApplication
                     switch (i)
                     {
                         case 13:
-                            partialString += @"Brown ";
+                            partialString += @"Brown; ";
                             break;
                         case 14:
                             partialString += @"Faint or patchy yellow; ";
@@ -1033,7 +1033,7 @@ namespace CaptureITProApplication
                 waitFormWnd = new WaitForm();
                 waitFormWnd.Show();
                 Cursor = Cursors.WaitCursor;
-                string strDateTime = reportDateTime.ToString("yyMMdd_hhmmss");
+                string strDateTime = reportDateTime.ToString("yyMMdd_HHmmss");
                 switch (reportSaveMode)
                 {
                     case ReportSaveTypeMode.PDF:

@@ -298,7 +298,7 @@ namespace CaptureITProApplication
                 }
                 if (!string.IsNullOrEmpty(strTemp))
                 {
-                    scoreText += "\r\n*AW Lesion Margin && Surface Configuration: ";
+                    scoreText += "\r\n*AW Lesion Margin & Surface Configuration: ";
                     scoreText += strTemp;
                 }
 
@@ -358,7 +358,7 @@ namespace CaptureITProApplication
                                 strTemp += "Positive iodine uptake giving mahogany-brown color; ";
                                 break;
                             case 18:
-                                strTemp += "Negative uptake of insignificant lesion, i.e., yellow staining by a lesion scoring 3 points or less on the first 3criteria; ";
+                                strTemp += "Negative uptake of insignificant lesion, i.e., yellow staining by a lesion scoring 3 points or less on the first 3 criteria; ";
                                 break;
                             case 19:
                                 strTemp += "Areas beyond the margin of the transformation zone, conspicuous on colposcopy, evident as iodine-negative areas; ";
@@ -467,7 +467,7 @@ namespace CaptureITProApplication
                 }
                 if (!string.IsNullOrEmpty(strTemp))
                 {
-                    scoreText += "\r\n*Margin && Surface of the Lesion: ";
+                    scoreText += "\r\n*Margin & Surface of the Lesion: ";
                     scoreText += strTemp;
                 }
 
@@ -532,7 +532,7 @@ namespace CaptureITProApplication
                         switch (ndx)
                         {
                             case 12:
-                                strTemp += "Brown ";
+                                strTemp += "Brown; ";
                                 break;
                             case 13:
                                 strTemp += "Faint or patchy yellow; ";
@@ -933,7 +933,7 @@ namespace CaptureITProApplication
                 waitFormWnd = new WaitForm();
                 waitFormWnd.Show();
                 Cursor = Cursors.WaitCursor;
-                var fileName = repDateTime.ToString("yyMMdd_hhmmss");
+                var fileName = repDateTime.ToString("yyMMdd_HHmmss");
                 switch (reportSaveMode)
                 {
                     case ReportSaveTypeMode.GeneratePDF:

@@ -225,6 +225,8 @@ namespace CaptureITProApplication.Tests
         public void CustomReportTakesTheCustomTexts()
         {
             mainForm.SaveSettingToConfigFile(ConfigSettingName.ReportType, "Colposcopy");
+            mainForm.SaveSettingToConfigFile(ConfigSettingName.ColposcopyScoreType, "1");
+            File.WriteAllText(Path.Combine(visitFolder, "SwedeScoreValues.TXT"), string.Join(",", Enumerable.Range(1, 15).Select(i => i == 2 || i >= 13 ? "True" : "False")));
             SelectImages(2);
             RunReportMenu("&Save into the visit", dialog =>
             {
@@ -240,6 +242,10 @@ namespace CaptureITProApplication.Tests
             Assert.Contains("Acetowhite area at 12 o'clock", report);
             Assert.Contains("Low grade lesion", report);
             Assert.Contains("Findings", report);
+            // the Swede score (score type 1), not the Reid index
+            Assert.Contains("SWEDE SCORE", report);
+            Assert.Contains("Shady, milky", report);
+            Assert.Contains("Brown; Faint or patchy yellow; Distinct yellow;", report);
             Assert.True(messages.Count == 0, string.Join(Environment.NewLine, messages));
         }
 
