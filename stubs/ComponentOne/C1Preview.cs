@@ -85,6 +85,8 @@ namespace C1.C1Preview.Export
 
         public override void Export(string fileName)
         {
+            // the program builds its paths with '\', which System.Drawing under Mono would keep in the name
+            fileName = fileName.Replace('\\', Path.DirectorySeparatorChar);
             OutputFiles.Clear();
             foreach (int page in Pages)
             {

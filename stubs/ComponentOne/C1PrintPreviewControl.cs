@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -321,7 +322,15 @@ namespace C1.Win.C1Preview
             {
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    reportDocument.Print();
+                    try
+                    {
+                        reportDocument.Print();
+                    }
+                    catch (InvalidPrinterException exception)
+                    {
+                        // Mono prints through CUPS, and only to a printer it has
+                        MessageBox.Show(this, exception.Message);
+                    }
                 }
             }
         }

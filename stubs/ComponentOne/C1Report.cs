@@ -438,10 +438,14 @@ namespace C1.C1Report
             base.OnBeginPrint(e);
         }
 
+        /// <summary>Prints the page as drawn at 200 dots per inch: Mono's printer surfaces place text unlike shapes.</summary>
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
             e.Graphics.PageUnit = GraphicsUnit.Display;
-            Report.DrawPage(new GdiCanvas(e.Graphics), nextPage++);
+            using (Bitmap page = Report.RenderPage(nextPage++, 200))
+            {
+                e.Graphics.DrawImage(page, 0, 0, Report.PageSize.Width, Report.PageSize.Height);
+            }
             e.HasMorePages = nextPage < Report.PageCount;
             base.OnPrintPage(e);
         }

@@ -164,6 +164,7 @@ namespace CaptureITProApplication.Tests
         [InlineData(4)]
         public void SavedReportIsAPdfOfThePatientAndTheSelectedImages(int images)
         {
+            mainForm.SaveSettingToConfigFile(ConfigSettingName.ReportImageFormat, "4");
             SelectImages(images);
             RunReportMenu("&Save into the visit");
             Assert.True(messages.Count == 0, string.Join(Environment.NewLine, messages));
@@ -173,6 +174,11 @@ namespace CaptureITProApplication.Tests
             // pdfimages lists two heading lines, then one line an image
             Assert.Equal(images, Run("pdfimages", "-list \"" + report + "\"").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length - 2);
             Assert.Equal(Path.GetFileName(report), Strip.GetClipCaption((short)(Strip.ClipCount - 1)));
+            // the image copy of the page (format 4: PNG, A4 at screen resolution) in the export folder
+            using (Image copy = Image.FromFile(Path.Combine(folder, "ReportStore", "H-7.png")))
+            {
+                Assert.Equal(new Size(794, 1122), copy.Size);
+            }
         }
 
         [Fact]
