@@ -82,6 +82,7 @@ namespace CaptureITProApplication
             this.mainMenu.Items.AddRange(new ToolStripItem[] { fileMenu, dataMenu, helpMenu });
             InitializeOfficeMenu();
             this.mainMenu.Items.Insert(this.mainMenu.Items.Count - 1, CreateDicomMenu());
+            this.mainMenu.Items.Insert(this.mainMenu.Items.IndexOf(helpMenu), CreateReportMenu());
             this.MainMenuStrip = this.mainMenu;
             this.statusStrip = new StatusStrip();
             this.messageLabel = new ToolStripStatusLabel();

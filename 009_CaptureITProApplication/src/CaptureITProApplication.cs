@@ -81,7 +81,14 @@ namespace CaptureITProApplication
         Print,
         Export,
         Email,
-        ReportPreview = Preview
+        PrintLayout,
+        None = Preview,
+        ReportPreview = Preview,
+        SaveOnly = Preview,
+        PreviewPrint = Print,
+        Save = Export,
+        OnlySave = Export,
+        PreviewOnly = PrintLayout
     };
 
     /// <summary>
@@ -1007,5 +1014,12 @@ namespace CaptureITProApplication
         WordType = 1,
         DicomType = 2,
         Both = 3,
+        PDF = PdfType,
+        DICOM = DicomType,
+        DICOMPDF = Both,
+        GeneratePDF = PdfType,
+        GenerateDICOM = DicomType,
+        GeneratePDFAndDICOM = Both,
+        Save = PdfType,
     }
 } // end namespace
