@@ -1,6 +1,7 @@
 /*
- * The main window's office work: the Word report of the images selected in the file strip and the
- * visit's Word files opened for notes (WordReportHandlerColpo), the selected images sent to
+ * The main window's office work: the Word report (which the Report menu makes when the settings save
+ * reports as Word files) and the visit's Word files opened for notes (WordReportHandlerColpo), the
+ * Tools menu's selected images sent to
  * PowerPoint (SendToTools), and cropping (PerformCrop): its settings, during capture and around
  * a report's images.
  */
@@ -20,8 +21,6 @@ namespace CaptureITProApplication
         private void InitializeOfficeMenu()
         {
             ToolStripMenuItem officeMenu = new ToolStripMenuItem("&Tools");
-            officeMenu.DropDownItems.Add("&Word report", null, (s, e) => MakeWordReport(ReportExecuteCmd.ReportPreview));
-            officeMenu.DropDownItems.Add(Resources.MainRibbonForm_WordNotes, null, (s, e) => OpenWordNotes());
             officeMenu.DropDownItems.Add("Send to &PowerPoint", null, (s, e) => SendSelectedToPowerPoint());
             officeMenu.DropDownItems.Add("&Crop settings", null, (s, e) => CallCropSettingsDialog());
             this.mainMenu.Items.Insert(this.mainMenu.Items.Count - 1, officeMenu);
@@ -32,48 +31,15 @@ namespace CaptureITProApplication
             get { return wordReportHandler ?? (wordReportHandler = new WordReportHandlerColpo(this)); }
         }
 
-        /// <summary>
-        /// Makes the report as a Word file when the report settings save reports so (ReportSaveType
-        /// Word); false when they save another format.
-        /// </summary>
-        public bool CallWordReport(ReportExecuteCmd reportCmd)
+        /// <summary>The visit's report from the Word template that the report settings name.</summary>
+        private void MakeWordReport(string[] images, string[] comments, ReportExecuteCmd reportCmd)
         {
-            if (Convert.ToInt16(ReadSettingFromConfigFile(ConfigSettingName.ReportSaveType)) != (short)ReportSaveTypeMode.WordType)
-            {
-                return false;
-            }
-            MakeWordReport(reportCmd);
-            return true;
-        }
-
-        /// <summary>
-        /// The visit's report from the Word template that the report settings name, with the images
-        /// selected in the strip and their comments (cropped first when the crop applies during print).
-        /// </summary>
-        private void MakeWordReport(ReportExecuteCmd reportCmd)
-        {
-            if (currentVisit == null)
-            {
-                return;
-            }
             if (!WordReportHandler.IsWordInstalled())
             {
                 MessageBox.Show(this, Resources.WordWindow_WordWindowNotInstalled, Resources.ApplicationName);
                 return;
             }
-            string[] images = SelectedClipFiles();
-            imageDataFileTableAdapter.Fill(patientData.ImageDataFile);
-            string[] comments = images.Select(ImageComment).ToArray();
-            CallCropImagesDuringPrint(ref images, images.Length);
             WordReportHandler.PerformWordReporting(images.Length, ref images, ref comments, reportCmd, VisitDate, null);
-            CallClearTempImages(ref images, images.Length);
-        }
-
-        /// <summary>The comment stored for a file of the current visit.</summary>
-        private string ImageComment(string file)
-        {
-            capitpromasterDataSet2.ImageDataFileRow row = patientData.ImageDataFile.FirstOrDefault(f => f.VisitID == VisitID && Path.Combine(VisitFolder, f.ImageFileName) == file);
-            return row == null || row.IsImageCommentsNull() ? string.Empty : row.ImageComments;
         }
 
         /// <summary>Opens the Word file selected in the strip for editing.</summary>

@@ -2,13 +2,15 @@
  * The main window's Report menu: the report of the images selected in the thumbnail strip, with their
  * comments, for the chosen visit. ReportForm makes it from the ReportType setting: the images and
  * comments layouts, or a custom report whose texts CustomInputForm asks for; with RTFReporting the
- * RTF report window comes first. The report settings open in ReportConfigColpo. The report layouts
+ * RTF report window comes first; with ReportSaveType Word, a Word report. The visit's Word files open
+ * for notes. The report settings open in ReportConfigColpo. The report layouts
  * the program ships beside itself are put into the database folder when they are missing there.
  */
 using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using CaptureITProApplication.Properties;
 
 namespace CaptureITProApplication
 {
@@ -23,6 +25,7 @@ namespace CaptureITProApplication
             reportMenu.DropDownItems.Add("P&rint", null, (s, e) => MakeReport(ReportExecuteCmd.Print));
             reportMenu.DropDownItems.Add("Print &layout", null, (s, e) => MakeReport(ReportExecuteCmd.PrintLayout));
             reportMenu.DropDownItems.Add("&Save into the visit", null, (s, e) => MakeReport(ReportExecuteCmd.Save));
+            reportMenu.DropDownItems.Add(Resources.MainRibbonForm_WordNotes, null, (s, e) => OpenWordNotes());
             reportMenu.DropDownItems.Add("Report s&ettings", null, (s, e) => CallReportConfigDialog());
             return reportMenu;
         }
@@ -50,6 +53,11 @@ namespace CaptureITProApplication
             }
         }
 
+        /// <summary>
+        /// The report of the selected images in the format of the settings: a Word file (ReportSaveType
+        /// Word), the RTF report window (RTFReporting) or ReportForm; while the crop applies during
+        /// print, on cropped copies of the images.
+        /// </summary>
         private void MakeReport(ReportExecuteCmd command)
         {
             if (currentVisit == null)
@@ -61,23 +69,37 @@ namespace CaptureITProApplication
             imageDataFileTableAdapter.Fill(patientData.ImageDataFile);
             string[] comments = images.Select(image => ColumnText(patientData.ImageDataFile.FirstOrDefault(f => f.VisitID == VisitID
                 && f.ImageFileName == Path.GetFileName(image)), "ImageComments")).ToArray();
-            if (Convert.ToBoolean(ReadSettingFromConfigFile(ConfigSettingName.RTFReporting)))
+            CallCropImagesDuringPrint(ref images, images.Length);
+            try
             {
-                using (ReportPreviewColpoRTF preview = new ReportPreviewColpoRTF(this, images.Length, ref images, ref comments, command, VisitDate, 0))
+                if (Convert.ToInt16(ReadSettingFromConfigFile(ConfigSettingName.ReportSaveType)) == (short)ReportSaveTypeMode.WordType)
                 {
-                    preview.ShowDialog(this);
+                    MakeWordReport(images, comments, command);
                 }
-                return;
+                else if (Convert.ToBoolean(ReadSettingFromConfigFile(ConfigSettingName.RTFReporting)))
+                {
+                    using (ReportPreviewColpoRTF preview = new ReportPreviewColpoRTF(this, images.Length, ref images, ref comments, command, VisitDate, 0))
+                    {
+                        preview.ShowDialog(this);
+                    }
+                }
+                else
+                {
+                    string reportType = ReadSettingFromConfigFile(ConfigSettingName.ReportType);
+                    CustomInputHandler customTexts = string.Compare(reportType, "ImagesAndComments", true) == 0 ? null : AskCustomTexts(reportType);
+                    using (ReportForm form = new ReportForm(this, images.Length, ref images, ref comments, command, VisitDate, customTexts, 0))
+                    {
+                        form.ShowDialog(this);
+                    }
+                    if (customTexts != null)
+                    {
+                        customTexts.Dispose();
+                    }
+                }
             }
-            string reportType = ReadSettingFromConfigFile(ConfigSettingName.ReportType);
-            CustomInputHandler customTexts = string.Compare(reportType, "ImagesAndComments", true) == 0 ? null : AskCustomTexts(reportType);
-            using (ReportForm form = new ReportForm(this, images.Length, ref images, ref comments, command, VisitDate, customTexts, 0))
+            finally
             {
-                form.ShowDialog(this);
-            }
-            if (customTexts != null)
-            {
-                customTexts.Dispose();
+                CallClearTempImages(ref images, images.Length);
             }
         }
 

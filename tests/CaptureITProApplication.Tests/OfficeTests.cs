@@ -105,7 +105,7 @@ namespace CaptureITProApplication.Tests
             adapter.Update(files);
             Strip.SelectAllClip();
 
-            Assert.True(mainForm.CallWordReport(ReportExecuteCmd.Export));
+            Assert.Equal(0, ClickMenu("&Save into the visit"));
 
             string report = Directory.GetFiles(mainForm.VisitFolder, "*_RP*.docx").Single();
             Assert.Equal(3, Strip.ClipCount);

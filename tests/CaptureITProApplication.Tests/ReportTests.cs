@@ -182,6 +182,38 @@ namespace CaptureITProApplication.Tests
         }
 
         [Fact]
+        public void CropDuringPrintPutsCroppedCopiesIntoTheReport()
+        {
+            Settings.Default.CropApplySetting = (short)CropApply.DuringPrint;
+            Settings.Default.CropTypeSetting = (short)CropType.Rectangular;
+            Settings.Default.ReferenceImageWidth = 160;
+            Settings.Default.ReferenceImageHeigth = 120;
+            Settings.Default.CropRectX = 40;
+            Settings.Default.CropRectY = 30;
+            Settings.Default.CropRectWidth = 80;
+            Settings.Default.CropRectHeight = 60;
+            Settings.Default.WhiteFill = true;
+            Settings.Default.CropBorderLine = false;
+            Settings.Default.StrechCropImage = false;
+            SelectImages(1);
+            RunReportMenu("&Save into the visit");
+            string report = SavedReport();
+            Run("pdfimages", "-png \"" + report + "\" \"" + Path.Combine(folder, "page") + "\"");
+            using (Bitmap image = new Bitmap(Directory.GetFiles(folder, "page-*.png").Single()))
+            {
+                Color corner = image.GetPixel(2, 2), middle = image.GetPixel(image.Width / 2, image.Height / 2);
+                Assert.True(corner.R > 240 && corner.G > 240 && corner.B > 240, corner.ToString());
+                Assert.True(middle.R > 200 && middle.G < 60 && middle.B < 60, middle.ToString());
+            }
+            // the copies are gone, the image itself stays whole
+            using (Bitmap original = new Bitmap(Path.Combine(visitFolder, "Image_1.jpg")))
+            {
+                Assert.True(original.GetPixel(2, 2).R > 200 && original.GetPixel(2, 2).G < 60);
+            }
+            Assert.Empty(Directory.GetFiles(Path.Combine(Path.GetTempPath(), "CaptureITProCrop")));
+        }
+
+        [Fact]
         public void RestrictiveLicenceKeepsTheDicomSaveOptionsBack()
         {
             string[] saveOptions = null;
