@@ -369,16 +369,6 @@ namespace CaptureITProApplication
             throw new NotImplementedException();
         }
 
-        public void SendReportFileToHMSUsingHL7Messages(string filePath, bool reportStatus)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SendMergeReportFileToHMSUsingHL7Messages(string filePath, string mergeProcedure, bool reportStatus)
-        {
-            throw new NotImplementedException();
-        }
-
         public bool IsVideoInPreviewOrRecordMode()
         {
             throw new NotImplementedException();

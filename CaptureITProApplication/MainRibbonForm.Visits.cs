@@ -378,7 +378,7 @@ namespace CaptureITProApplication
         }
 
         /// <summary>Cancels the order: the visit of that number goes, unless files were taken for it.</summary>
-        public bool PerformOrderCancelProcedure(string visitnum, string msgid)
+        private bool CancelOrder(string visitnum, string msgid)
         {
             if (Convert.ToInt32(visitTableAdapter.GetDataImagesCountForVisitNumber(visitnum) ?? 0) > 0)
             {

@@ -60,6 +60,7 @@ namespace CaptureITProApplication
             OpenPatientDatabase();
             LoadProfile();
             StartXMLReaderTimer();
+            StartAutoHL7Timer();
         }
 
         /// <summary>Shows a message of the program's work in the status bar.</summary>
@@ -79,6 +80,7 @@ namespace CaptureITProApplication
             ToolStripMenuItem helpMenu = new ToolStripMenuItem("&Help");
             helpMenu.DropDownItems.Add("&Licence", null, (s, e) => MessageBox.Show(this, GetAvailableLicense().ToString(), Resources.ApplicationName));
             this.mainMenu.Items.AddRange(new ToolStripItem[] { fileMenu, dataMenu, helpMenu });
+            this.mainMenu.Items.Insert(this.mainMenu.Items.IndexOf(helpMenu), CreateHL7Menu());
             this.MainMenuStrip = this.mainMenu;
             this.statusStrip = new StatusStrip();
             this.messageLabel = new ToolStripStatusLabel();

@@ -96,7 +96,9 @@ namespace CaptureITProApplication
                     
                     return false;
                 }
-                FileInfo[] rgFilesIn= diIn.GetFiles("*.hl7");
+                Directory.CreateDirectory(hotInputFolder + "\\done");
+                Directory.CreateDirectory(hotInputFolder + "\\error");
+                FileInfo[] rgFilesIn= Array.FindAll(diIn.GetFiles(), f => f.Extension.Equals(".hl7", StringComparison.OrdinalIgnoreCase));
                 int ct = rgFilesIn.Length;
                 if (ct <= 0)
                 {
@@ -108,7 +110,7 @@ namespace CaptureITProApplication
                 allPatientsList     = new HL7MessageParser[ct];
                 for (int x = 0; x < rgFilesIn.Length; x++)
                 {
-                    string fileToOpen   = rgFilesIn[x].FullName;
+                    string fileToOpen   = inDir + "\\" + rgFilesIn[x].Name;
 
                     allPatientsList[x]  = new HL7MessageParser(MainForm);
                     allPatientsList[x].HL7Version = hl7Version;
@@ -273,8 +275,8 @@ namespace CaptureITProApplication
                                             patInfo.PatientAge,
                                             patInfo.PatientDOB,
                                             patInfo.PatientGender,
-                                            null,
                                             patInfo.PatientAddress1,
+                                            patInfo.PatientAddress2,
                                             patInfo.PatientCity,
                                             patInfo.PatientState,
                                             patInfo.PatientCountry,
@@ -288,7 +290,7 @@ namespace CaptureITProApplication
                                             patInfo.VisitNumber,
                                             patInfo.PatientConsultingDr,
                                             patInfo.ProcedureDetails,
-                                            out patientRnumber);
+                                            ref patientRnumber);
                         if (addedPatient)
                         {
                             patInfo.WriteHL7PatientInformation(patientRnumber);

@@ -393,7 +393,7 @@ namespace CaptureITProApplication
 
                     if (HL7Version == 0) //HL7 - V2.1
                     {
-                        string messagetype = ((NHapi.Model.V21.Segment.MSH)mshsegment).MESSAGETYPE.Value;
+                        string messagetype = ((NHapi.Model.V21.Segment.MSH)mshsegment).MESSAGETYPE.Value + "^" + Terser.Get(mshsegment, 9, 0, 2, 1);
 
                         //Not used by HL7 V2.1 version
                         if (messagetype == "ADT^A40")
@@ -487,34 +487,34 @@ namespace CaptureITProApplication
                     }
                     else if (HL7Version == 3) //HL7 - V2.3 - 2001 update
                     {
-                        string triggerEvent = ((NHapi.Model.V23.Segment.MSH)mshsegment).MessageType.TriggerEvent.Value;
+                        string triggerEvent = ((NHapi.Model.V231.Segment.MSH)mshsegment).MessageType.TriggerEvent.Value;
 
-                        // HL7 V2.3 version
+                        // HL7 V2.3.1 version
                         if (triggerEvent == "A40")
                         {
-                            NHapi.Model.V23.Group.ADT_A40_PATIENT patient = ((NHapi.Model.V23.Message.ADT_A40)message).GetPATIENT();
+                            NHapi.Model.V231.Group.ADT_A39_PATIENT patient = ((NHapi.Model.V231.Message.ADT_A39)message).GetPATIENT();
 
                             //When patient A merges with patient B, ADT A40 patient merge message will have
                             //patient A id (old id) in MRG segment, and new id for patient B in PID segment
-                            NHapi.Model.V23.Datatype.CX priorPatientIdSegment = (NHapi.Model.V23.Datatype.CX)patient.MRG.GetPriorPatientIDInternal().GetValue(0);
+                            NHapi.Model.V231.Datatype.CX priorPatientIdSegment = patient.MRG.GetPriorPatientIdentifierList(0);
 
-                            NHapi.Model.V23.Datatype.XPN patientName = patient.PID.GetPatientName(0);
+                            NHapi.Model.V231.Datatype.XPN patientName = patient.PID.GetPatientName(0);
                             if (null != patientName)
                             {
                                 PatientInfo.PatientFirstName = patientName.GivenName.Value;
-                                PatientInfo.PatientLastName = patientName.FamilyName.Value;
+                                PatientInfo.PatientLastName = patientName.FamilyLastName.FamilyName.Value;
 
                                 PatientInfo.PatientFullName = PatientInfo.PatientFirstName + " " + PatientInfo.PatientLastName;
                             }
 
-                            NHapi.Model.V23.Datatype.XAD patientAddress = patient.PID.GetPatientAddress(0);
+                            NHapi.Model.V231.Datatype.XAD patientAddress = patient.PID.GetPatientAddress(0);
                             PatientInfo.PatientAddress1 = patientAddress.StreetAddress.Value;
                             PatientInfo.PatientCity = patientAddress.City.Value;
                             PatientInfo.PatientState = patientAddress.StateOrProvince.Value;
                             PatientInfo.PatientCountry = patientAddress.Country.Value;
                             PatientInfo.PatientZipcode = patientAddress.ZipOrPostalCode.Value;
 
-                            DateTime? d1 = GetDate(patient.PID.DateOfBirth.TimeOfAnEvent.Value);
+                            DateTime? d1 = GetDate(patient.PID.DateTimeOfBirth.TimeOfAnEvent.Value);
                             if (d1 != null)
                             {
                                 PatientInfo.PatientDOB = d1.Value;
@@ -531,7 +531,7 @@ namespace CaptureITProApplication
                                 PatientInfo.PatientSSN = patssn;
                             }
 
-                            string activePatientId = patient.PID.GetPatientIDInternalID(0).ID.Value;
+                            string activePatientId = patient.PID.GetPatientIdentifierList(0).ID.Value;
 
                             //Handle messages only on patient ID, ignore ADT message for patient demographics
                             if (MainForm.PerformPatientMerge(priorPatientIdSegment.ID.Value, activePatientId, PatientInfo.PatientFirstName, PatientInfo.PatientAge, PatientInfo.PatientDOB, PatientInfo.PatientGender))
@@ -812,7 +812,7 @@ namespace CaptureITProApplication
 
                     if (HL7Version == 0) //HL7 - V2.1
                     {
-                        string messagetype = ((NHapi.Model.V21.Segment.MSH)mshsegment).MESSAGETYPE.Value;
+                        string messagetype = ((NHapi.Model.V21.Segment.MSH)mshsegment).MESSAGETYPE.Value + "^" + Terser.Get(mshsegment, 9, 0, 2, 1);
 
                         //Not used by HL7 V2.1 version
                         if (messagetype == "ADT^A08")
@@ -880,9 +880,9 @@ namespace CaptureITProApplication
                     }
                     else if (HL7Version == 3) //HL7 - V2.3 - 2001 update
                     {
-                        string triggerEvent = ((NHapi.Model.V23.Segment.MSH)mshsegment).MessageType.TriggerEvent.Value;
+                        string triggerEvent = ((NHapi.Model.V231.Segment.MSH)mshsegment).MessageType.TriggerEvent.Value;
 
-                        // HL7 V2.3 version
+                        // HL7 V2.3.1 version
                         if (triggerEvent == "A08")
                         {
                             MainForm.PerformPatientUpdate(

@@ -1,8 +1,15 @@
 // Stand-in for ComponentOne's C1TrueDBGrid (an outside UI library that can't be had here):
-// the grid is a WinForms DataGridView, bound like it through DataSource (a BindingSource or table).
+// the grid is a WinForms DataGridView, bound like it through DataSource (a BindingSource or table),
+// or unbound (SetDataBinding()) with rows added from separated text; the columns of its layout
+// (PropBag) are C1DataColumn elements with their Caption.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 
 namespace C1.Win.C1TrueDBGrid
 {
@@ -10,6 +17,71 @@ namespace C1.Win.C1TrueDBGrid
     {
         private IBindingList list;
         private bool resyncPending;
+        private string propBag;
+
+        public List<Image> Images { get; } = new List<Image>();
+
+        public PreviewInfo PreviewInfo { get; } = new PreviewInfo();
+
+        public PrintInfo PrintInfo { get; } = new PrintInfo();
+
+        public GridLines RowDivider { get; } = new GridLines();
+
+        public bool UseCompatibleTextRendering { get; set; }
+
+        public string PropBag
+        {
+            get { return propBag; }
+            set
+            {
+                propBag = value;
+                Columns.Clear();
+                foreach (XElement column in XDocument.Parse(value).Descendants("C1DataColumn"))
+                {
+                    Columns.Add("Column" + ColumnCount, (string)column.Attribute("Caption"));
+                }
+            }
+        }
+
+        /// <summary>The indexes of the selected rows, in order.</summary>
+        public new SelectedRowCollection SelectedRows
+        {
+            get { return new SelectedRowCollection(base.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i)); }
+        }
+
+        public new object this[int row, int column]
+        {
+            get { return Rows[row].Cells[column].Value; }
+        }
+
+        /// <summary>Unbound: the grid shows the rows that AddRow adds, selected whole, several at a time.</summary>
+        public void SetDataBinding()
+        {
+            DataSource = null;
+            AllowUserToAddRows = false;
+            ReadOnly = true;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            MultiSelect = true;
+        }
+
+        /// <summary>Adds a row of the values that the separator parts.</summary>
+        public void AddRow(string values, char separator)
+        {
+            string[] cells = values.Split(separator);
+            while (ColumnCount < cells.Length)
+            {
+                Columns.Add("Column" + ColumnCount, string.Empty);
+            }
+            Rows.Add(cells);
+        }
+
+        public void Delete(int row, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                Rows.RemoveAt(row);
+            }
+        }
 
         protected override void OnDataSourceChanged(EventArgs e)
         {
@@ -67,5 +139,111 @@ namespace C1.Win.C1TrueDBGrid
             }
             base.Dispose(disposing);
         }
+    }
+
+    public class SelectedRowCollection : CollectionBase
+    {
+        public SelectedRowCollection(IEnumerable<int> rows)
+        {
+            foreach (int row in rows)
+            {
+                InnerList.Add(row);
+            }
+        }
+
+        public int this[int index]
+        {
+            get { return (int)InnerList[index]; }
+        }
+    }
+
+    public enum LineStyleEnum
+    {
+        None,
+        Single,
+        Double,
+        Raised,
+        Inset,
+    }
+
+    public class GridLines
+    {
+        public Color Color { get; set; }
+
+        public LineStyleEnum Style { get; set; }
+    }
+
+    /// <summary>The print preview's settings, kept.</summary>
+    public class PreviewInfo
+    {
+        public bool AllowSizing { get; set; }
+
+        public string Caption { get; set; }
+
+        public Point Location { get; set; }
+
+        public Size Size { get; set; }
+
+        public bool ToolBars { get; set; }
+
+        public UIStrings UIStrings { get; } = new UIStrings();
+
+        public double ZoomFactor { get; set; }
+    }
+
+    public class UIStrings
+    {
+        public string[] Content { get; set; }
+    }
+
+    /// <summary>The print settings, kept.</summary>
+    public class PrintInfo
+    {
+        public enum MeasurementDeviceEnum
+        {
+            Screen,
+            Printer,
+            Display,
+        }
+
+        public int MaxRowHeight { get; set; }
+
+        public MeasurementDeviceEnum MeasurementDevice { get; set; }
+
+        public string MeasurementPrinterName { get; set; }
+
+        public bool OneFormPerPage { get; set; }
+
+        public bool OwnerDrawPageFooter { get; set; }
+
+        public bool OwnerDrawPageHeader { get; set; }
+
+        public string PageFooter { get; set; }
+
+        public int PageFooterHeight { get; set; }
+
+        public string PageHeader { get; set; }
+
+        public int PageHeaderHeight { get; set; }
+
+        public bool PrintHorizontalSplits { get; set; }
+
+        public string ProgressCaption { get; set; }
+
+        public bool RepeatColumnFooters { get; set; }
+
+        public bool RepeatColumnHeaders { get; set; }
+
+        public bool RepeatGridHeader { get; set; }
+
+        public bool RepeatSplitHeaders { get; set; }
+
+        public bool ShowOptionsDialog { get; set; }
+
+        public bool ShowProgressForm { get; set; }
+
+        public bool ShowSelection { get; set; }
+
+        public bool UseGridColors { get; set; }
     }
 }
