@@ -27,15 +27,6 @@ namespace NHapi.Base.Model
     {
     }
 
-    public interface IPrimitive : IType
-    {
-        string Value { get; set; }
-    }
-
-    public interface IComposite : IType
-    {
-    }
-
     public interface IStructure
     {
     }
@@ -86,13 +77,15 @@ namespace NHapi.Base.Model
     {
         internal Node Node = new Node();
 
-        internal static T Bind<T>(Node node) where T : AbstractType, new()
+        internal static T Bind<T>(Node node)
         {
-            return new T { Node = node };
+            T type = Activator.CreateInstance<T>();
+            ((AbstractType)(object)type).Node = node;
+            return type;
         }
     }
 
-    public class GenericPrimitive : AbstractType, IPrimitive
+    public class GenericPrimitive : AbstractType
     {
         public string Value
         {
@@ -125,10 +118,10 @@ namespace NHapi.Base.Model
         }
     }
 
-    public class GenericComposite : AbstractType, IComposite
+    public class GenericComposite : AbstractType
     {
         /// <summary>The component of that number (from 1).</summary>
-        protected T C<T>(int component) where T : AbstractType, new()
+        protected T C<T>(int component)
         {
             return Bind<T>(Node.Child(component - 1));
         }
@@ -161,13 +154,13 @@ namespace NHapi.Base.Model
         internal string Name;
 
         /// <summary>The repetition of a field (fields and repetitions from 1 and 0, as HL7 counts them).</summary>
-        protected T F<T>(int field, int repetition = 0) where T : AbstractType, new()
+        protected T F<T>(int field, int repetition = 0)
         {
             return AbstractType.Bind<T>(Node.Child(field - 1).Child(repetition));
         }
 
         /// <summary>Every repetition the field has.</summary>
-        protected T[] All<T>(int field) where T : AbstractType, new()
+        protected T[] All<T>(int field)
         {
             return Enumerable.Range(0, Node.Child(field - 1).Children.Count).Select(i => F<T>(field, i)).ToArray();
         }

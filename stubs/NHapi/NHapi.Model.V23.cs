@@ -21,18 +21,7 @@ namespace NHapi.Model.V23.Segment
 {
     using NHapi.Model.V23.Datatype;
 
-    public class MSH : AbstractSegment
-    {
-        public ST FieldSeparator => F<ST>(1);
-        public ST EncodingCharacters => F<ST>(2);
-        public HD SendingApplication => F<HD>(3);
-        public HD ReceivingApplication => F<HD>(5);
-        public TS DateTimeOfMessage => F<TS>(7);
-        public CM_MSG MessageType => F<CM_MSG>(9);
-        public ST MessageControlID => F<ST>(10);
-        public PT ProcessingID => F<PT>(11);
-        public ST VersionID => F<ST>(12);
-    }
+    public class MSH : Msh<HD, TS, CM_MSG, PT, ST> { }
 
     public class MSA : AbstractSegment
     {
@@ -59,14 +48,7 @@ namespace NHapi.Model.V23.Segment
         public CX[] GetPriorPatientIDInternal() => All<CX>(1);
     }
 
-    public class PV1 : AbstractSegment
-    {
-        public XCN GetAttendingDoctor(int i) => F<XCN>(7, i);
-        public XCN GetReferringDoctor(int i) => F<XCN>(8, i);
-        public XCN GetConsultingDoctor(int i) => F<XCN>(9, i);
-        public CX VisitNumber => F<CX>(19);
-        public TS AdmitDateTime => F<TS>(44);
-    }
+    public class PV1 : Pv1<XCN, CX, TS> { }
 
     public class ORC : AbstractSegment
     {

@@ -24,18 +24,7 @@ namespace NHapi.Model.V25.Segment
 {
     using NHapi.Model.V25.Datatype;
 
-    public class MSH : AbstractSegment
-    {
-        public ST FieldSeparator => F<ST>(1);
-        public ST EncodingCharacters => F<ST>(2);
-        public HD SendingApplication => F<HD>(3);
-        public HD ReceivingApplication => F<HD>(5);
-        public TS DateTimeOfMessage => F<TS>(7);
-        public MSG MessageType => F<MSG>(9);
-        public ST MessageControlID => F<ST>(10);
-        public PT ProcessingID => F<PT>(11);
-        public VID VersionID => F<VID>(12);
-    }
+    public class MSH : Msh<HD, TS, MSG, PT, VID> { }
 
     public class MSA : AbstractSegment
     {
@@ -43,41 +32,15 @@ namespace NHapi.Model.V25.Segment
         public ST MessageControlID => F<ST>(2);
     }
 
-    public class PID : AbstractSegment
-    {
-        public CX PatientID => F<CX>(2);
-        public CX GetPatientIdentifierList(int i) => F<CX>(3, i);
-        public CX GetAlternatePatientIDPID(int i) => F<CX>(4, i);
-        public XPN[] GetPatientName() => All<XPN>(5);
-        public XPN GetPatientName(int i) => F<XPN>(5, i);
-        public TS DateTimeOfBirth => F<TS>(7);
-        public ST AdministrativeSex => F<ST>(8);
-        public XAD GetPatientAddress(int i) => F<XAD>(11, i);
-        public XTN GetPhoneNumberHome(int i) => F<XTN>(13, i);
-        public XTN GetPhoneNumberBusiness(int i) => F<XTN>(14, i);
-        public ST SSNNumberPatient => F<ST>(19);
-    }
+    public class PID : Pid<CX, XPN, TS, XAD, XTN> { }
 
     public class MRG : AbstractSegment
     {
         public CX PriorPatientID => F<CX>(4);
     }
 
-    public class PV1 : AbstractSegment
-    {
-        public XCN GetAttendingDoctor(int i) => F<XCN>(7, i);
-        public XCN GetReferringDoctor(int i) => F<XCN>(8, i);
-        public XCN GetConsultingDoctor(int i) => F<XCN>(9, i);
-        public CX VisitNumber => F<CX>(19);
-        public TS AdmitDateTime => F<TS>(44);
-    }
-
-    public class ORC : AbstractSegment
-    {
-        public ST OrderControl => F<ST>(1);
-        public EI PlacerOrderNumber => F<EI>(2);
-        public TS DateTimeOfTransaction => F<TS>(9);
-    }
+    public class PV1 : Pv1<XCN, CX, TS> { }
+    public class ORC : Orc<EI, TS> { }
 
     public class OBR : AbstractSegment
     {
@@ -90,16 +53,7 @@ namespace NHapi.Model.V25.Segment
         public CE ProcedureCode => F<CE>(44);
     }
 
-    public class OBX : AbstractSegment
-    {
-        public ST SetIDOBX => F<ST>(1);
-        public ST ValueType => F<ST>(2);
-        public Varies GetObservationValue(int i) => F<Varies>(5, i);
-        public CE Units => F<CE>(6);
-        public ST ObservationResultStatus => F<ST>(11);
-        public TS DateTimeOfTheObservation => F<TS>(14);
-        public CE ProducerSID => F<CE>(15);
-    }
+    public class OBX : Obx<CE, TS> { }
 }
 
 namespace NHapi.Model.V25.Group

@@ -26,18 +26,7 @@ namespace NHapi.Model.V251.Segment
 {
     using NHapi.Model.V251.Datatype;
 
-    public class MSH : AbstractSegment
-    {
-        public ST FieldSeparator => F<ST>(1);
-        public ST EncodingCharacters => F<ST>(2);
-        public HD SendingApplication => F<HD>(3);
-        public HD ReceivingApplication => F<HD>(5);
-        public TS DateTimeOfMessage => F<TS>(7);
-        public MSG MessageType => F<MSG>(9);
-        public ST MessageControlID => F<ST>(10);
-        public PT ProcessingID => F<PT>(11);
-        public VID VersionID => F<VID>(12);
-    }
+    public class MSH : Msh<HD, TS, MSG, PT, VID> { }
 
     public class MSA : AbstractSegment
     {
@@ -45,34 +34,14 @@ namespace NHapi.Model.V251.Segment
         public ST MessageControlID => F<ST>(2);
     }
 
-    public class PID : AbstractSegment
-    {
-        public CX PatientID => F<CX>(2);
-        public CX GetPatientIdentifierList(int i) => F<CX>(3, i);
-        public CX GetAlternatePatientIDPID(int i) => F<CX>(4, i);
-        public XPN[] GetPatientName() => All<XPN>(5);
-        public XPN GetPatientName(int i) => F<XPN>(5, i);
-        public TS DateTimeOfBirth => F<TS>(7);
-        public ST AdministrativeSex => F<ST>(8);
-        public XAD GetPatientAddress(int i) => F<XAD>(11, i);
-        public XTN GetPhoneNumberHome(int i) => F<XTN>(13, i);
-        public XTN GetPhoneNumberBusiness(int i) => F<XTN>(14, i);
-        public ST SSNNumberPatient => F<ST>(19);
-    }
+    public class PID : Pid<CX, XPN, TS, XAD, XTN> { }
 
     public class MRG : AbstractSegment
     {
         public CX PriorPatientID => F<CX>(4);
     }
 
-    public class PV1 : AbstractSegment
-    {
-        public XCN GetAttendingDoctor(int i) => F<XCN>(7, i);
-        public XCN GetReferringDoctor(int i) => F<XCN>(8, i);
-        public XCN GetConsultingDoctor(int i) => F<XCN>(9, i);
-        public CX VisitNumber => F<CX>(19);
-        public TS AdmitDateTime => F<TS>(44);
-    }
+    public class PV1 : Pv1<XCN, CX, TS> { }
 
     public class ORC : AbstractSegment
     {

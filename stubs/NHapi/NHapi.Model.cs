@@ -1,6 +1,7 @@
-// Stand-in for NHapi: the shapes of the groups and messages that the versions' classes share; a
-// version's message class names them with its own segments (NHapi.Model.V23.Message.ORM_O01).
+// Stand-in for NHapi: the shapes of the groups, messages and segments that the versions' classes
+// share; a version's class names them with its own segments and types (NHapi.Model.V23.Message.ORM_O01).
 using NHapi.Base.Model;
+using ST = NHapi.Base.Model.GenericPrimitive;
 
 namespace NHapi.Model
 {
@@ -133,5 +134,65 @@ namespace NHapi.Model
         public OrderResponse() : base(typeof(TMSH), typeof(TMSA)) { }
         public TMSH MSH => Get<TMSH>();
         public TMSA MSA => Get<TMSA>();
+    }
+
+    /// <summary>The MSH of v2.3 on.</summary>
+    public class Msh<THD, TTS, TMSG, TPT, TVersion> : AbstractSegment
+    {
+        public ST FieldSeparator => F<ST>(1);
+        public ST EncodingCharacters => F<ST>(2);
+        public THD SendingApplication => F<THD>(3);
+        public THD ReceivingApplication => F<THD>(5);
+        public TTS DateTimeOfMessage => F<TTS>(7);
+        public TMSG MessageType => F<TMSG>(9);
+        public ST MessageControlID => F<ST>(10);
+        public TPT ProcessingID => F<TPT>(11);
+        public TVersion VersionID => F<TVersion>(12);
+    }
+
+    /// <summary>The PV1 of v2.3 on.</summary>
+    public class Pv1<TXCN, TCX, TTS> : AbstractSegment
+    {
+        public TXCN GetAttendingDoctor(int i) => F<TXCN>(7, i);
+        public TXCN GetReferringDoctor(int i) => F<TXCN>(8, i);
+        public TXCN GetConsultingDoctor(int i) => F<TXCN>(9, i);
+        public TCX VisitNumber => F<TCX>(19);
+        public TTS AdmitDateTime => F<TTS>(44);
+    }
+
+    /// <summary>The PID of v2.4 on.</summary>
+    public class Pid<TCX, TXPN, TTS, TXAD, TXTN> : AbstractSegment
+    {
+        public TCX PatientID => F<TCX>(2);
+        public TCX GetPatientIdentifierList(int i) => F<TCX>(3, i);
+        public TCX GetAlternatePatientIDPID(int i) => F<TCX>(4, i);
+        public TXPN[] GetPatientName() => All<TXPN>(5);
+        public TXPN GetPatientName(int i) => F<TXPN>(5, i);
+        public TTS DateTimeOfBirth => F<TTS>(7);
+        public ST AdministrativeSex => F<ST>(8);
+        public TXAD GetPatientAddress(int i) => F<TXAD>(11, i);
+        public TXTN GetPhoneNumberHome(int i) => F<TXTN>(13, i);
+        public TXTN GetPhoneNumberBusiness(int i) => F<TXTN>(14, i);
+        public ST SSNNumberPatient => F<ST>(19);
+    }
+
+    /// <summary>The ORC of v2.3.1 to v2.5.</summary>
+    public class Orc<TEI, TTS> : AbstractSegment
+    {
+        public ST OrderControl => F<ST>(1);
+        public TEI PlacerOrderNumber => F<TEI>(2);
+        public TTS DateTimeOfTransaction => F<TTS>(9);
+    }
+
+    /// <summary>The OBX of v2.3.1 to v2.5.</summary>
+    public class Obx<TCE, TTS> : AbstractSegment
+    {
+        public ST SetIDOBX => F<ST>(1);
+        public ST ValueType => F<ST>(2);
+        public Varies GetObservationValue(int i) => F<Varies>(5, i);
+        public TCE Units => F<TCE>(6);
+        public ST ObservationResultStatus => F<ST>(11);
+        public TTS DateTimeOfTheObservation => F<TTS>(14);
+        public TCE ProducerSID => F<TCE>(15);
     }
 }
