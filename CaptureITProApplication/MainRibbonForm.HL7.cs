@@ -63,7 +63,7 @@ namespace CaptureITProApplication
         /// Reads every .hl7 file of the in-folder and adds each order or admission it lists, as the HL7 patients
         /// dialog's Select does: the visit's folder keeps the HL7 values, the file goes to done.
         /// </summary>
-        internal void AddHL7Patients()
+        private void AddHL7Patients()
         {
             string inFolder = Settings.Default.HL7InFolderPath + "\\in";
             if (!Directory.Exists(inFolder))

@@ -3126,7 +3126,7 @@ namespace CaptureITProApplication
                 string timeStamp = DateTime.Now.ToString("yyyyMMddHHmmss", DateTimeFormatInfo.InvariantInfo);
                 message_21.MSH.DATETIMEOFMESSAGE.TimeOfAnEvent.Value = timeStamp;
 
-                message_21.MSH.MESSAGETYPE.Value = "ORR^O02"; //Message type is ORR Order Response
+                message_21.MSH.MESSAGETYPE.Value = "ORR"; //Message type is ORR Order Response
                 message_21.MSH.MESSAGECONTROLID.Value = timeStamp;
                 message_21.MSH.PROCESSINGID.Value = "P";
                 message_21.MSH.VERSIONID.Value = "2.1";
