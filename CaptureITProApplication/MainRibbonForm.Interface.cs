@@ -6,8 +6,7 @@ using VidGrab;
 namespace CaptureITProApplication
 {
     /// <summary>
-    /// Members of IPatientVisitDataInterface with no behaviour yet: those no code calls, and those
-    /// only the parts not yet built call (capture, DICOM, HL7, reports; see README).
+    /// Members of IPatientVisitDataInterface that no code of the program calls: they have no behaviour.
     /// </summary>
     public partial class MainRibbonForm
     {
@@ -290,16 +289,6 @@ namespace CaptureITProApplication
         }
 
         public void PerformConfigFileBackup()
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SendReportFileToHMSUsingHL7Messages(string filePath, bool reportStatus)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void SendMergeReportFileToHMSUsingHL7Messages(string filePath, string mergeProcedure, bool reportStatus)
         {
             throw new NotImplementedException();
         }

@@ -61,6 +61,7 @@ namespace CaptureITProApplication
             OpenPatientDatabase();
             LoadProfile();
             StartXMLReaderTimer();
+            StartAutoHL7Timer();
         }
 
         /// <summary>Shows a message of the program's work in the status bar.</summary>
@@ -83,6 +84,7 @@ namespace CaptureITProApplication
             InitializeOfficeMenu();
             this.mainMenu.Items.Insert(this.mainMenu.Items.Count - 1, CreateDicomMenu());
             this.mainMenu.Items.Insert(this.mainMenu.Items.IndexOf(helpMenu), CreateReportMenu());
+            this.mainMenu.Items.Insert(this.mainMenu.Items.IndexOf(helpMenu), CreateHL7Menu());
             this.MainMenuStrip = this.mainMenu;
             this.statusStrip = new StatusStrip();
             this.messageLabel = new ToolStripStatusLabel();
