@@ -205,13 +205,11 @@ namespace CaptureITProApplication
         {
             int port;
             this.autoMWLTimer.Stop();
-            if (!NewDicomModule)
+            if (int.TryParse(Settings.Default.MwlRemotePort, out port))
             {
-                PerformMWLQueryOldModule();
-            }
-            else if (int.TryParse(Settings.Default.MwlRemotePort, out port))
-            {
-                int added = await DicomSupport().PerformMWLQuery(Settings.Default.MwlRemoteHost, port, Settings.Default.MwlRemoteAETitle, Settings.Default.MwlLocalAETitle);
+                string host = Settings.Default.MwlRemoteHost, remoteAE = Settings.Default.MwlRemoteAETitle, localAE = Settings.Default.MwlLocalAETitle;
+                int added = NewDicomModule ? await DicomSupport().PerformMWLQuery(host, port, remoteAE, localAE)
+                    : OldDicom().PerformMWLQuery(host, port, remoteAE, localAE);
                 AddtoMessageLog(Resources.DicomMWLForm_Click_Updated_worklist_with_patients + " " + added);
             }
             StartAutoMWLTimer();

@@ -2,8 +2,7 @@
  * The main window's old DICOM module (001's GarlaTiaClass and 012's forms, live while
  * UseNewDICOMModule is off): the DICOM files of the current visit, filled by GarlaTiaClass with
  * the patient and visit in their header and saved here; the menu entries that open the send,
- * receive and worklist forms, and the print form (which serves both modules); the step of the
- * automatic worklist import.
+ * receive and worklist forms, and the print form (which serves both modules).
  */
 using System;
 using System.Drawing;
@@ -71,40 +70,24 @@ namespace CaptureITProApplication
         /// <summary>Adds the old module's Send, Receive and Worklist entries, and Print, to the DICOM menu.</summary>
         private void AddOldDicomMenuItems(ToolStripMenuItem dicomMenu)
         {
-            dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) => OpenOldDicomForm(files => new DicomSendForm(ref files, this, false)));
-            dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => OpenOldDicomForm(files => currentVisit == null ? null : new DicomRecvForm(this)));
-            dicomMenu.DropDownItems.Add("&Worklist", null, (s, e) => OpenOldDicomForm(files => new DicomMWLForm(this)));
+            dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) =>
+            {
+                string[] files = SelectedClipFiles();
+                ShowDicomForm(new DicomSendForm(ref files, this, false));
+            });
+            dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => ShowDicomForm(currentVisit == null ? null : new DicomRecvForm(this)));
+            dicomMenu.DropDownItems.Add("&Worklist", null, (s, e) => ShowDicomForm(new DicomMWLForm(this)));
             AddDicomPrintMenuItem(dicomMenu);
         }
 
         /// <summary>Adds Print, which serves both modules (the new one has no print of its own).</summary>
         private void AddDicomPrintMenuItem(ToolStripMenuItem dicomMenu)
         {
-            dicomMenu.DropDownItems.Add("&Print selected images", null, (s, e) => OpenOldDicomForm(files => new DicomPrintForm(ref files, this, false)));
-        }
-
-        /// <summary>Opens a form of the old module on the files selected in the strip (none: nothing opens).</summary>
-        private void OpenOldDicomForm(Func<string[], Form> create)
-        {
-            Form form = create(SelectedClipFiles());
-            if (form != null)
+            dicomMenu.DropDownItems.Add("&Print selected images", null, (s, e) =>
             {
-                using (form)
-                {
-                    form.ShowDialog(this);
-                }
-            }
-        }
-
-        /// <summary>One step of the automatic worklist import: adds the worklist's patients not yet present.</summary>
-        private void PerformMWLQueryOldModule()
-        {
-            int port;
-            if (int.TryParse(Settings.Default.MwlRemotePort, out port))
-            {
-                int added = OldDicom().PerformMWLQuery(Settings.Default.MwlRemoteHost, port, Settings.Default.MwlRemoteAETitle, Settings.Default.MwlLocalAETitle);
-                AddtoMessageLog(Resources.DicomMWLForm_Click_Updated_worklist_with_patients + " " + added);
-            }
+                string[] files = SelectedClipFiles();
+                ShowDicomForm(new DicomPrintForm(ref files, this, false));
+            });
         }
     }
 }
