@@ -78,7 +78,7 @@ namespace CaptureITProApplication
                         {
                             // stored as sent: the little endian syntaxes first, else the first one proposed
                             context.AcceptTransferSyntaxes(new[] { DicomTransferSyntax.ExplicitVRLittleEndian, DicomTransferSyntax.ImplicitVRLittleEndian }
-                                .Concat(context.GetTransferSyntaxes().Where(syntax => !syntax.IsBigEndian)).ToArray());
+                                .Concat(context.GetTransferSyntaxes()).ToArray());
                         }
                         else
                         {
@@ -115,14 +115,14 @@ namespace CaptureITProApplication
 
             public DicomCStoreResponse OnCStoreRequest(DicomCStoreRequest request)
             {
-                if (request.SOPInstanceUID == null || request.SOPClassUID == null)
+                string path = request.SOPInstanceUID == null ? null : Path.Combine(StorageLocation, request.SOPInstanceUID.UID + ".dcm");
+                if (path == null || request.SOPClassUID == null || !FOCStoreSCP.IsFileDirectlyInFolder(StorageLocation, path))
                 {
                     Log.LogError(Resources.StorageScp_OnReceiveRequestMessage_Unable_to_retrieve_UIDs_from_request_message__sending_failure_status_);
                     return new DicomCStoreResponse(request, DicomStatus.ProcessingFailure);
                 }
                 Log.LogInfo(Resources.StorageScp_OnReceiveRequestMessage_Received_SOP_Instance___0__for_patient__1_, request.SOPInstanceUID.UID,
                     request.Dataset.GetSingleValueOrDefault(DicomTag.PatientName, string.Empty));
-                string path = Path.Combine(StorageLocation, request.SOPInstanceUID.UID + ".dcm");
                 request.File.Save(path);
                 Log.LogInfo(Resources.StorageScp_OnReceiveRequestMessage_File_saved___0_, path);
                 DicomRecvForm form = receiver;

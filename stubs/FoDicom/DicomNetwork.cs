@@ -160,10 +160,13 @@ namespace Dicom.Network
             AcceptedTransferSyntax = acceptedTransferSyntax;
         }
 
-        /// <summary>Accepts the first of the given syntaxes (in their order) that was proposed.</summary>
+        /// <summary>
+        /// Accepts the first of the given syntaxes (in their order) that was proposed; big endian ones are
+        /// passed over, as the codec reads little endian only.
+        /// </summary>
         public bool AcceptTransferSyntaxes(params DicomTransferSyntax[] acceptedTransferSyntaxes)
         {
-            DicomTransferSyntax accepted = acceptedTransferSyntaxes.FirstOrDefault(HasTransferSyntax);
+            DicomTransferSyntax accepted = acceptedTransferSyntaxes.Where(syntax => !syntax.IsBigEndian).FirstOrDefault(HasTransferSyntax);
             SetResult(accepted != null ? DicomPresentationContextResult.Accept : DicomPresentationContextResult.RejectTransferSyntaxesNotSupported, accepted);
             return accepted != null;
         }

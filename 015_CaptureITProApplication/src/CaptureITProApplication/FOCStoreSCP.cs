@@ -88,7 +88,7 @@ namespace CaptureITProApplication
             return new DicomCStoreResponse(request, DicomStatus.Success);
         }
 
-        private static bool IsFileDirectlyInFolder(string folder, string filePath)
+        internal static bool IsFileDirectlyInFolder(string folder, string filePath)
         {
             string baseDirectory = Path.GetFullPath(folder);
             if (!baseDirectory.EndsWith(Path.DirectorySeparatorChar.ToString(), StringComparison.Ordinal))
