@@ -167,6 +167,9 @@ namespace Dicom.Network
             set { Command.AddOrUpdate(DicomTag.MessageID, value); }
         }
 
+        /// <summary>The abstract syntax of this request's presentation context: its SOP class, unless a meta SOP class carries it.</summary>
+        protected internal virtual DicomUID AbstractSyntax => SOPClassUID;
+
         /// <summary>The transfer syntaxes proposed for this request's presentation context.</summary>
         protected internal virtual DicomTransferSyntax[] TransferSyntaxes => new[] { DicomTransferSyntax.ExplicitVRLittleEndian, DicomTransferSyntax.ImplicitVRLittleEndian };
 

@@ -690,7 +690,7 @@ namespace Dicom.Network
         public Task SendRequestAsync(DicomRequest request)
         {
             DicomTransferSyntax syntax = request.HasDataset ? request.TransferSyntaxes[0] : null;
-            request.PresentationContext = Association.FindAccepted(request.SOPClassUID, syntax);
+            request.PresentationContext = Association.FindAccepted(request.AbstractSyntax, syntax);
             if (request.PresentationContext == null)
             {
                 throw new DicomNetworkException("No accepted presentation context for " + request.SOPClassUID);
@@ -981,9 +981,9 @@ namespace Dicom.Network.Client
             DicomAssociation association = new DicomAssociation(CallingAe, CalledAe) { RemoteHost = Host, RemotePort = Port, MaxAsyncOpsInvoked = asyncInvoked, MaxAsyncOpsPerformed = asyncPerformed };
             foreach (DicomRequest request in queued)
             {
-                if (!association.PresentationContexts.Any(c => c.AbstractSyntax == request.SOPClassUID && c.GetTransferSyntaxes().SequenceEqual(request.TransferSyntaxes)))
+                if (!association.PresentationContexts.Any(c => c.AbstractSyntax == request.AbstractSyntax && c.GetTransferSyntaxes().SequenceEqual(request.TransferSyntaxes)))
                 {
-                    association.PresentationContexts.Add(request.SOPClassUID, request.TransferSyntaxes);
+                    association.PresentationContexts.Add(request.AbstractSyntax, request.TransferSyntaxes);
                 }
             }
             foreach (DicomPresentationContext context in AdditionalPresentationContexts)

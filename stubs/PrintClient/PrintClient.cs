@@ -24,13 +24,17 @@ namespace Dicom.Network
 
 namespace Dicom.Network.Client
 {
-    /// <summary>An N-CREATE, N-SET, N-ACTION or N-DELETE request of print management.</summary>
+    /// <summary>An N-CREATE, N-SET, N-ACTION or N-DELETE request of print management, on the meta SOP class's context.</summary>
     internal sealed class PrintRequest : DicomRequest<PrintRequest, DicomResponse>
     {
+        internal static readonly DicomUID MetaSOPClass = DicomUID.Parse("1.2.840.10008.5.1.1.9");
+
         public PrintRequest(DicomCommandField type, DicomUID sopClass, DicomDataset dataset = null) : base(type, sopClass, DicomPriority.Medium)
         {
             Dataset = dataset;
         }
+
+        protected override DicomUID AbstractSyntax => MetaSOPClass;
     }
 
     /// <summary>An element of a print attribute, which the engine's dictionary doesn't hold, with its VR.</summary>
@@ -50,7 +54,7 @@ namespace Dicom.Network.Client
 
     public class PrintClient
     {
-        private static readonly DicomUID MetaSOPClass = DicomUID.Parse("1.2.840.10008.5.1.1.9"), FilmSession = DicomUID.Parse("1.2.840.10008.5.1.1.1"),
+        private static readonly DicomUID FilmSession = DicomUID.Parse("1.2.840.10008.5.1.1.1"),
             FilmBox = DicomUID.Parse("1.2.840.10008.5.1.1.2"), ImageBox = DicomUID.Parse("1.2.840.10008.5.1.1.4");
         private static readonly DicomTag ReferencedImageBoxSequence = new DicomTag(0x2010, 0x0510);
         private Task<string> job;
@@ -196,21 +200,6 @@ namespace Dicom.Network.Client
                 add(delete);
 
                 DicomClient client = new DicomClient(host, port, false, CallingAE, CalledAE, ConnectTimeout * 1000);
-                DicomPresentationContext meta = new DicomPresentationContext(0, MetaSOPClass);
-                meta.AddTransferSyntax(DicomTransferSyntax.ExplicitVRLittleEndian);
-                client.AdditionalPresentationContexts.Add(meta);
-                // the print SOP classes travel on the meta SOP class's context
-                client.AssociationAccepted += (sender, e) =>
-                {
-                    DicomPresentationContext accepted = e.Association.PresentationContexts
-                        .FirstOrDefault(c => c.AbstractSyntax == MetaSOPClass && c.Result == DicomPresentationContextResult.Accept);
-                    foreach (DicomUID sopClass in accepted == null ? new DicomUID[0] : new[] { FilmSession, FilmBox, ImageBox })
-                    {
-                        DicomPresentationContext context = new DicomPresentationContext(accepted.ID, sopClass);
-                        context.SetResult(DicomPresentationContextResult.Accept, accepted.AcceptedTransferSyntax);
-                        e.Association.PresentationContexts.Add(context);
-                    }
-                };
                 foreach (PrintRequest request in requests)
                 {
                     client.AddRequestAsync(request).Wait();
