@@ -125,15 +125,6 @@ namespace ClearCanvas.Dicom
         public const string SecondaryCaptureImageStorageUid = "1.2.840.10008.5.1.4.1.1.7";
     }
 
-    /// <summary>An element with its value as encoded bytes (pixel data, and values of a VR other than the dictionary's).</summary>
-    internal sealed class RawElement : FoDicom.DicomElement
-    {
-        public RawElement(FoDicom.DicomTag tag, FoDicom.DicomVR vr, byte[] data)
-            : base(tag, vr, new MemoryByteBuffer(data.Length % 2 == 0 ? data : data.Concat(new byte[1]).ToArray()))
-        {
-        }
-    }
-
     /// <summary>The element of one tag in a dataset: read as text, written from text, numbers, dates or bytes.</summary>
     public class DicomAttribute
     {
@@ -188,7 +179,7 @@ namespace ClearCanvas.Dicom
         /// <summary>The value as bytes (for pixel data).</summary>
         public virtual object Values
         {
-            set { Owner.AddOrUpdate(new RawElement(Tag.Engine, Tag.VR.Engine, (byte[])value)); }
+            set { Owner.AddOrUpdate(FoDicom.DicomElement.Create(Tag.Engine, Tag.VR.Engine, new MemoryByteBuffer((byte[])value))); }
         }
     }
 

@@ -124,6 +124,13 @@ namespace Dicom
             ReasonForTheRequestedProcedure = T(0x00401002, "LO"), RequestedProcedurePriority = T(0x00401003, "SH"),
             PatientTransportArrangements = T(0x00401004, "LO"), ContactDisplayName = T(0x0074100C, "LO"),
             AnatomicalOrientationType = T(0x00102210, "CS"),
+            // print management (PS3.3 C.13)
+            NumberOfCopies = T(0x20000010, "IS"), PrintPriority = T(0x20000020, "CS"), MediumType = T(0x20000030, "CS"),
+            FilmDestination = T(0x20000040, "CS"), FilmSessionLabel = T(0x20000050, "LO"), ImageDisplayFormat = T(0x20100010, "ST"),
+            FilmOrientation = T(0x20100040, "CS"), FilmSizeID = T(0x20100050, "CS"), MagnificationType = T(0x20100060, "CS"),
+            ReferencedFilmSessionSequence = T(0x20100500, "SQ"), ReferencedImageBoxSequence = T(0x20100510, "SQ"),
+            ImageBoxPosition = T(0x20200010, "US"), BasicGrayscaleImageSequence = T(0x20200110, "SQ"), OwnerID = T(0x21000160, "SH"),
+            PixelAspectRatio = T(0x00280034, "IS"),
             PresentationLUTShape = T(0x20500020, "CS"), PixelData = T(0x7FE00010, "OW"),
             Item = T(0xFFFEE000, "UN"), ItemDelimitationItem = T(0xFFFEE00D, "UN"), SequenceDelimitationItem = T(0xFFFEE0DD, "UN");
     }
@@ -447,7 +454,8 @@ namespace Dicom
         public int Count => Values().Length;
         public T Get<T>(int item = 0) => Convert<T>(Values()[item]);
 
-        internal static DicomElement Create(DicomTag tag, DicomVR vr, IByteBuffer data) =>
+        /// <summary>An element of encoded bytes in the VR given (a VR other than the dictionary's, such as OB pixel data).</summary>
+        public static DicomElement Create(DicomTag tag, DicomVR vr, IByteBuffer data) =>
             vr == DicomVR.PN ? new DicomPersonName(tag, data) : new DicomElement(tag, vr, data);
 
         /// <summary>An element of the values given, encoded as the VR asks.</summary>

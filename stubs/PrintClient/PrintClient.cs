@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
 using Dicom.Imaging;
 using Dicom.IO.Buffer;
@@ -37,26 +36,10 @@ namespace Dicom.Network.Client
         protected override DicomUID AbstractSyntax => MetaSOPClass;
     }
 
-    /// <summary>An element of a print attribute, which the engine's dictionary doesn't hold, with its VR.</summary>
-    internal sealed class PrintElement : DicomElement
-    {
-        public PrintElement(ushort group, ushort element, DicomVR vr, byte[] value)
-            : base(new DicomTag(group, element), vr, new MemoryByteBuffer(value.Length % 2 == 0 ? value : value.Concat(new[] { vr == DicomVR.OB || vr == DicomVR.UI ? (byte)0 : (byte)' ' }).ToArray()))
-        {
-        }
-
-        public static PrintElement Text(ushort group, ushort element, DicomVR vr, string value) =>
-            new PrintElement(group, element, vr, Encoding.ASCII.GetBytes(value ?? string.Empty));
-
-        public static PrintElement UShort(ushort group, ushort element, int value) =>
-            new PrintElement(group, element, DicomVR.US, BitConverter.GetBytes((ushort)value));
-    }
-
     public class PrintClient
     {
         private static readonly DicomUID FilmSession = DicomUID.Parse("1.2.840.10008.5.1.1.1"),
             FilmBox = DicomUID.Parse("1.2.840.10008.5.1.1.2"), ImageBox = DicomUID.Parse("1.2.840.10008.5.1.1.4");
-        private static readonly DicomTag ReferencedImageBoxSequence = new DicomTag(0x2010, 0x0510);
         private Task<string> job;
 
         public string CalledAE { get; set; }
@@ -128,8 +111,8 @@ namespace Dicom.Network.Client
                     .Add(DicomTag.Rows, (ushort)image.Height).Add(DicomTag.Columns, (ushort)image.Width)
                     .Add(DicomTag.BitsAllocated, (ushort)8).Add(DicomTag.BitsStored, (ushort)8).Add(DicomTag.HighBit, (ushort)7)
                     .Add(DicomTag.PixelRepresentation, (ushort)0)
-                    .Add(PrintElement.Text(0x0028, 0x0034, DicomVR.IS, "1\\1"), new PrintElement(0x7FE0, 0x0010, DicomVR.OB, pixels));
-                return new DicomDataset().Add(PrintElement.UShort(0x2020, 0x0010, position), new DicomSequence(new DicomTag(0x2020, 0x0110), picture));
+                    .Add(DicomTag.PixelAspectRatio, "1\\1").Add(DicomElement.Create(DicomTag.PixelData, DicomVR.OB, new MemoryByteBuffer(pixels)));
+                return new DicomDataset().Add(DicomTag.ImageBoxPosition, (ushort)position).Add(new DicomSequence(DicomTag.BasicGrayscaleImageSequence, picture));
             }
         }
 
@@ -164,28 +147,27 @@ namespace Dicom.Network.Client
             };
             try
             {
-                PrintRequest session = new PrintRequest(DicomCommandField.NCreateRequest, FilmSession, new DicomDataset().Add(
-                    PrintElement.Text(0x2000, 0x0010, DicomVR.IS, NumberOfCopies.ToString(CultureInfo.InvariantCulture)),
-                    PrintElement.Text(0x2000, 0x0020, DicomVR.CS, PrintPriority), PrintElement.Text(0x2000, 0x0030, DicomVR.CS, MediumType),
-                    PrintElement.Text(0x2000, 0x0040, DicomVR.CS, FilmDestination), PrintElement.Text(0x2000, 0x0050, DicomVR.LO, FilmSessionLabel),
-                    PrintElement.Text(0x2100, 0x0160, DicomVR.SH, OwnerID)));
+                PrintRequest session = new PrintRequest(DicomCommandField.NCreateRequest, FilmSession, new DicomDataset()
+                    .Add(DicomTag.NumberOfCopies, NumberOfCopies.ToString(CultureInfo.InvariantCulture)).Add(DicomTag.PrintPriority, PrintPriority)
+                    .Add(DicomTag.MediumType, MediumType).Add(DicomTag.FilmDestination, FilmDestination)
+                    .Add(DicomTag.FilmSessionLabel, FilmSessionLabel).Add(DicomTag.OwnerID, OwnerID));
                 add(session);
                 int perFilm = ImagesPerFilm();
                 for (int first = 0; first < files.Length; first += perFilm)
                 {
-                    PrintRequest filmBox = new PrintRequest(DicomCommandField.NCreateRequest, FilmBox, new DicomDataset().Add(
-                        PrintElement.Text(0x2010, 0x0010, DicomVR.ST, ImageDisplayFormat), PrintElement.Text(0x2010, 0x0040, DicomVR.CS, FilmOrientation),
-                        PrintElement.Text(0x2010, 0x0050, DicomVR.CS, FilmSizeID), PrintElement.Text(0x2010, 0x0060, DicomVR.CS, MagnificationType)));
+                    PrintRequest filmBox = new PrintRequest(DicomCommandField.NCreateRequest, FilmBox, new DicomDataset()
+                        .Add(DicomTag.ImageDisplayFormat, ImageDisplayFormat).Add(DicomTag.FilmOrientation, FilmOrientation)
+                        .Add(DicomTag.FilmSizeID, FilmSizeID).Add(DicomTag.MagnificationType, MagnificationType));
                     PrintRequest[] boxes = files.Skip(first).Take(perFilm)
                         .Select((file, i) => new PrintRequest(DicomCommandField.NSetRequest, ImageBox, ImageBoxDataset(i + 1, file))).ToArray();
                     PrintRequest print = new PrintRequest(DicomCommandField.NActionRequest, FilmBox);
                     print.Command.AddOrUpdate(DicomTag.ActionTypeID, (ushort)1);
                     session.OnResponseReceived += (rq, response) => filmBox.Dataset.AddOrUpdate(
-                        new DicomSequence(new DicomTag(0x2010, 0x0500), Reference(FilmSession, response.SOPInstanceUID)));
+                        new DicomSequence(DicomTag.ReferencedFilmSessionSequence, Reference(FilmSession, response.SOPInstanceUID)));
                     filmBox.OnResponseReceived = (rq, response) =>
                     {
                         print.SOPInstanceUID = response.SOPInstanceUID;
-                        DicomSequence references = response.HasDataset ? response.Dataset.GetDicomItem<DicomSequence>(ReferencedImageBoxSequence) : null;
+                        DicomSequence references = response.HasDataset ? response.Dataset.GetDicomItem<DicomSequence>(DicomTag.ReferencedImageBoxSequence) : null;
                         for (int i = 0; references != null && i < boxes.Length && i < references.Items.Count; i++)
                         {
                             boxes[i].SOPInstanceUID = references.Items[i].GetSingleValue<DicomUID>(DicomTag.ReferencedSOPInstanceUID);
