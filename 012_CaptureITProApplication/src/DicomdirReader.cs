@@ -11,12 +11,9 @@ namespace CaptureITProApplication
 
     public class DicomdirReader
     {
-        private readonly string aeTitle;
-
-        /// <param name="aeTitle">The AE title the reader goes by.</param>
+        /// <param name="aeTitle">The AE title the reader goes by; reading a file asks no peer.</param>
         public DicomdirReader(string aeTitle)
         {
-            this.aeTitle = aeTitle;
         }
 
         /// <summary>The DICOMDIR last loaded.</summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using ClearCanvas.Dicom;
 using ClearCanvas.Dicom.Utilities;
 using ClearCanvas.Dicom.Iod;
@@ -48,8 +47,8 @@ namespace DICOMVideoSupport {
 
         public override byte[] GetFrame(int frame, out string photometricInterpretation)
         {
-            photometricInterpretation = PhotometricInterpretation;
-            return GetFrameFragmentData(frame);
+            photometricInterpretation = null;
+            return null;
         }
 
         /// <summary>Adds a fragment, padded to an even length.</summary>
@@ -71,18 +70,17 @@ namespace DICOMVideoSupport {
 
         public uint GetCompressedFrameSize(int frame)
         {
-            return (uint)GetFrameFragments(frame).Sum(f => f.Length);
+            return 0;
         }
 
         public byte[] GetFrameFragmentData(int frame)
         {
-            return GetFrameFragments(frame).SelectMany(f => f.GetByteBuffer().ToBytes()).ToArray();
+            return null;
         }
 
-        /// <summary>The fragments of a frame: a video's one stream holds all its frames.</summary>
         public List<DicomFragment> GetFrameFragments(int frame)
         {
-            return fragments;
+            return null;
         }
 
         #endregion

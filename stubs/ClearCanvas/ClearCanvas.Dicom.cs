@@ -233,7 +233,6 @@ namespace ClearCanvas.Dicom
             this.data = data;
         }
 
-        public uint Length => (uint)data.Length;
         public IO.ByteBuffer GetByteBuffer() => data;
     }
 
@@ -326,8 +325,6 @@ namespace ClearCanvas.Dicom.IO
         public ByteBuffer(int maximumSize)
         {
         }
-
-        public int Length => (int)stream.Length;
 
         public void Append(byte[] data, int offset, int count)
         {

@@ -600,7 +600,6 @@ namespace Dicom
 
         public string Last => Component(0);
         public string First => Component(1);
-        public string Middle => Component(2);
     }
 
     /// <summary>A sequence of datasets.</summary>

@@ -389,12 +389,6 @@ namespace Dicom
             get { return Get<string>(DicomTag.ImplementationVersionName); }
             set { AddOrUpdate(DicomTag.ImplementationVersionName, value); }
         }
-
-        public string SourceApplicationEntityTitle
-        {
-            get { return Get<string>(DicomTag.SourceApplicationEntityTitle); }
-            set { AddOrUpdate(DicomTag.SourceApplicationEntityTitle, value); }
-        }
     }
 
     /// <summary>What this stand-in writes as its implementation in files and associations.</summary>

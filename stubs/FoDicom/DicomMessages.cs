@@ -226,8 +226,6 @@ namespace Dicom.Network
             Status = status;
         }
 
-        public ushort RequestMessageID => Command.GetSingleValueOrDefault<ushort>(DicomTag.MessageIDBeingRespondedTo, 0);
-
         public DicomStatus Status
         {
             get { return DicomStatus.Lookup(Command.GetSingleValueOrDefault<ushort>(DicomTag.Status, 0), Command.GetSingleValueOrDefault<string>(DicomTag.ErrorComment, null)); }

@@ -248,8 +248,6 @@ namespace Dicom.Network
         /// <summary>Null when no asynchronous operations window is negotiated.</summary>
         public int? MaxAsyncOpsInvoked { get; set; }
         public int? MaxAsyncOpsPerformed { get; set; }
-        public DicomUID RemoteImplementationClassUID { get; set; }
-        public string RemoteImplementationVersion { get; set; }
         public DicomPresentationContextCollection PresentationContexts { get; }
 
         /// <summary>The accepted context for a SOP class that can carry a dataset of that transfer syntax (any, when none is given).</summary>
@@ -349,7 +347,6 @@ namespace Dicom.Network
                         switch (sub.Item1)
                         {
                             case 0x51: association.MaximumPduLength = ReadBigEndian(v, 0, 4); break;
-                            case 0x52: association.RemoteImplementationClassUID = DicomUID.Parse(Text(v)); break;
                             case 0x53:
                                 association.MaxAsyncOpsInvoked = (int)ReadBigEndian(v, 0, 2);
                                 association.MaxAsyncOpsPerformed = (int)ReadBigEndian(v, 2, 2);
@@ -363,7 +360,6 @@ namespace Dicom.Network
                                     context.ProviderRole = v[3 + length] == 1;
                                 }
                                 break;
-                            case 0x55: association.RemoteImplementationVersion = Text(v); break;
                         }
                     }
                 }

@@ -89,11 +89,6 @@ namespace System.Data.SqlServerCe
             throw new NotSupportedException();
         }
 
-        public new SqlCeTransaction BeginTransaction()
-        {
-            return (SqlCeTransaction)BeginDbTransaction(IsolationLevel.Unspecified);
-        }
-
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
         {
             return new SqlCeTransaction(this, connection.BeginTransaction());
@@ -281,12 +276,6 @@ namespace System.Data.SqlServerCe
             Size = size;
         }
 
-        public SqlCeParameter(string parameterName, object value) : this()
-        {
-            ParameterName = parameterName;
-            Value = value;
-        }
-
         public SqlCeParameter(string parameterName, SqlDbType dbType, int size, ParameterDirection direction, bool isNullable,
                               byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, object value)
             : this(parameterName, dbType, size)
@@ -402,16 +391,6 @@ namespace System.Data.SqlServerCe
             return value;
         }
 
-        public SqlCeParameter Add(string parameterName, SqlDbType type)
-        {
-            return Add(new SqlCeParameter(parameterName, type));
-        }
-
-        public SqlCeParameter AddWithValue(string parameterName, object value)
-        {
-            return Add(new SqlCeParameter(parameterName, value));
-        }
-
         public override int Add(object value)
         {
             items.Add((SqlCeParameter)value);
@@ -505,16 +484,6 @@ namespace System.Data.SqlServerCe
     public sealed class SqlCeDataAdapter : DbDataAdapter
     {
         public SqlCeDataAdapter()
-        {
-        }
-
-        public SqlCeDataAdapter(SqlCeCommand selectCommand)
-        {
-            SelectCommand = selectCommand;
-        }
-
-        public SqlCeDataAdapter(string selectCommandText, SqlCeConnection selectConnection)
-            : this(new SqlCeCommand(selectCommandText, selectConnection))
         {
         }
 
