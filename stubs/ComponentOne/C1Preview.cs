@@ -47,11 +47,7 @@ namespace C1.C1Preview.Export
 
         internal C1.C1Report.C1Report Report
         {
-            get
-            {
-                C1.C1Report.ReportDocument document = Document as C1.C1Report.ReportDocument;
-                return document != null ? document.Report : (C1.C1Report.C1Report)Document;
-            }
+            get { return C1.C1Report.C1Report.From(Document); }
         }
 
         /// <summary>The indexes (from 0) of the pages to write.</summary>
@@ -179,15 +175,22 @@ namespace C1.C1Report
             private const double PointsPerUnit = 0.72;
             private readonly XGraphics graphics;
             private readonly Dictionary<Image, XImage> images = new Dictionary<Image, XImage>();
+            private readonly Dictionary<Font, XFont> fonts = new Dictionary<Font, XFont>();
 
             public PdfCanvas(XGraphics graphics)
             {
                 this.graphics = graphics;
             }
 
-            private static XFont PdfFont(Font font)
+            private XFont PdfFont(Font font)
             {
-                return new XFont(font.Name, font.SizeInPoints, (XFontStyleEx)(int)(font.Style & (FontStyle.Bold | FontStyle.Italic)));
+                XFont pdfFont;
+                if (!fonts.TryGetValue(font, out pdfFont))
+                {
+                    pdfFont = new XFont(font.Name, font.SizeInPoints, (XFontStyleEx)(int)(font.Style & (FontStyle.Bold | FontStyle.Italic)));
+                    fonts[font] = pdfFont;
+                }
+                return pdfFont;
             }
 
             private static XRect Points(RectangleF bounds)

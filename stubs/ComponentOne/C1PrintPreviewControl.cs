@@ -204,19 +204,9 @@ namespace C1.Win.C1Preview
             }
         }
 
-        /// <summary>The page shown, from 0.</summary>
-        public int CurrentPage
-        {
-            get { return currentPage; }
-        }
-
         private C1Report.C1Report Report
         {
-            get
-            {
-                ReportDocument reportDocument = document as ReportDocument;
-                return reportDocument != null ? reportDocument.Report : document as C1Report.C1Report;
-            }
+            get { return C1Report.C1Report.From(document); }
         }
 
         public void BeginInit()

@@ -71,7 +71,9 @@ namespace C1.C1Report
             get { return new RectangleF((float)Left, (float)Top, (float)Width, (float)Height); }
         }
 
-        /// <summary>The text as it is printed: rich text gives its plain text.</summary>
+        private string printedFrom, printedText;
+
+        /// <summary>The text as it is printed: rich text gives its plain text (kept until the text changes).</summary>
         internal string PrintedText
         {
             get
@@ -80,11 +82,16 @@ namespace C1.C1Report
                 {
                     return Text ?? string.Empty;
                 }
-                using (RichTextBox box = new RichTextBox())
+                if (printedFrom != Text)
                 {
-                    box.Rtf = Text;
-                    return box.Text;
+                    using (RichTextBox box = new RichTextBox())
+                    {
+                        box.Rtf = Text;
+                        printedText = box.Text;
+                    }
+                    printedFrom = Text;
                 }
+                return printedText;
             }
         }
     }
@@ -166,10 +173,32 @@ namespace C1.C1Report
             get { return document ?? (document = new ReportDocument(this)); }
         }
 
-        /// <summary>The pages, drawn at screen resolution.</summary>
-        public IList<Image> PageImages
+        /// <summary>The pages, each drawn at screen resolution when it is read.</summary>
+        public IReadOnlyList<Image> PageImages
         {
-            get { return Enumerable.Range(0, PageCount).Select(i => (Image)RenderPage(i, 96)).ToList(); }
+            get { return new PageImageList(this); }
+        }
+
+        /// <summary>The report a printable document (or the report itself) stands for; null for anything else.</summary>
+        internal static C1Report From(object document)
+        {
+            ReportDocument reportDocument = document as ReportDocument;
+            return reportDocument != null ? reportDocument.Report : document as C1Report;
+        }
+
+        private sealed class PageImageList : IReadOnlyList<Image>
+        {
+            private readonly C1Report report;
+
+            public PageImageList(C1Report report)
+            {
+                this.report = report;
+            }
+
+            public int Count => report.PageCount;
+            public Image this[int index] => report.RenderPage(index, 96);
+            public IEnumerator<Image> GetEnumerator() => Enumerable.Range(0, Count).Select(i => this[i]).GetEnumerator();
+            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         }
 
         public void BeginInit()
