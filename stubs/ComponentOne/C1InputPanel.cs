@@ -337,36 +337,12 @@ namespace C1.Win.C1InputPanel
     }
 
     /// <summary>A box for a number, bound to the column DataMember of the panel's list.</summary>
-    public class InputNumericBox : TextBox, IInputComponent
+    public class InputNumericBox : InputTextBox
     {
         public InputNumericBox()
         {
             Width = 100;
             TextAlign = HorizontalAlignment.Right;
-        }
-
-        private object panelSource;
-        private string panelMember;
-        private string dataMember;
-
-        /// <summary>The column of the panel's list the box shows and edits.</summary>
-        [DefaultValue(null)]
-        public string DataMember
-        {
-            get { return dataMember; }
-            set
-            {
-                dataMember = value;
-                Bind(panelSource, panelMember);
-            }
-        }
-
-        [DefaultValue(BreakType.Row)]
-        public BreakType Break { get; set; } = BreakType.Row;
-
-        public bool FullRow
-        {
-            get { return false; }
         }
 
         /// <summary>The number shown (0 when the box is empty or holds no number).</summary>
@@ -380,18 +356,6 @@ namespace C1.Win.C1InputPanel
                 return decimal.TryParse(Text, out value) ? value : 0m;
             }
             set { Text = value.ToString(); }
-        }
-
-        public void Bind(object dataSource, string dataMember)
-        {
-            panelSource = dataSource;
-            panelMember = dataMember;
-            DataBindings.Clear();
-            if (dataSource != null && !string.IsNullOrEmpty(DataMember))
-            {
-                DataBindings.Add(new Binding("Text", dataSource, C1InputPanel.Path(dataMember, DataMember), true,
-                    DataSourceUpdateMode.OnPropertyChanged, string.Empty));
-            }
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
