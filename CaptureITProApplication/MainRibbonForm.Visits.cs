@@ -27,6 +27,7 @@ namespace CaptureITProApplication
         private readonly ReferenceDrTableAdapter referenceDrTableAdapter = new ReferenceDrTableAdapter();
         private ListView visitListView;
         private capitpromasterDataSet2.VisitRow currentVisit;
+        private bool reloadingVisitList;
 
         public string ApplicationDBPath
         {
@@ -82,6 +83,8 @@ namespace CaptureITProApplication
                 visitTableAdapter.Fill(patientData.Visit, patient.PatientID);
             }
             visitListView.BeginUpdate();
+            // the chosen visit stays chosen, without choosing it anew
+            reloadingVisitList = true;
             visitListView.Items.Clear();
             foreach (capitpromasterDataSet2.VisitRow visit in patientData.Visit.OrderByDescending(v => v.VisitDate))
             {
@@ -96,12 +99,13 @@ namespace CaptureITProApplication
                     currentVisit = visit;
                 }
             }
+            reloadingVisitList = false;
             visitListView.EndUpdate();
         }
 
         private void visitListView_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (visitListView.SelectedItems.Count == 1)
+            if (!reloadingVisitList && visitListView.SelectedItems.Count == 1)
             {
                 currentVisit = patientData.Visit.FindByVisitID((int)visitListView.SelectedItems[0].Tag);
                 RefreshThumbnails();
@@ -330,7 +334,7 @@ namespace CaptureITProApplication
                 imageDataFileTableAdapter.Update(image);
                 if (visitID == VisitID)
                 {
-                    RefreshThumbnails();
+                    this.axMIThumbnail1.AddClip(Path.Combine(VisitFolder, image.ImageFileName), image.ImageFileName);
                 }
                 return true;
             }
