@@ -4,6 +4,7 @@
  * "admin", else the first user) of the database the program has open.
  */
 using System;
+using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Linq;
 using System.Reflection;
@@ -52,7 +53,7 @@ namespace CaptureITProApplication
         public int AutoSuggestMode;
 
         private static readonly FieldInfo[] ProfileFields = typeof(Users).GetFields(BindingFlags.Public | BindingFlags.Instance)
-            .Where(f => f.Name != "UserID" && f.Name != "FriendlyName" && f.Name != "LoginName" && f.Name != "LoginPwd").ToArray();
+            .Where(f => !IsLoginColumn(f.Name)).ToArray();
 
         private static Users currentUser;
         private static string currentDatabase;
@@ -81,12 +82,24 @@ namespace CaptureITProApplication
             return adapter;
         }
 
-        /// <summary>The admin user of that database: LoginName "admin", else the user of the lowest UserID.</summary>
+        /// <summary>A column of the login, not of the profile.</summary>
+        public static bool IsLoginColumn(string column)
+        {
+            return column == "UserID" || column == "FriendlyName" || column == "LoginName" || column == "LoginPwd";
+        }
+
+        /// <summary>The admin among the users: login name "admin", else the user of the lowest UserID.</summary>
+        public static capitpromasterDataSet2.UserRow AdminRow(IEnumerable<capitpromasterDataSet2.UserRow> users,
+            Func<capitpromasterDataSet2.UserRow, string> loginName)
+        {
+            return users.OrderBy(u => string.Equals((loginName(u) ?? string.Empty).Trim(), AdminLoginName, StringComparison.OrdinalIgnoreCase) ? 0 : 1)
+                .ThenBy(u => u.UserID).FirstOrDefault();
+        }
+
+        /// <summary>The admin user of that database.</summary>
         public static Users ReadAdminUser(string connectionString)
         {
-            capitpromasterDataSet2.UserRow row = UserTable(connectionString).GetData()
-                .OrderBy(u => string.Equals(u["LoginName"] as string, AdminLoginName, StringComparison.OrdinalIgnoreCase) ? 0 : 1)
-                .ThenBy(u => u.UserID).FirstOrDefault();
+            capitpromasterDataSet2.UserRow row = AdminRow(UserTable(connectionString).GetData(), u => u["LoginName"] as string);
             if (row == null)
                 throw new InvalidOperationException("The database has no user.");
             Users user = new Users();

@@ -142,7 +142,7 @@ public class UserMgmtForm : C1RibbonForm
                 // a new user starts with the report profile of the admin
                 foreach ( DataColumn column in this.capitpromasterDataSet2.User.Columns )
                     {
-                    if ( !IsLoginColumn ( column.ColumnName ) )
+                    if ( !Users.IsLoginColumn ( column.ColumnName ) )
                         {
                         newUser [ column.ColumnName ] = admin [ column ];
                         }
@@ -287,7 +287,7 @@ public class UserMgmtForm : C1RibbonForm
             capitpromasterDataSet2 . UserRow user = CurrentUser ( );
             bool admin = user != null && user == AdminUser ( );
             txtLoginName.ReadOnly = !editMode || admin;
-        }
+        } // CheckAndDisableAdminEdit()
 
     //----------------------------------------
     // CurrentUser(): the user row shown
@@ -323,24 +323,12 @@ public class UserMgmtForm : C1RibbonForm
         }
 
     //----------------------------------------
-    // AdminUser(): the admin: login name "admin", else the user of the lowest ID (as Users finds it)
+    // AdminUser(): the admin of the saved users, as Users finds it
     //-----------------------------------------
     private capitpromasterDataSet2 . UserRow AdminUser (
         )
         {
-            capitpromasterDataSet2 . UserRow first = null;
-            foreach ( capitpromasterDataSet2 . UserRow user in SavedUsers ( ) )
-                {
-                if ( string.Equals ( Field ( user , "LoginName" ).Trim ( ) , Users.AdminLoginName , StringComparison.OrdinalIgnoreCase ) )
-                    {
-                    return user;
-                    }
-                if ( first == null || user.UserID < first.UserID )
-                    {
-                    first = user;
-                    }
-                }
-            return first;
+            return Users.AdminRow ( SavedUsers ( ) , user => Field ( user , "LoginName" ) );
         }
 
     private static string Field (
@@ -351,11 +339,6 @@ public class UserMgmtForm : C1RibbonForm
             return value is DBNull ? string.Empty : Convert.ToString ( value );
         }
 
-    private static bool IsLoginColumn (
-        string column )
-        {
-            return column == "UserID" || column == "FriendlyName" || column == "LoginName" || column == "LoginPwd";
-        } // CheckAndDisableAdminEdit()
     //--------------------------------------------
     // c1ButtonSaveUser_Click()
     //--------------------------------------------
