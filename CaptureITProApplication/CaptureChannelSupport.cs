@@ -49,7 +49,7 @@ namespace CaptureITProApplication
         {
             if (!string.IsNullOrEmpty(path) && File.Exists(path))
             {
-                logo.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
+                logo.Image = ImageLoadingHelper.LoadImageFromFile(path);
             }
         }
 

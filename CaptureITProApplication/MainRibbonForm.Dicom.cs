@@ -101,7 +101,7 @@ namespace CaptureITProApplication
                 Bitmap image;
                 try
                 {
-                    image = new Bitmap(new MemoryStream(File.ReadAllBytes(file)));
+                    image = (Bitmap)ImageLoadingHelper.LoadImageFromFile(file);
                 }
                 catch (ArgumentException)
                 {

@@ -86,7 +86,7 @@ namespace CaptureITProApplication
             Image image;
             try
             {
-                image = Image.FromStream(new MemoryStream(File.ReadAllBytes(imagePath)));
+                image = ImageLoadingHelper.LoadImageFromFile(imagePath);
             }
             catch (Exception)
             {

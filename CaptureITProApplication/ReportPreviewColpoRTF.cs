@@ -68,7 +68,7 @@ namespace CaptureITProApplication
             imageList.LargeImageList = thumbnails;
             for (int i = 0; i < clipCount; i++)
             {
-                using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(imagesArray[i]))))
+                using (Image image = ImageLoadingHelper.LoadImageFromFile(imagesArray[i]))
                 {
                     thumbnails.Images.Add(new Bitmap(image, thumbnails.ImageSize));
                 }

@@ -458,7 +458,7 @@ namespace MultiChannelApp
             try
             {
                 string DicomFileName = Path.ChangeExtension(imageFileName, "DCM");
-                using (System.Drawing.Image image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(imageFileName))))
+                using (System.Drawing.Image image = CaptureITProApplication.ImageLoadingHelper.LoadImageFromFile(imageFileName))
                 {
                     using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(image))
                     {
