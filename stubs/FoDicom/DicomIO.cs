@@ -94,7 +94,21 @@ namespace Dicom.IO.Buffer
 
         public IList<IByteBuffer> Buffers { get; }
         public long Size => Buffers.Sum(b => b.Size);
-        public byte[] Data => Buffers.SelectMany(b => b.Data).ToArray();
+        public byte[] Data
+        {
+            get
+            {
+                byte[] data = new byte[Size];
+                int at = 0;
+                foreach (IByteBuffer buffer in Buffers)
+                {
+                    byte[] part = buffer.Data;
+                    part.CopyTo(data, at);
+                    at += part.Length;
+                }
+                return data;
+            }
+        }
     }
 }
 

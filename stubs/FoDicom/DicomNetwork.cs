@@ -271,7 +271,14 @@ namespace Dicom.Network
         private static byte[] Ascii(string text) => Encoding.ASCII.GetBytes(text ?? string.Empty);
         private static byte[] AeTitle(string ae) => Ascii((ae ?? string.Empty).PadRight(16).Substring(0, 16));
 
-        internal static byte[] Pdu(byte type, byte[] body) => new byte[] { type, 0 }.Concat(BigEndian((uint)body.Length, 4)).Concat(body).ToArray();
+        internal static byte[] Pdu(byte type, byte[] body)
+        {
+            byte[] pdu = new byte[6 + body.Length];
+            pdu[0] = type;
+            BigEndian((uint)body.Length, 4).CopyTo(pdu, 2);
+            body.CopyTo(pdu, 6);
+            return pdu;
+        }
 
         /// <summary>An A-ASSOCIATE-RQ (type 1) or -AC (type 2) of the association.</summary>
         internal static byte[] Associate(byte type, DicomAssociation association)
