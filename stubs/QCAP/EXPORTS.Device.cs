@@ -101,6 +101,8 @@ namespace QCAP.NET
             }
         }
 
+        private static readonly ImageCodecInfo JpegCodec = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid);
+
         private static void SaveStandInImage(Image image, Stream stream, bool jpeg, uint quality)
         {
             if (!jpeg)
@@ -108,11 +110,10 @@ namespace QCAP.NET
                 image.Save(stream, ImageFormat.Bmp);
                 return;
             }
-            ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid);
             using (EncoderParameters parameters = new EncoderParameters(1))
             {
                 parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)Math.Max(1, Math.Min(100, quality)));
-                image.Save(stream, codec, parameters);
+                image.Save(stream, JpegCodec, parameters);
             }
         }
 
@@ -586,8 +587,7 @@ namespace QCAP.NET
 
             private readonly Control window;
             private readonly bool thumbDraw, keepAspect;
-            private readonly List<StandInOsd> osd = new List<StandInOsd>();
-            private readonly Dictionary<uint, StandInOsd> osdByNumber = new Dictionary<uint, StandInOsd>();
+            private readonly SortedDictionary<uint, StandInOsd> osd = new SortedDictionary<uint, StandInOsd>();
             private Thread thread;
             private volatile bool running;
             private bool reported, reportedSignal;
@@ -625,13 +625,11 @@ namespace QCAP.NET
 
             public void SetOsd(uint number, StandInOsd item)
             {
-                osdByNumber.Remove(number);
+                osd.Remove(number);
                 if (item != null)
                 {
-                    osdByNumber[number] = item;
+                    osd[number] = item;
                 }
-                osd.Clear();
-                osd.AddRange(osdByNumber.OrderBy(p => p.Key).Select(p => p.Value));
             }
 
             public void Run()
@@ -802,7 +800,7 @@ namespace QCAP.NET
                     g.FillRectangle(box, x < travel ? x : 2 * travel - x, barsHeight + boxSize / 2, boxSize, boxSize);
                     g.DrawString(string.Format("QCAP stand-in {0}x{1}  frame {2}", Width, Height, current), font, box, Height / 32f, barsHeight + Height / 64f);
                 }
-                foreach (StandInOsd item in osd)
+                foreach (StandInOsd item in osd.Values)
                 {
                     item.Draw(g);
                 }
