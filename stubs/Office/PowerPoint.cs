@@ -102,7 +102,6 @@ namespace Microsoft.Office.Interop.PowerPoint
             "<a:fmtScheme name=\"Office\"><a:fillStyleLst>{0}{0}{0}</a:fillStyleLst><a:lnStyleLst>{1}{1}{1}</a:lnStyleLst><a:effectStyleLst>{2}{2}{2}</a:effectStyleLst><a:bgFillStyleLst>{0}{0}{0}</a:bgFillStyleLst></a:fmtScheme>" +
             "</a:themeElements></a:theme>";
         private const string ThemeFill = "<a:solidFill><a:schemeClr val=\"phClr\"/></a:solidFill>";
-        private const long EmuPerPoint = 12700;
 
         private readonly Application application;
         private readonly string fileName;
@@ -163,7 +162,7 @@ namespace Microsoft.Office.Interop.PowerPoint
                         using (Stream stream = File.OpenRead(picture.FileName))
                             image.FeedData(stream);
                         pictures.AppendFormat(PictureXml, j + 2, System.Security.SecurityElement.Escape(Path.GetFileName(picture.FileName)), slidePart.GetIdOfPart(image),
-                            Emu(picture.Left), Emu(picture.Top), Emu(picture.Width), Emu(picture.Height));
+                            Word.Document.Emu(picture.Left), Word.Document.Emu(picture.Top), Word.Document.Emu(picture.Width), Word.Document.Emu(picture.Height));
                     }
                     Feed(slidePart, "<p:sld " + Namespaces + ">" + string.Format(EmptyTree, "", pictures) + "<p:clrMapOvr><a:masterClrMapping/></p:clrMapOvr></p:sld>");
                     slideIds.AppendFormat("<p:sldId id=\"{0}\" r:id=\"rIdSlide{1}\"/>", 256 + i, i + 1);
@@ -185,11 +184,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         {
             using (Stream stream = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
                 part.FeedData(stream);
-        }
-
-        private static long Emu(float points)
-        {
-            return (long)Math.Round(points * EmuPerPoint);
         }
     }
 
