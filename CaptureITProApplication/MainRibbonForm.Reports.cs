@@ -5,6 +5,7 @@
  * RTF report window comes first; with ReportSaveType Word, a Word report. The visit's Word files open
  * for notes. The report settings open in ReportConfigColpo. The report layouts
  * the program ships beside itself are put into the database folder when they are missing there.
+ * While a preview is made, ProgressBarForm shows until the preview window opens.
  */
 using System;
 using System.IO;
@@ -70,6 +71,12 @@ namespace CaptureITProApplication
             string[] comments = images.Select(image => ColumnText(patientData.ImageDataFile.FirstOrDefault(f => f.VisitID == VisitID
                 && f.ImageFileName == Path.GetFileName(image)), "ImageComments")).ToArray();
             CallCropImagesDuringPrint(ref images, images.Length);
+            ProgressBarForm progress = command == ReportExecuteCmd.Preview ? new ProgressBarForm() : null;
+            if (progress != null)
+            {
+                progress.Show(this);
+                progress.Update();
+            }
             try
             {
                 if (Convert.ToInt16(ReadSettingFromConfigFile(ConfigSettingName.ReportSaveType)) == (short)ReportSaveTypeMode.WordType)
@@ -80,6 +87,7 @@ namespace CaptureITProApplication
                 {
                     using (ReportPreviewColpoRTF preview = new ReportPreviewColpoRTF(this, images.Length, ref images, ref comments, command, VisitDate, 0))
                     {
+                        preview.Shown += (s, e) => progress?.Dispose(); // Mono closes no window that a dialog disabled
                         preview.ShowDialog(this);
                     }
                 }
@@ -89,6 +97,7 @@ namespace CaptureITProApplication
                     CustomInputHandler customTexts = string.Compare(reportType, "ImagesAndComments", true) == 0 ? null : AskCustomTexts(reportType);
                     using (ReportForm form = new ReportForm(this, images.Length, ref images, ref comments, command, VisitDate, customTexts, 0))
                     {
+                        form.Shown += (s, e) => progress?.Dispose();
                         form.ShowDialog(this);
                     }
                     if (customTexts != null)
@@ -99,6 +108,7 @@ namespace CaptureITProApplication
             }
             finally
             {
+                progress?.Dispose();
                 CallClearTempImages(ref images, images.Length);
             }
         }

@@ -2007,6 +2007,7 @@ namespace CaptureITProApplication
                 }
 
                 PatientInfo.ProcedureDetails = ormMessage.GetORDER().ORDER_DETAIL.OBR.UniversalServiceIdentifier.Text.Value;
+                PatientInfo.OBRTypeID = ormMessage.GetORDER().ORDER_DETAIL.OBR.UniversalServiceIdentifier.Identifier.Value;
 
                 return true;
             }

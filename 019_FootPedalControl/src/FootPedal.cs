@@ -277,7 +277,6 @@ namespace FootPedalControl
                 _SP.DataBits = 8;
                 _SP.DtrEnable = true;
                 _SP.Parity = System.IO.Ports.Parity.None;
-                _SP.ParityReplace = (byte)'?';
                 _SP.StopBits = System.IO.Ports.StopBits.One;
                 _SP.Handshake = System.IO.Ports.Handshake.None;
                 _SP.ReadTimeout = -1;

@@ -392,7 +392,10 @@ namespace MultiChannelApp
             if (maxTotalFrame > 0)
             {
                 int pos = this.trackBarPlay.Value;
-                btnPause_Click(sender, null);
+                if (!PausedVideo)
+                {
+                    btnPause_Click(sender, null);
+                }
 
                 double dbFrameIndex = (uint)((double)pos * (double)maxTotalFrame / (double)100);
 

@@ -175,8 +175,12 @@ namespace CaptureITProApplication.Tests
             WaitFor(() => EXPORTS.QCAP_GET_FILE_POSITION_EX(file, ref position, 1) == EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL && position > 0);
 
             TrackBar track = (TrackBar)player.Controls.Find("trackBarPlay", true).Single();
-            track.Value = 50;
-            Member(player, "trackBarPlay_Scroll", track, EventArgs.Empty);
+            foreach (int seek in new[] { 25, 50 }) // each seek leaves the player paused
+            {
+                track.Value = seek;
+                Member(player, "trackBarPlay_Scroll", track, EventArgs.Empty);
+                Assert.True(player.PausedVideo);
+            }
             EXPORTS.QCAP_GET_FILE_POSITION_EX(file, ref position, 1);
             Assert.Equal((uint)(50.0 * player.maxTotalFrame / 100), position);
 
@@ -260,6 +264,7 @@ namespace CaptureITProApplication.Tests
             StartWithVisit();
             FootPedal pedal = (FootPedal)Member(mainForm, "footPedal");
             Assert.False(string.IsNullOrEmpty(pedal.LastErrorMessage));
+            Assert.NotEqual(new NotImplementedException().Message, pedal.LastErrorMessage); // the port's own error, no setting Mono lacks
             Assert.Equal(pedal.LastErrorMessage, ((ToolStripStatusLabel)Member(mainForm, "messageLabel")).Text);
 
             // central (StartCOMValue 1), right (CaptureCOMValue 2), left (StopCOMValue 0)

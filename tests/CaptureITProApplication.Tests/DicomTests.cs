@@ -274,7 +274,7 @@ namespace CaptureITProApplication.Tests
             {
                 string dump = Path.Combine(folder, "item" + i + ".dump");
                 File.WriteAllText(dump, string.Format("(0008,0005) CS [ISO_IR 100]\n(0008,0050) SH [ACC-W{0}]\n(0010,0010) PN [Walker{0}^Anna]\n" +
-                    "(0010,0020) LO [W-{0}]\n(0010,0030) DA [1980020{0}]\n(0010,0040) CS [F]\n(0020,000d) UI [1.2.826.0.1.3680043.9.7.{0}]\n" +
+                    "(0010,0020) LO [W-{0}]\n(0010,0030) DA [1980020{0}]\n(0010,0040) CS [F]\n(0010,1040) LO [Storgatan {0}]\n(0020,000d) UI [1.2.826.0.1.3680043.9.7.{0}]\n" +
                     "(0032,1060) LO [Colposcopy {0}]\n(0040,0100) SQ\n(fffe,e000) -\n(0008,0060) CS [ES]\n(0040,0001) AE [CAPTUREAE]\n" +
                     "(0040,0002) DA [{1}]\n(0040,0003) TM [0900]\n(0040,0006) PN [Doctor^Who]\n(0040,0007) LO [Exam {0}]\n(0040,0009) SH [SPS{0}]\n(fffe,e00d) -\n(fffe,e0dd) -\n(0040,1001) SH [RP{0}]\n", i, today));
                 Run("dump2dcm", dump + " " + Path.Combine(database, "item" + i + ".wl"));
@@ -305,6 +305,7 @@ namespace CaptureITProApplication.Tests
                 Assert.Equal("Anna", grid[row, 1]);
                 Assert.Equal("Walker2", grid[row, 2]);
                 Assert.Equal("ACC-W2", grid[row, 5]);
+                Assert.Equal("Storgatan 2", grid[row, 9]); // wlmscpfs answers no phone or country
                 grid.ClearSelection();
                 grid.Rows[row].Selected = true;
                 Click(form, "buttonSelectPatient");
@@ -330,7 +331,9 @@ namespace CaptureITProApplication.Tests
             Settings.Default.AutoMWL = false;
             WaitFor(() => VisitList.Items.Cast<ListViewItem>().Any(i => i.SubItems[3].Text == "ACC-W2"), "the imported worklist patient");
             Assert.Single(VisitList.Items.Cast<ListViewItem>(), i => i.SubItems[3].Text == "ACC-W1");
-            Assert.Equal(new DateTime(1980, 2, 2), new PatientTableAdapter().GetData().Single(p => p.HospitalID == "W-2").DOB);
+            capitpromasterDataSet2.PatientRow patient = new PatientTableAdapter().GetData().Single(p => p.HospitalID == "W-2");
+            Assert.Equal(new DateTime(1980, 2, 2), patient.DOB);
+            Assert.Equal(new[] { "Anna", "Walker2", "Storgatan 2" }, new[] { patient.FirstName, patient.LastName, patient.Address2 });
         }
 
         [Fact]

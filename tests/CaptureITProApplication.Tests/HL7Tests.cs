@@ -177,7 +177,8 @@ namespace CaptureITProApplication.Tests
             capitpromasterDataSet2.VisitRow order = new VisitTableAdapter().GetDataByVisitNumber("ACC-1").Single();
             Assert.Equal(new object[] { jane.PatientID, "Colposcopy", "Anna", new DateTime(2026, 3, 1) },
                 new object[] { order.PatientID, order.VisitProcedure, order.AttendedDr, order.VisitDate });
-            Assert.True(File.Exists(Path.Combine(order.VisitFolder, "HL7PatientClass.xml")));
+            // 2.5.1's result gives back the ordered procedure's code, which the visit's folder keeps
+            Assert.Equal(version == "2.5.1", File.ReadAllText(Path.Combine(order.VisitFolder, "HL7PatientClass.xml")).Contains("<OBRTypeID>COLPO</OBRTypeID>"));
             capitpromasterDataSet2.VisitRow admission = new VisitTableAdapter().GetDataByVisitNumber("V-502").Single();
             Assert.Equal(new object[] { Patient("H-502").PatientID, "Male", new DateTime(2026, 3, 2) },
                 new object[] { admission.PatientID, Patient("H-502").Sex, admission.VisitDate });

@@ -182,6 +182,25 @@ namespace CaptureITProApplication.Tests
         }
 
         [Fact]
+        public void PreviewShowsItsProgressUntilThePreviewOpens()
+        {
+            File.WriteAllText(Path.Combine(visitFolder, "Image_1.jpg"), "no image"); // its message comes while the report is made
+            SelectImages(1);
+            bool progressWithMessage = false, progressWithPreview = true;
+            RunReportMenu("&Preview", message =>
+            {
+                progressWithMessage = Application.OpenForms.OfType<ProgressBarForm>().Any();
+                message.Close();
+            }, preview =>
+            {
+                progressWithPreview = Application.OpenForms.OfType<ProgressBarForm>().Any();
+                preview.Close();
+            });
+            Assert.True(progressWithMessage);
+            Assert.False(progressWithPreview);
+        }
+
+        [Fact]
         public void CropDuringPrintPutsCroppedCopiesIntoTheReport()
         {
             Settings.Default.CropApplySetting = (short)CropApply.DuringPrint;

@@ -764,7 +764,9 @@ namespace FODICOMSupport
                     foreach (var item in worklistItems)
                     {
                         var visitId = item.GetSingleValueOrDefault(DicomTag.PatientID, string.Empty);
-                        var patientName = item.GetSingleValueOrDefault(DicomTag.PatientName, string.Empty);
+                        var patientName = item.GetDicomItem<DicomPersonName>(DicomTag.PatientName);
+                        var firstName = string.IsNullOrEmpty(patientName.First) ? patientName.Last : patientName.First;
+                        var lastName = string.IsNullOrEmpty(patientName.First) ? string.Empty : patientName.Last;
                         var birthDateValue = item.GetSingleValueOrDefault(DicomTag.PatientBirthDate, string.Empty);
                         System.DateTime? patientBirthDateTime = string.IsNullOrEmpty(birthDateValue) ? (DateTime?)null : DateTime.ParseExact(birthDateValue, DicomDateFormat, CultureInfo.InvariantCulture);
                         var sex = item.GetSingleValueOrDefault(DicomTag.PatientSex, string.Empty);
@@ -774,7 +776,7 @@ namespace FODICOMSupport
                         var accession = item.GetSingleValueOrDefault(DicomTag.AccessionNumber, string.Empty);
                         var procedure = item.GetSingleValueOrDefault(DicomTag.RequestedProcedureDescription, string.Empty);
                         var patientAddress = item.GetSingleValueOrDefault(DicomTag.PatientAddress, string.Empty);
-                        var patientPhone = item.GetSingleValueOrDefault(DicomTag.ContactDisplayName, string.Empty);
+                        var patientPhone = item.GetSingleValueOrDefault(DicomTag.PatientTelephoneNumbers, string.Empty);
                         var patientCountry = item.GetSingleValueOrDefault(DicomTag.CountryOfResidence, string.Empty);
                         if (!string.IsNullOrEmpty(accession) && mainCaptureForm.CheckIfVisitPresent(accession))
                             continue;
@@ -782,7 +784,7 @@ namespace FODICOMSupport
                         var locationName = string.Empty;
                         if (patientBirthDateTime == null)
                         {
-                            addNewSuccess = mainCaptureForm.AddPatientToDatabase(visitId, patientName, null, null, null, sex, null, patientAddress, null, null, patientCountry, null, patientPhone, null, null, null, DateTime.Now, null, accession, null, procedure, ref locationName);
+                            addNewSuccess = mainCaptureForm.AddPatientToDatabase(visitId, firstName, lastName, null, null, sex, null, patientAddress, null, null, patientCountry, null, patientPhone, null, null, null, DateTime.Now, null, accession, null, procedure, ref locationName);
                         }
                         else
                         {
@@ -790,7 +792,7 @@ namespace FODICOMSupport
                             int age = DateTime.Now.Year - birthDate.Year;
                             if (DateTime.Now.Month < birthDate.Month || (DateTime.Now.Month == birthDate.Month && DateTime.Now.Day < birthDate.Day))
                                 age--;
-                            addNewSuccess = mainCaptureForm.AddPatientToDatabase(visitId, patientName, null, (short)age, birthDate, sex, null, patientAddress, null, null, patientCountry, null, patientPhone, null, null, null, DateTime.Now, null, accession, null, procedure, ref locationName);
+                            addNewSuccess = mainCaptureForm.AddPatientToDatabase(visitId, firstName, lastName, (short)age, birthDate, sex, null, patientAddress, null, null, patientCountry, null, patientPhone, null, null, null, DateTime.Now, null, accession, null, procedure, ref locationName);
                         }
                         if (addNewSuccess)
                             count++;
@@ -817,6 +819,9 @@ namespace FODICOMSupport
             req.Dataset.Add(DicomTag.PatientSex, string.Empty);
             req.Dataset.Add(DicomTag.PatientWeight, string.Empty);
             req.Dataset.Add(DicomTag.PatientBirthDate, string.Empty);
+            req.Dataset.Add(DicomTag.PatientAddress, string.Empty);
+            req.Dataset.Add(DicomTag.PatientTelephoneNumbers, string.Empty);
+            req.Dataset.Add(DicomTag.CountryOfResidence, string.Empty);
             req.Dataset.Add(DicomTag.MedicalAlerts, string.Empty);
             req.Dataset.Add<ushort>(DicomTag.PregnancyStatus);
             req.Dataset.Add(DicomTag.Allergies, string.Empty);
