@@ -2,9 +2,9 @@
  * The main window's DICOM part (the new module of 015 while UseNewDICOMModule is set, else the old
  * one of MainRibbonForm.OldDicom.cs): the DICOM files of the current visit, written by
  * FODICOMSupportClass with the patient and visit in their header; the DICOM menu (send the selected
- * files, receive into the visit, the worklist, query/retrieve, print, a selected DICOM file to BMP or
- * JPG, the selected images as DICOM); and the automatic worklist import every AutoMWLInterval
- * seconds while AutoMWL is set.
+ * DICOM files, receive into the visit, the worklist, query/retrieve, print, a selected DICOM file to
+ * BMP or JPG, the selected images and videos as DICOM, each under a name not yet in the visit's
+ * folder); and the automatic worklist import every AutoMWLInterval seconds while AutoMWL is set.
  */
 using System;
 using System.Collections.Generic;
@@ -15,6 +15,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CaptureITProApplication.Properties;
 using FODICOMSupport;
+using QCAP.NET;
 
 namespace CaptureITProApplication
 {
@@ -60,7 +61,7 @@ namespace CaptureITProApplication
             }
             dicomMenu.DropDownItems.Add("Selected DICOM file to &BMP", null, (s, e) => ConvertSelectedDicomFiles(true));
             dicomMenu.DropDownItems.Add("Selected DICOM file to &JPG", null, (s, e) => ConvertSelectedDicomFiles(false));
-            dicomMenu.DropDownItems.Add("Selected images as &DICOM", null, (s, e) => WriteSelectedImagesAsDicom());
+            dicomMenu.DropDownItems.Add("Selected files as &DICOM", null, (s, e) => WriteSelectedFilesAsDicom());
         }
 
         private void ShowDicomForm(Form form)
@@ -78,15 +79,31 @@ namespace CaptureITProApplication
 
         private void SendSelectedFiles()
         {
-            string[] files = SelectedClipFiles();
+            string[] files = SelectedDicomFiles();
             ShowDicomForm(new FODicomSendForm(ref files, this, false));
+        }
+
+        private string[] SelectedDicomFiles()
+        {
+            return SelectedClipFiles().Where(f => string.Equals(Path.GetExtension(f), ".dcm", StringComparison.OrdinalIgnoreCase)).ToArray();
+        }
+
+        /// <summary>The file's name with another extension, numbered where the folder already holds that name.</summary>
+        private static string FreeFileName(string file, string extension)
+        {
+            string name = Path.ChangeExtension(file, extension);
+            for (int i = 1; File.Exists(name); i++)
+            {
+                name = Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file) + "_" + i + extension);
+            }
+            return name;
         }
 
         private void ConvertSelectedDicomFiles(bool bmp)
         {
-            foreach (string file in SelectedClipFiles().Where(f => string.Equals(Path.GetExtension(f), ".dcm", StringComparison.OrdinalIgnoreCase)))
+            foreach (string file in SelectedDicomFiles())
             {
-                string image = Path.ChangeExtension(file, bmp ? "bmp" : "jpg");
+                string image = FreeFileName(file, bmp ? ".bmp" : ".jpg");
                 if (NewDicomModule ? DicomSupport().SaveDicomtoJPG(file, image, bmp) : OldDicom().SaveDicomtoJPG(file, image, bmp))
                 {
                     SaveVisitImageData(image);
@@ -94,10 +111,12 @@ namespace CaptureITProApplication
             }
         }
 
-        private void WriteSelectedImagesAsDicom()
+        /// <summary>The selected images become DICOM images, the selected videos DICOM videos, of the visit.</summary>
+        private void WriteSelectedFilesAsDicom()
         {
-            foreach (string file in SelectedClipFiles().Where(f => !string.Equals(Path.GetExtension(f), ".dcm", StringComparison.OrdinalIgnoreCase)))
+            foreach (string file in SelectedClipFiles().Except(SelectedDicomFiles()))
             {
+                string dicomFile = FreeFileName(file, ".dcm");
                 Bitmap image;
                 try
                 {
@@ -105,11 +124,14 @@ namespace CaptureITProApplication
                 }
                 catch (ArgumentException)
                 {
-                    continue; // not an image
+                    if (WriteDICOMVideoFile(file, dicomFile)) // not an image
+                    {
+                        SaveVisitImageData(dicomFile);
+                    }
+                    continue;
                 }
                 using (image)
                 {
-                    string dicomFile = Path.ChangeExtension(file, "dcm");
                     SetImageBitmap(image);
                     if (WriteDICOMFile(dicomFile))
                     {
@@ -130,10 +152,10 @@ namespace CaptureITProApplication
         }
 
         /// <summary>
-        /// Puts the current patient and visit, and the institution of the settings, into the DICOM writer
-        /// of either module (their properties have the same names and types).
+        /// Puts the current patient and visit, and the institution of the settings, and any further values,
+        /// into the DICOM writer of either module (their properties have the same names and types).
         /// </summary>
-        private T ForVisit<T>(T dicom)
+        private T ForVisit<T>(T dicom, Dictionary<string, object> more = null)
         {
             capitpromasterDataSet2.PatientRow patient = CurrentPatient;
             string sex = PatientGender.Trim();
@@ -155,7 +177,7 @@ namespace CaptureITProApplication
                 { "InstitutionalDeptName", Settings.Default.DeptHeader },
                 { "StationName", new string(Environment.MachineName.Take(16).ToArray()) },
             };
-            foreach (KeyValuePair<string, object> value in values)
+            foreach (KeyValuePair<string, object> value in more == null ? values : values.Concat(more))
             {
                 typeof(T).GetProperty(value.Key).SetValue(dicom, value.Value);
             }
@@ -183,6 +205,32 @@ namespace CaptureITProApplication
         {
             return NewDicomModule ? ForVisit(DicomSupport()).CreateMultiFrameDICOMImages(fileName, ref bitmapFiles)
                 : WriteMultiFrameDICOMFileOldModule(fileName, ref bitmapFiles);
+        }
+
+        /// <summary>
+        /// Writes a video as a DICOM video through the module of the settings, with its size, frames and
+        /// frame time as QCAP reads them; false where QCAP opens no video.
+        /// </summary>
+        private bool WriteDICOMVideoFile(string videoFile, string fileName)
+        {
+            uint file = 0, format = 0, width = 0, height = 0, frames = 0, none = 0;
+            double frameRate = 0, duration = 0;
+            string source = videoFile, key = null;
+            if (EXPORTS.QCAP_OPEN_FILE_EX(ref source, ref file, 0, ref format, ref width, ref height, ref frameRate, ref none, ref none, ref none,
+                ref none, ref duration, ref frames, ref none, ref none, 0, 0, 0, ref key, 0) != EXPORTS.ResultOfFunction.QCAP_RS_SUCCESSFUL)
+            {
+                return false;
+            }
+            EXPORTS.QCAP_DESTROY_FILE(file);
+            Dictionary<string, object> video = new Dictionary<string, object>
+            {
+                { "VideoWidth", width.ToString(CultureInfo.InvariantCulture) },
+                { "VideoHeight", height.ToString(CultureInfo.InvariantCulture) },
+                { "FrameCount", frames.ToString(CultureInfo.InvariantCulture) },
+                { "FrameTime", 1000 / frameRate },
+            };
+            return NewDicomModule ? ForVisit(DicomSupport(), video).CreateDICOMVideo(videoFile, fileName, Mpeg2Video)
+                : WriteDICOMVideoFileOldModule(ForVisit(OldDicom(), video), videoFile, fileName);
         }
 
         /// <summary>(Re)starts the automatic worklist import as the settings now ask.</summary>

@@ -36,11 +36,11 @@ namespace CaptureITProApplication
         }
 
         /// <summary>Saves a file that GarlaTiaClass filled: its meta information, then the data set.</summary>
-        private static bool SaveOldDicomFile(GarlaTiaClass dicom, DicomFile file, string fileName)
+        private static bool SaveOldDicomFile(Action<DicomFile> setupMetaInfo, DicomFile file, string fileName)
         {
             try
             {
-                dicom.SetupMetaInfo(file);
+                setupMetaInfo(file);
                 file.Save(fileName);
                 return true;
             }
@@ -56,7 +56,7 @@ namespace CaptureITProApplication
             GarlaTiaClass dicom = ForVisit(OldDicom());
             DicomFile file = new DicomFile();
             dicom.SetupEndoscopyData(file.DataSet);
-            return SaveOldDicomFile(dicom, file, fileName);
+            return SaveOldDicomFile(dicom.SetupMetaInfo, file, fileName);
         }
 
         private bool WriteMultiFrameDICOMFileOldModule(string fileName, ref string[] bitmapFiles)
@@ -64,7 +64,14 @@ namespace CaptureITProApplication
             GarlaTiaClass dicom = ForVisit(OldDicom());
             DicomFile file = new DicomFile();
             dicom.SetupMultiFrameEndoscopyData(file.DataSet, ref bitmapFiles);
-            return SaveOldDicomFile(dicom, file, fileName);
+            return SaveOldDicomFile(dicom.SetupMetaInfo, file, fileName);
+        }
+
+        private bool WriteDICOMVideoFileOldModule(GarlaTiaClass dicom, string videoFile, string fileName)
+        {
+            DicomFile file = new DicomFile();
+            dicom.SetupEndoscopyVideoData(videoFile, file.DataSet, file);
+            return SaveOldDicomFile(dicom.SetupVideoMetaInfo, file, fileName);
         }
 
         /// <summary>Adds the old module's Send, Receive and Worklist entries, and Print, to the DICOM menu.</summary>
@@ -72,7 +79,7 @@ namespace CaptureITProApplication
         {
             dicomMenu.DropDownItems.Add("&Send selected files", null, (s, e) =>
             {
-                string[] files = SelectedClipFiles();
+                string[] files = SelectedDicomFiles();
                 ShowDicomForm(new DicomSendForm(ref files, this, false));
             });
             dicomMenu.DropDownItems.Add("&Receive", null, (s, e) => ShowDicomForm(currentVisit == null ? null : new DicomRecvForm(this)));

@@ -20,6 +20,7 @@ namespace CaptureITProApplication.Tests
     public class CaptureTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        private readonly bool newDicomModule = Settings.Default.UseNewDICOMModule;
         private MainRibbonForm mainForm;
         private string visitFolder;
 
@@ -42,6 +43,7 @@ namespace CaptureITProApplication.Tests
             mainForm.Dispose();
             Settings.Default.Record4KMode = 0;
             Settings.Default.EnableFootPedal = false;
+            Settings.Default.UseNewDICOMModule = newDicomModule;
         }
 
         /// <summary>Opens the main window with a patient's visit and chooses it, which starts the channel.</summary>
@@ -77,8 +79,22 @@ namespace CaptureITProApplication.Tests
 
         private ToolStripMenuItem CaptureItem(string text)
         {
-            return mainForm.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "&Capture")
+            return MenuItem("&Capture", text);
+        }
+
+        private ToolStripMenuItem MenuItem(string menu, string text)
+        {
+            return mainForm.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == menu)
                 .DropDownItems.Cast<ToolStripMenuItem>().Single(i => i.Text == text);
+        }
+
+        private void SelectClips(params string[] captions)
+        {
+            Strip.UnSelectAllClip();
+            foreach (string caption in captions)
+            {
+                Strip.SelectClip((short)Array.IndexOf(Captions, caption));
+            }
         }
 
         private static void WaitFor(Func<bool> condition)
@@ -143,6 +159,56 @@ namespace CaptureITProApplication.Tests
             string bmp = VisitFiles("Image_*.bmp").Single();
             Assert.Equal(Path.ChangeExtension(bmp, ".dcm"), VisitFiles("Image_*.dcm").Single());
             Assert.Equal(new[] { bmp, Path.ChangeExtension(bmp, ".dcm") }, Captions);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void DicomMenuWritesNewFilesBesideTheCapturedOnesAndSendsOnlyDicomFiles(bool newModule)
+        {
+            Settings.Default.UseNewDICOMModule = newModule;
+            Settings.Default.HDImageFormat = 3; // JPG and DICOM
+            StartWithVisit();
+            Assert.True(Channel.CaptureImageFrame());
+            CaptureItem("&Start recording").PerformClick();
+            string video = Channel.HDVideoFile;
+            WaitFor(() => new FileInfo(video).Length > 100000);
+            CaptureItem("S&top recording").PerformClick();
+            string[] captured = Captions;
+            string image = Path.GetFileNameWithoutExtension(captured[0]), videoDicom = Path.GetFileNameWithoutExtension(video) + ".dcm";
+            Assert.Equal(new[] { image + ".jpg", image + ".dcm", Path.GetFileName(video) }, captured);
+            byte[] jpeg = File.ReadAllBytes(Path.Combine(visitFolder, captured[0]));
+
+            SelectClips(captured[1]);
+            MenuItem("DI&COM", "Selected DICOM file to &JPG").PerformClick();
+            SelectClips(captured[0], captured[2]);
+            MenuItem("DI&COM", "Selected files as &DICOM").PerformClick();
+            Assert.Equal(captured.Concat(new[] { image + "_1.jpg", image + "_1.dcm", videoDicom }), Captions);
+            Assert.Equal(jpeg, File.ReadAllBytes(Path.Combine(visitFolder, captured[0])));
+            using (Process dump = Process.Start(new ProcessStartInfo("dcmdump", Path.Combine(visitFolder, videoDicom)) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string text = dump.StandardOutput.ReadToEnd();
+                Assert.Contains(newModule ? "=MPEG4HighProfile/Level4.1" : "=MPEG2MainProfile@MainLevel", text);
+                Assert.Contains("(0028,0010) US 1080", text);
+            }
+
+            string[] listed = null;
+            using (System.Windows.Forms.Timer sendForm = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                sendForm.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (form != null)
+                    {
+                        listed = ((ListBox)form.Controls.Find("listBoxSendFiles", true).Single()).Items.Cast<object>().Select(f => Path.GetFileName(f.ToString())).ToArray();
+                        form.Close();
+                    }
+                };
+                sendForm.Start();
+                Strip.SelectAllClip();
+                MenuItem("DI&COM", "&Send selected files").PerformClick();
+            }
+            Assert.Equal(new[] { captured[1], image + "_1.dcm", videoDicom }, listed);
         }
 
         [Fact]
