@@ -75,7 +75,7 @@ namespace CaptureITProApplication
             if (progress != null)
             {
                 progress.Show(this);
-                progress.Update();
+                Application.DoEvents(); // paints the window before the report is made
             }
             try
             {
