@@ -71,12 +71,6 @@ namespace CaptureITProApplication
             string[] comments = images.Select(image => ColumnText(patientData.ImageDataFile.FirstOrDefault(f => f.VisitID == VisitID
                 && f.ImageFileName == Path.GetFileName(image)), "ImageComments")).ToArray();
             CallCropImagesDuringPrint(ref images, images.Length);
-            ProgressBarForm progress = command == ReportExecuteCmd.Preview ? new ProgressBarForm() : null;
-            if (progress != null)
-            {
-                progress.Show(this);
-                Application.DoEvents(); // paints the window before the report is made
-            }
             try
             {
                 if (Convert.ToInt16(ReadSettingFromConfigFile(ConfigSettingName.ReportSaveType)) == (short)ReportSaveTypeMode.WordType)
@@ -87,7 +81,7 @@ namespace CaptureITProApplication
                 {
                     using (ReportPreviewColpoRTF preview = new ReportPreviewColpoRTF(this, images.Length, ref images, ref comments, command, VisitDate, 0))
                     {
-                        preview.Shown += (s, e) => progress?.Dispose(); // Mono closes no window that a dialog disabled
+                        ShowPreviewProgress(command, preview);
                         preview.ShowDialog(this);
                     }
                 }
@@ -97,7 +91,7 @@ namespace CaptureITProApplication
                     CustomInputHandler customTexts = string.Compare(reportType, "ImagesAndComments", true) == 0 ? null : AskCustomTexts(reportType);
                     using (ReportForm form = new ReportForm(this, images.Length, ref images, ref comments, command, VisitDate, customTexts, 0))
                     {
-                        form.Shown += (s, e) => progress?.Dispose();
+                        ShowPreviewProgress(command, form);
                         form.ShowDialog(this);
                     }
                     if (customTexts != null)
@@ -108,9 +102,22 @@ namespace CaptureITProApplication
             }
             finally
             {
-                progress?.Dispose();
                 CallClearTempImages(ref images, images.Length);
             }
+        }
+
+        /// <summary>For a preview, shows ProgressBarForm while the report window makes the report, until it opens.</summary>
+        private void ShowPreviewProgress(ReportExecuteCmd command, Form reportWindow)
+        {
+            if (command != ReportExecuteCmd.Preview)
+            {
+                return;
+            }
+            ProgressBarForm progress = new ProgressBarForm();
+            progress.Show(this);
+            Application.DoEvents(); // paints it before the report is made
+            reportWindow.Shown += (s, e) => progress.Dispose(); // Mono closes no window that a dialog disabled
+            reportWindow.Disposed += (s, e) => progress.Dispose();
         }
 
         /// <summary>The texts of the custom report's custom fields, as the user edits them.</summary>
