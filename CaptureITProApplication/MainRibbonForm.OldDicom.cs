@@ -35,11 +35,13 @@ namespace CaptureITProApplication
             OldDicom().CapturedImage = image;
         }
 
-        /// <summary>Saves a file that GarlaTiaClass filled: its meta information, then the data set.</summary>
-        private static bool SaveOldDicomFile(Action<DicomFile> setupMetaInfo, DicomFile file, string fileName)
+        /// <summary>Saves a file that GarlaTiaClass fills: its data set, its meta information, then the file; false where a step fails.</summary>
+        private static bool SaveOldDicomFile(Action<DicomFile> setupData, Action<DicomFile> setupMetaInfo, string fileName)
         {
             try
             {
+                DicomFile file = new DicomFile();
+                setupData(file);
                 setupMetaInfo(file);
                 file.Save(fileName);
                 return true;
@@ -54,24 +56,19 @@ namespace CaptureITProApplication
         private bool WriteDICOMFileOldModule(string fileName)
         {
             GarlaTiaClass dicom = ForVisit(OldDicom());
-            DicomFile file = new DicomFile();
-            dicom.SetupEndoscopyData(file.DataSet);
-            return SaveOldDicomFile(dicom.SetupMetaInfo, file, fileName);
+            return SaveOldDicomFile(file => dicom.SetupEndoscopyData(file.DataSet), dicom.SetupMetaInfo, fileName);
         }
 
         private bool WriteMultiFrameDICOMFileOldModule(string fileName, ref string[] bitmapFiles)
         {
             GarlaTiaClass dicom = ForVisit(OldDicom());
-            DicomFile file = new DicomFile();
-            dicom.SetupMultiFrameEndoscopyData(file.DataSet, ref bitmapFiles);
-            return SaveOldDicomFile(dicom.SetupMetaInfo, file, fileName);
+            string[] files = bitmapFiles;
+            return SaveOldDicomFile(file => dicom.SetupMultiFrameEndoscopyData(file.DataSet, ref files), dicom.SetupMetaInfo, fileName);
         }
 
         private bool WriteDICOMVideoFileOldModule(GarlaTiaClass dicom, string videoFile, string fileName)
         {
-            DicomFile file = new DicomFile();
-            dicom.SetupEndoscopyVideoData(videoFile, file.DataSet, file);
-            return SaveOldDicomFile(dicom.SetupVideoMetaInfo, file, fileName);
+            return SaveOldDicomFile(file => dicom.SetupEndoscopyVideoData(videoFile, file.DataSet, file), dicom.SetupVideoMetaInfo, fileName);
         }
 
         /// <summary>Adds the old module's Send, Receive and Worklist entries, and Print, to the DICOM menu.</summary>

@@ -475,6 +475,7 @@ namespace GarlaTia
             catch (Exception loException)
             {
                 MessageBox.Show(loException.Message + loException.StackTrace);
+                throw;
             }
         }
         public void SetMultiFramePixelData(DicomAttributeCollection theSet, ref string[] bitmapFiles)
@@ -541,6 +542,7 @@ namespace GarlaTia
             catch (Exception loException)
             {
                 MessageBox.Show(loException.Message + loException.StackTrace);
+                throw;
             }
         }
         public void SetupMultiFrameEndoscopyData(DicomAttributeCollection theSet, ref string[] bitmapFiles)
@@ -566,6 +568,7 @@ namespace GarlaTia
             catch (Exception loException)
             {
                 MessageBox.Show(loException.Message + loException.StackTrace);
+                throw;
             }
         }
         public void SetupEndoscopyData(DicomAttributeCollection theSet)
@@ -590,6 +593,7 @@ namespace GarlaTia
             catch (Exception loException)
             {
                 MessageBox.Show(loException.Message + loException.StackTrace);
+                throw;
             }
         }
 

@@ -266,6 +266,7 @@ namespace FODICOMSupport
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show(e.Message + e.StackTrace);
+                throw;
             }
         }
 
@@ -530,6 +531,7 @@ namespace FODICOMSupport
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show(e.Message + e.StackTrace);
+                throw;
             }
         }
 
