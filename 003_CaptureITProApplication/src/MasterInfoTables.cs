@@ -578,6 +578,8 @@ namespace CaptureITProApplication
             }
             string queryString = "Insert into " + tableName + " (" + tableName + "Name) values(@value0);";
             SqlCeCommand cmd = new SqlCeCommand(queryString, nConnectionForBulkData);
+            try
+            {
             cmd.Parameters.Add(new SqlCeParameter("@value0", System.Data.SqlDbType.NVarChar));
 
             openFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
@@ -632,6 +634,12 @@ namespace CaptureITProApplication
                         }
                 }
 
+            }
+            }
+            finally
+            {
+                cmd.Dispose();
+                nConnectionForBulkData.Dispose();
             }
         }
 
