@@ -242,6 +242,8 @@ namespace CaptureITProApplication
             }
             if (ProcedureDataFromXML.SupportingTeam != null)
                 ProcedureDataFromXML.SupportingTeam.Clear();
+            else
+                ProcedureDataFromXML.SupportingTeam = new List<string>();
             for (int i = 0; i < listBoxSupportingTeam.SelectedItems.Count; i++)
             {
 
