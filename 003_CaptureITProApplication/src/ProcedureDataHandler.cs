@@ -149,7 +149,7 @@ namespace CaptureITProApplication
             }
             catch (Exception ex)
             {
-                ;
+                MessageBox.Show(ex.Message);
             }
 
             return;
@@ -222,6 +222,7 @@ namespace CaptureITProApplication
             }
             catch (Exception ex)
             {
+                return false;
             }
             finally
             {
