@@ -191,6 +191,7 @@ namespace CaptureITProApplication
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message + ex.StackTrace);
+                return false;
             }
 
             return true;
