@@ -1181,6 +1181,7 @@ namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
             else {
                 this.Adapter.UpdateCommand.Parameters[18].Value = ((string)(Original_VisitNumber));
             }
+            this.Adapter.UpdateCommand.Parameters[19].Value = ((int)(Original_VisitID));
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
             if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
