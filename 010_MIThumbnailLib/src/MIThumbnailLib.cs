@@ -638,11 +638,26 @@ namespace MIThumbnailLib
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         /// <summary>
-        /// Sinks are unadvised only by the remove_ methods; this call leaves the connection point
-        /// and the sink list as they are.
+        /// Unadvises every sink still in the list and releases the connection point, so a later
+        /// add runs Init again.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        var helper = (_DMIThumbnailEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
