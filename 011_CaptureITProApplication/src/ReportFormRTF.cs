@@ -129,6 +129,22 @@ namespace CaptureITProApplication
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+                foreach (System.Drawing.Bitmap bmp in bitmapsToDispose)
+                {
+                    if (bmp != null)
+                    {
+                        bmp.Dispose();
+                    }
+                }
+                bitmapsToDispose.Clear();
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
