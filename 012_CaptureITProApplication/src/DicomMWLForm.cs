@@ -307,26 +307,28 @@ namespace CaptureITProApplication
                 //do ping
                 long totalTime = 0;
                 int timeOut = 1000;
-                var pingSender = new Ping();
-                string ip = _textBoxStorageScuRemoteHost.Text;
-                int validPings = 0;
-                for (int ctr = 0; ctr < 4; ctr++)
+                using (var pingSender = new Ping())
                 {
-                    PingReply reply = pingSender.Send(ip, timeOut);
-                    if (reply.Status == IPStatus.Success)
+                    string ip = _textBoxStorageScuRemoteHost.Text;
+                    int validPings = 0;
+                    for (int ctr = 0; ctr < 4; ctr++)
                     {
-                        Logger.LogInfo($"Ping Successful - {ip} time {reply.RoundtripTime}");
-                        totalTime = totalTime + reply.RoundtripTime;
-                        checked { validPings++; }
+                        PingReply reply = pingSender.Send(ip, timeOut);
+                        if (reply.Status == IPStatus.Success)
+                        {
+                            Logger.LogInfo($"Ping Successful - {ip} time {reply.RoundtripTime}");
+                            totalTime = totalTime + reply.RoundtripTime;
+                            checked { validPings++; }
+                        }
+                        else
+                        {
+                            Logger.LogError("Timeout - ping unsuccessful!");
+                        }
                     }
-                    else
+                    if (validPings > 0)
                     {
-                        Logger.LogError("Timeout - ping unsuccessful!");
+                        Logger.LogInfo($"Ping Successful - {ip} Avgtime {(totalTime / validPings)}");
                     }
-                }
-                if (validPings > 0)
-                {
-                    Logger.LogInfo($"Ping Successful - {ip} Avgtime {(totalTime / validPings)}");
                 }
 
             }
