@@ -43,6 +43,10 @@ namespace CaptureITProApplication
         /// value writes a .jpg copy with ImageFormat.Jpeg.
         /// </summary>
         private int dicomRecvImgFormat;
+        /// <summary>
+        /// Port the listener was started on, used when stopping it.
+        /// </summary>
+        private int storageScpPort;
         private readonly StorageScu _storageScu = new StorageScu();
         private readonly VerificationScu _verificationScu = new VerificationScu();
         #endregion
@@ -113,20 +117,13 @@ namespace CaptureITProApplication
         {
             try
             {
-                // If validation fails, the method returns before stopping the listener, importing
-                // the files or saving settings; the close itself is not cancelled.
-                if (!ValidateControlsData())
-                {
-                    return;
-                }
                 this.Cursor = Cursors.WaitCursor;
 
                 // Stop receiving
                 if (StorageScp.Started)
                 {
-                    // Stops using the port currently in the text box, which validation has just
-                    // proved parses as an integer.
-                    StorageScp.StopListening(Int32.Parse(_textBoxStorageScpPort.Text));
+                    // Stops using the port the listener was started on.
+                    StorageScp.StopListening(storageScpPort);
                 }
 
                 int totalItems = listBoxRecvdFiles.Items.Count;
@@ -143,13 +140,19 @@ namespace CaptureITProApplication
                             string fileName = listBoxRecvdFiles.Items[i].ToString();
                             string newFileName = (dicomRecvImgFormat == 0) ? Path.ChangeExtension(fileName, "bmp") : Path.ChangeExtension(fileName, "jpg");
                             SaveDicomtoJPG(fileName, newFileName);
-                            MainForm.SaveVisitImageData(newFileName);
+                            if (File.Exists(newFileName))
+                                MainForm.SaveVisitImageData(newFileName);
                         }
                     }
                 }
 
                 // Settings are saved even when the list is empty, but an exception during the
                 // import loop skips them, because both share one try block.
+                // If validation fails, the settings are not saved; the close itself is not cancelled.
+                if (!ValidateControlsData())
+                {
+                    return;
+                }
                 MainForm.SaveSettingToConfigFile(ConfigSettingName.DicomRecvAeTitle, _textBoxStorageScpAeTitle.Text);
                 MainForm.SaveSettingToConfigFile(ConfigSettingName.DicomRecvPort, _textBoxStorageScpPort.Text);
                 MainForm.SaveSettingToConfigFile(ConfigSettingName.DicomRecvSaveAs, dicomRecvSaveAs.ToString());
@@ -207,7 +210,7 @@ namespace CaptureITProApplication
         {
             try
             {
-                // Validating first keeps the Int32.Parse calls below from throwing on bad port
+                // Validating first keeps the Int32.Parse below from throwing on bad port
                 // text.
                 if (!ValidateControlsData())
                 {
@@ -219,7 +222,7 @@ namespace CaptureITProApplication
                 if (StorageScp.Started)
                 {
                     _buttonStorageScpStartStop.Text = Properties.Resources.DicomRecvForm__Click_Start;
-                    StorageScp.StopListening(Int32.Parse(_textBoxStorageScpPort.Text));
+                    StorageScp.StopListening(storageScpPort);
                     fileSystemWatcher1.EnableRaisingEvents = false;
                 }
                 else
@@ -228,7 +231,8 @@ namespace CaptureITProApplication
                     // The storage location must be assigned before StartListening, so that the
                     // listener writes incoming files to the folder chosen in the text box.
                     StorageScp.StorageLocation = _textBoxStorageScpStorageLocation.Text;
-                    StorageScp.StartListening(_textBoxStorageScpAeTitle.Text, Int32.Parse(_textBoxStorageScpPort.Text), this);
+                    storageScpPort = Int32.Parse(_textBoxStorageScpPort.Text);
+                    StorageScp.StartListening(_textBoxStorageScpAeTitle.Text, storageScpPort, this);
                     fileSystemWatcher1.EnableRaisingEvents = true;
                 }
             }
@@ -249,10 +253,10 @@ namespace CaptureITProApplication
         {
             try
             {
-                // Whatever SelectedPath holds after the dialog is copied into the read-only
-                // location box; it only takes effect the next time listening starts.
-                folderBrowserDialogStorageScp.ShowDialog();
-                _textBoxStorageScpStorageLocation.Text = folderBrowserDialogStorageScp.SelectedPath;
+                // A folder chosen in the dialog is copied into the read-only location box; it only
+                // takes effect the next time listening starts.
+                if (folderBrowserDialogStorageScp.ShowDialog() == DialogResult.OK)
+                    _textBoxStorageScpStorageLocation.Text = folderBrowserDialogStorageScp.SelectedPath;
             }
             catch (Exception ex)
             {
@@ -282,30 +286,35 @@ namespace CaptureITProApplication
 
             try
             {
-                ISopDataSource dataSource = new LocalSopDataSource(fileName);
-                ImageSop imageSop = new ImageSop(dataSource);
-                // A file with no frames shows a message and writes no copy.
-                if (imageSop.Frames.Count == 0)
+                using (ISopDataSource dataSource = new LocalSopDataSource(fileName))
+                using (ImageSop imageSop = new ImageSop(dataSource))
                 {
-                    MessageBox.Show("No image frames found.");
-                    return;
-                }
+                    // A file with no frames shows a message and writes no copy.
+                    if (imageSop.Frames.Count == 0)
+                    {
+                        MessageBox.Show("No image frames found.");
+                        return;
+                    }
 
-                IPresentationImage presentationImage = PresentationImageFactory.Create(imageSop.Frames[1]);
-                int imageWidth = imageSop.Frames[1].Columns;
-                int imageHeight = imageSop.Frames[1].Rows;
+                    using (IPresentationImage presentationImage = PresentationImageFactory.Create(imageSop.Frames[1]))
+                    {
+                        int imageWidth = imageSop.Frames[1].Columns;
+                        int imageHeight = imageSop.Frames[1].Rows;
 
-                // The using block disposes the GDI+ bitmap once it has been saved.
-                using (Bitmap bitmap = presentationImage.DrawToBitmap(imageWidth, imageHeight))
-                {
-                    if (dicomRecvImgFormat == 0)
-                        bitmap.Save(newFileName, ImageFormat.Bmp);
-                    else
-                        bitmap.Save(newFileName, ImageFormat.Jpeg);
+                        // The using block disposes the GDI+ bitmap once it has been saved.
+                        using (Bitmap bitmap = presentationImage.DrawToBitmap(imageWidth, imageHeight))
+                        {
+                            if (dicomRecvImgFormat == 0)
+                                bitmap.Save(newFileName, ImageFormat.Bmp);
+                            else
+                                bitmap.Save(newFileName, ImageFormat.Jpeg);
+                        }
+                    }
                 }
             }
-            catch (ArgumentException)
+            catch (ArgumentException ex)
             {
+                Logger.LogError(ex.Message);
             }
             catch (Exception ex)
             {
