@@ -556,24 +556,26 @@ namespace CaptureITProApplication
                 // successful replies only.
                 long totalTickCount = 0;
                 int timeOut = 1000;
-                Ping pingSender = new Ping();
                 string ipAddress = _textBoxStorageScuRemoteHost.Text;
                 int samples = 0;
-                //ping 4 times and get average
-                for (int i = 0; i < 4; i++)
+                using (Ping pingSender = new Ping())
                 {
-                    // Ping.Send is synchronous and waits up to the 1000 ms timeout. With four
-                    // tries, the loop can hold the UI thread for about four seconds.
-                    PingReply reply = pingSender.Send(ipAddress, timeOut);
-                    if (reply.Status == IPStatus.Success)
+                    //ping 4 times and get average
+                    for (int i = 0; i < 4; i++)
                     {
-                        Logger.LogInfo($"Ping Successful - {ipAddress} time {reply.RoundtripTime}");
-                        totalTickCount = totalTickCount + reply.RoundtripTime;
-                        samples = samples + 1;
-                    }
-                    else
-                    {
-                        Logger.LogError("Timeout - ping unsuccessful!");
+                        // Ping.Send is synchronous and waits up to the 1000 ms timeout. With four
+                        // tries, the loop can hold the UI thread for about four seconds.
+                        PingReply reply = pingSender.Send(ipAddress, timeOut);
+                        if (reply.Status == IPStatus.Success)
+                        {
+                            Logger.LogInfo($"Ping Successful - {ipAddress} time {reply.RoundtripTime}");
+                            totalTickCount = totalTickCount + reply.RoundtripTime;
+                            samples = samples + 1;
+                        }
+                        else
+                        {
+                            Logger.LogError("Timeout - ping unsuccessful!");
+                        }
                     }
                 }
                 // The average uses successful replies only. For example, replies of 10 and 11 ms
