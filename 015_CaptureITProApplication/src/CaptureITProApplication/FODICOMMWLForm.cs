@@ -357,7 +357,7 @@ namespace CaptureITProApplication
                     c1TrueDBGrid1[row, 1] = patName.First;
                     c1TrueDBGrid1[row, 2] = patName.Last;
                     var birthDate = ds.GetDateTime(DicomTag.PatientBirthDate, DicomTag.PatientBirthTime);
-                    c1TrueDBGrid1[row, 3] = birthDate.ToShortDateString();
+                    c1TrueDBGrid1[row, 3] = birthDate == DateTime.MinValue ? string.Empty : birthDate.ToShortDateString();
                     c1TrueDBGrid1[row, 4] = ds.GetSingleValueOrDefault<string>(DicomTag.PatientSex, string.Empty);
                     c1TrueDBGrid1[row, 5] = ds.GetSingleValueOrDefault<string>(DicomTag.AccessionNumber, string.Empty);
                     c1TrueDBGrid1[row, 6] = ds.GetSingleValueOrDefault<string>(DicomTag.RequestedProcedureDescription, string.Empty);
@@ -419,7 +419,8 @@ namespace CaptureITProApplication
                 long roundTripTimeSum = 0;
                 int timeout = 1000;
                 PingReply reply;
-                Ping pingSender = new Ping();
+                using (Ping pingSender = new Ping())
+                {
                 var dest = _textBoxStorageScuRemoteHost.Text;
                 var successCount = 0;
                 for (int i = 0; i < 4; i++)
@@ -438,6 +439,7 @@ namespace CaptureITProApplication
                 }
                 if (successCount > 0)
                     AddLog(String.Format("Ping Successful - {0} Avgtime {1}", dest, roundTripTimeSum / successCount));
+                }
             }
             catch (Exception ex)
             {
