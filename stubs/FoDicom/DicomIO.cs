@@ -484,11 +484,3 @@ namespace Dicom.Media
     {
     }
 }
-
-namespace Dicom.Imaging.Codec
-{
-    /// <summary>Codecs: the program's files import this namespace and use nothing of it (compressed data is passed on, not decoded).</summary>
-    public static class DicomCodecNamespace
-    {
-    }
-}

@@ -1,7 +1,8 @@
 // Stand-in for fo-dicom 4 (the Dicom.Imaging namespace), which can't be had here: the frames of
 // native and encapsulated pixel data, and rendering of native 8-bit RGB and 8/16-bit monochrome
 // images to a bitmap (window centre and width, else the frame's own range), and of JPEG baseline
-// frames through GDI+. Other compressed pixel data is kept and passed on as it is, never decoded.
+// frames through GDI+, which the transcoder also decodes into native pixel data. Other compressed
+// pixel data is kept and passed on as it is, never decoded.
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -27,9 +28,10 @@ namespace Dicom.Imaging
         public ushort Width => Dataset.GetSingleValueOrDefault<ushort>(DicomTag.Columns, 0);
         public ushort Height => Dataset.GetSingleValueOrDefault<ushort>(DicomTag.Rows, 0);
         public ushort BitsAllocated => Dataset.GetSingleValueOrDefault<ushort>(DicomTag.BitsAllocated, 8);
+        public int BytesAllocated => (BitsAllocated + 7) / 8;
         public ushort SamplesPerPixel => Dataset.GetSingleValueOrDefault<ushort>(DicomTag.SamplesPerPixel, 1);
         public bool IsEncapsulated => element is DicomFragmentSequence;
-        public int FrameSize => Width * Height * SamplesPerPixel * ((BitsAllocated + 7) / 8);
+        public int FrameSize => Width * Height * SamplesPerPixel * BytesAllocated;
 
         public int NumberOfFrames
         {
@@ -208,6 +210,64 @@ namespace Dicom.Imaging
             }
             bitmap.UnlockBits(locked);
             return new BitmapImage(bitmap);
+        }
+    }
+}
+
+namespace Dicom.Imaging.Codec
+{
+    /// <summary>Turns JPEG baseline pixel data into native 8-bit pixel data (RGB or monochrome, as the samples say).</summary>
+    public class DicomTranscoder
+    {
+        public DicomTranscoder(DicomTransferSyntax inputSyntax, DicomTransferSyntax outputSyntax)
+        {
+            InputSyntax = inputSyntax;
+            OutputSyntax = outputSyntax;
+        }
+
+        public DicomTransferSyntax InputSyntax { get; }
+        public DicomTransferSyntax OutputSyntax { get; }
+
+        /// <summary>A new dataset in the output syntax: the same attributes, each frame decoded through GDI+.</summary>
+        public DicomDataset Transcode(DicomDataset dataset)
+        {
+            if ((InputSyntax != DicomTransferSyntax.JPEGProcess1 && InputSyntax != DicomTransferSyntax.JPEGProcess2_4) || OutputSyntax.IsEncapsulated)
+            {
+                throw new DicomImagingException("No transcoding from " + InputSyntax + " to " + OutputSyntax + " here");
+            }
+            DicomPixelData source = DicomPixelData.Create(dataset);
+            bool color = source.SamplesPerPixel == 3;
+            DicomDataset result = new DicomDataset(OutputSyntax).Add(dataset.Where(item => item.Tag != DicomTag.PixelData).ToArray());
+            if (color)
+            {
+                result.AddOrUpdate(DicomTag.PhotometricInterpretation, "RGB").AddOrUpdate(DicomTag.PlanarConfiguration, (ushort)0);
+            }
+            DicomPixelData target = DicomPixelData.Create(result, true);
+            for (int frame = 0; frame < source.NumberOfFrames; frame++)
+            {
+                using (MemoryStream stream = new MemoryStream(source.GetFrame(frame).Data))
+                using (Bitmap bitmap = new Bitmap(stream))
+                {
+                    int width = bitmap.Width, height = bitmap.Height, samples = color ? 3 : 1;
+                    BitmapData locked = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
+                    byte[] bgr = new byte[width * 3];
+                    byte[] pixels = new byte[width * height * samples];
+                    for (int y = 0; y < height; y++)
+                    {
+                        Marshal.Copy(locked.Scan0 + y * locked.Stride, bgr, 0, bgr.Length);
+                        for (int x = 0; x < width; x++)
+                        {
+                            for (int c = 0; c < samples; c++)
+                            {
+                                pixels[(y * width + x) * samples + c] = bgr[x * 3 + 2 - c];
+                            }
+                        }
+                    }
+                    bitmap.UnlockBits(locked);
+                    target.AddFrame(new MemoryByteBuffer(pixels));
+                }
+            }
+            return result;
         }
     }
 }

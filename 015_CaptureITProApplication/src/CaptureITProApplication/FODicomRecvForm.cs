@@ -17,6 +17,7 @@ namespace CaptureITProApplication
 {
     using Dicom;
     using Dicom.Imaging;
+    using Dicom.Imaging.Codec;
     using Dicom.IO.Buffer;
     using Dicom.Log;
     using Dicom.Network;
@@ -137,12 +138,6 @@ namespace CaptureITProApplication
         {
             try
             {
-                // With invalid input, nothing is stopped, registered or stored; e.Cancel is not
-                // set, so the form still closes.
-                if (!ValidateControlsData())
-                {
-                    return;
-                }
                 this.Cursor = Cursors.WaitCursor;
                 // The server is stopped before the list is processed, so no more files arrive
                 // while they are being registered and converted.
@@ -172,16 +167,22 @@ namespace CaptureITProApplication
                             string fileExtnType = dicomRecvImgFormat == 0 ? Path.ChangeExtension(newBmpFileName, "bmp") : Path.ChangeExtension(newJpgFileName, "jpg");
                             SaveDicomtoJPG(newJpgFileName, fileExtnType);
 
-                            // The converted picture is registered as a second visit file next to
-                            // its DICOM source.
-                            MainForm.SaveVisitImageData(fileExtnType);
+                            // When written, the converted picture is registered as a second visit
+                            // file next to its DICOM source.
+                            if (File.Exists(fileExtnType))
+                                MainForm.SaveVisitImageData(fileExtnType);
 
                         }
                     }
                 }
 
                 // Settings are written last, so they keep whatever the combos and text boxes held
-                // at close time.
+                // at close time. With invalid input they are not stored; e.Cancel is not set, so
+                // the form still closes.
+                if (!ValidateControlsData())
+                {
+                    return;
+                }
                 MainForm.SaveSettingToConfigFile(ConfigSettingName.ServerAEtitle, _textBoxStorageScpAeTitle.Text);
                 MainForm.SaveSettingToConfigFile(ConfigSettingName.ServerPort, _textBoxStorageScpPort.Text);
                 MainForm.SaveSettingToConfigFile(ConfigSettingName.DicomRecvSaveAs, dicomRecvSaveAs.ToString());
@@ -270,10 +271,10 @@ namespace CaptureITProApplication
         {
             try
             {
-                folderBrowserDialogStorageScp.ShowDialog();
                 // This only changes the displayed path; the server and watcher keep using
                 // MainForm.VisitFolder.
-                _textBoxStorageScpStorageLocation.Text = folderBrowserDialogStorageScp.SelectedPath;
+                if (folderBrowserDialogStorageScp.ShowDialog() == DialogResult.OK)
+                    _textBoxStorageScpStorageLocation.Text = folderBrowserDialogStorageScp.SelectedPath;
             }
             catch (Exception ex)
             {
@@ -290,12 +291,13 @@ namespace CaptureITProApplication
         private static bool IsBitmapBlack(Bitmap bitmap)
         {
             // Samples at most 100 pixels, and any channel above 10 counts as not black; for a
-            // 512x512 image, i = 99 gives x = 506, y = 0.
+            // 512x512 image, i = 99 gives x = 450, y = 506.
             int pixelsToSample = Math.Min(100, bitmap.Width * bitmap.Height);
             for (int i = 0; i < pixelsToSample; i++)
             {
-                int x = (i * bitmap.Width / pixelsToSample) % bitmap.Width;
-                int y = (i * bitmap.Width / pixelsToSample) / bitmap.Width;
+                long index = (long)i * bitmap.Width * bitmap.Height / pixelsToSample;
+                int x = (int)(index % bitmap.Width);
+                int y = (int)(index / bitmap.Width);
                 Color pixel = bitmap.GetPixel(x, y);
                 if (pixel.R > 10 || pixel.G > 10 || pixel.B > 10)
                 {
@@ -309,7 +311,11 @@ namespace CaptureITProApplication
         {
             try
             {
-                // retrieve pixel data and dimensions
+                // retrieve pixel data and dimensions, decompressing encapsulated data first
+                if (dataset.InternalTransferSyntax.IsEncapsulated)
+                {
+                    dataset = new DicomTranscoder(dataset.InternalTransferSyntax, DicomTransferSyntax.ExplicitVRLittleEndian).Transcode(dataset);
+                }
                 var pixelData = DicomPixelData.Create(dataset);
                 // Only frame 0 is read, so multi-frame images yield their first frame.
                 IByteBuffer buffer = pixelData.GetFrame(0);
@@ -320,12 +326,13 @@ namespace CaptureITProApplication
                 Bitmap bitmap = new Bitmap(width, height);
                 // convert the buffer to unsigned 16-bit values
                 byte[] byteData = buffer.Data;
-                // Each pixel is taken as two bytes, low byte first; this array is used only to
-                // find the minimum and maximum below.
-                ushort[] uint16Data = new ushort[byteData.Length / 2];
-                for (int i = 0; i < byteData.Length; i += 2)
+                // Each pixel is taken as one byte, or as two bytes low byte first, as allocated;
+                // this array gives the minimum and maximum below and the pixel values.
+                int bytesPerPixel = pixelData.BytesAllocated;
+                ushort[] uint16Data = new ushort[byteData.Length / bytesPerPixel];
+                for (int i = 0; i < byteData.Length; i += bytesPerPixel)
                 {
-                    uint16Data[i / 2] = (ushort)((byteData[i] | (byteData[i + 1] << 8)));
+                    uint16Data[i / bytesPerPixel] = (ushort)(bytesPerPixel == 1 ? byteData[i] : (byteData[i] | (byteData[i + 1] << 8)));
                 }
 
                 // set optimal window center and width for the image
@@ -355,10 +362,10 @@ namespace CaptureITProApplication
                 {
                     for (int x = 0; x < width; x++)
                     {
-                        // Byte offset of pixel (x, y) in row-major order: for width 512, pixel (3,
-                        // 2) starts at (2*512+3)*2 = 2054.
-                        int i = (y * width + x) * 2;
-                        double pixelValue = (ushort)(byteData[i] | (byteData[i + 1] << 8));
+                        // Index of pixel (x, y) in row-major order: for width 512, pixel (3, 2) is
+                        // at 2*512+3 = 1027.
+                        int i = y * width + x;
+                        double pixelValue = uint16Data[i];
 
                         // Clamp the pixel value to the range [minPixelValue, maxPixelValue]
                         if (pixelValue < minPixelValue)
@@ -385,6 +392,7 @@ namespace CaptureITProApplication
         }
         private void SaveDicomtoJPG(string fileName, string newFileName)
         {
+            Bitmap bitmap = null;
             try
             {
                 // An empty name or a missing file returns without a message and without writing a
@@ -406,7 +414,7 @@ namespace CaptureITProApplication
                 DicomImage image = new DicomImage(dataset, 0);
 
                 // Render the DICOM image to a Bitmap object
-                Bitmap bitmap = image.RenderImage(0).As<Bitmap>();
+                bitmap = image.RenderImage(0).As<Bitmap>();
 
                 // If either window tag is absent, the image rendered by fo-dicom is saved
                 // unchanged.
@@ -416,18 +424,20 @@ namespace CaptureITProApplication
                     double[] windowWidth = dataset.GetValues<double>(DicomTag.WindowWidth);
 
                     // With both tag lists non-empty, or with a black rendering, the picture is
-                    // rebuilt from raw pixels using the first window center and width; otherwise a
-                    // message is shown and nothing is written.
+                    // rebuilt from raw pixels using the first window center and width, or the data
+                    // range when a list is empty; otherwise a message is shown and nothing is written.
                     if ((windowCenter.Length != 0 && windowWidth.Length != 0) || (FODicomRecvForm.IsBitmapBlack(bitmap)))
                     {
                         // Dispose the original bitmap object
                         bitmap.Dispose();
 
-                        image.WindowCenter = windowCenter[0];
-                        image.WindowWidth = windowWidth[0];
+                        double center = windowCenter.Length != 0 ? windowCenter[0] : 0;
+                        double width = windowWidth.Length != 0 ? windowWidth[0] : 0;
+                        image.WindowCenter = center;
+                        image.WindowWidth = width;
 
                         // Create a new Bitmap object with the optimal window center and width
-                        bitmap = CreateBitmapFromRawPixels(dataset, windowCenter[0], windowWidth[0]);
+                        bitmap = CreateBitmapFromRawPixels(dataset, center, width);
                     }
                     else
                     {
@@ -451,6 +461,11 @@ namespace CaptureITProApplication
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message + ex.StackTrace);
+            }
+            finally
+            {
+                if (bitmap != null)
+                    bitmap.Dispose();
             }
         }
 
