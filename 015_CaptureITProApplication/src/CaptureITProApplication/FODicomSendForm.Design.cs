@@ -381,7 +381,7 @@ namespace CaptureITProApplication
 
                 // The send handler is async, so it runs until its first await and then returns,
                 // which lets Load finish while the transfer continues.
-                if (this.autoSendClicked) this._buttonStorageScuConnect.PerformClick();
+                if (this.autoSendClicked) this.buttonStorageScuConnect_ClickAsync(this._buttonStorageScuConnect, EventArgs.Empty);
             }
             catch (Exception ex)
             {
@@ -709,6 +709,7 @@ namespace CaptureITProApplication
                 Ping pingSender = new Ping();
                 string hostAddr = this._textBoxStorageScuRemoteHost.Text;
                 int count = 0;
+                using (pingSender)
                 for (int i = 0; i < 4; i++)
                 {
                     PingReply reply = pingSender.Send(hostAddr, timeout);
