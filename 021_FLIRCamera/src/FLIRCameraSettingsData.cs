@@ -86,8 +86,14 @@ namespace FLIRCamera
             {
                 XmlSerializer xmlser = new XmlSerializer(typeof(FLIRCameraSettingsData));
                 StreamWriter sw = new StreamWriter(string.Format("{0}\\FLIRCameraSettingsData.xml", visitPath));
-                xmlser.Serialize(sw, this);
-                sw.Close();
+                try
+                {
+                    xmlser.Serialize(sw, this);
+                }
+                finally
+                {
+                    sw.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -106,7 +112,14 @@ namespace FLIRCamera
                 XmlSerializer xmlser = new XmlSerializer(typeof(FLIRCameraSettingsData));
                 StreamReader sr = new StreamReader(filePath);
                 FLIRCameraSettingsData FLIRSCS = new FLIRCameraSettingsData();
-                FLIRSCS = (FLIRCameraSettingsData)xmlser.Deserialize(sr);
+                try
+                {
+                    FLIRSCS = (FLIRCameraSettingsData)xmlser.Deserialize(sr);
+                }
+                finally
+                {
+                    sr.Close();
+                }
                 this.BrightnessAbsControl = FLIRSCS.BrightnessAbsControl;
                 this.BrightnessAbsValue = FLIRSCS.BrightnessAbsValue;
                 this.BrightnessAutoManualMode = FLIRSCS.BrightnessAutoManualMode;
@@ -175,12 +188,11 @@ namespace FLIRCamera
                 this.ImageWidth = FLIRSCS.ImageWidth;
                 this.ImageHeight = FLIRSCS.ImageHeight;
                 this.ImagePacketSize = FLIRSCS.ImagePacketSize;
-
-                sr.Close();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message + ex.StackTrace);
+                return false;
             }
 
             return true;
