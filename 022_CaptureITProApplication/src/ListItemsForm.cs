@@ -146,6 +146,9 @@ namespace CaptureITProApplication
         {
             try
             {
+                int selectedIndex = this.listBox1.SelectedIndex;
+                this.listBox1.ClearSelected();
+                this.listBox1.SelectedIndex = selectedIndex;
                 this.AddEditMode = true;
                 this.EnableDisableButtons();
             }
@@ -197,8 +200,10 @@ namespace CaptureITProApplication
 
                 if (MessageBox.Show(Properties.Resources.ListMultiItemsForm_DeleteConfirm, Properties.Resources.ReportPreview_ApplicationName, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    int selectedIndex = this.listBox1.SelectedIndex;
-                    this.listBox1.Items.RemoveAt(selectedIndex);
+                    for (int i = this.listBox1.SelectedIndices.Count - 1; i >= 0; i--)
+                    {
+                        this.listBox1.Items.RemoveAt(this.listBox1.SelectedIndices[i]);
+                    }
                     this.saveRequired = true;
                 }
                 this.listBox1.ClearSelected();
