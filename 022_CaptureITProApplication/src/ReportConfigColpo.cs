@@ -103,7 +103,12 @@ namespace CaptureITProApplication {
             try {
                 this.LoadReportSaveOptions();
                 string setting = MainForm.ReadSettingFromConfigFile(ConfigSettingName.ReportSaveOption);
-                this.comboBoxReportSave.SelectedIndex = Convert.ToInt16(setting);
+                short saveIndex = Convert.ToInt16(setting);
+                if (saveIndex < this.comboBoxReportSave.Items.Count) {
+                    this.comboBoxReportSave.SelectedIndex = saveIndex;
+                } else {
+                    this.comboBoxReportSave.SelectedIndex = 0;
+                }
                 if ((this.MainForm.GetAvailableLicense() == LicenseUtil.LicenseType.Freeware) || (this.MainForm.GetAvailableLicense() == LicenseUtil.LicenseType.QuaritiaOEM)) {
                     this.labelReportResolution.Visible = false;
                     this.comboBoxReportResolution.Visible = false;
