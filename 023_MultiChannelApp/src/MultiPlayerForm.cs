@@ -239,6 +239,7 @@ namespace MultiChannelApp
             }
 
             PausedVideo = false;
+            btnPause.Text = "PAUSE";
             btnPause.Enabled = true;
         }
 
@@ -420,7 +421,7 @@ namespace MultiChannelApp
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (maxTotalFrame > 0)
+            if (maxTotalFrame > 1)
             {
                 double dbFrameIndex = 0.0;
                 EXPORTS.QCAP_GET_FILE_POSITION_EX(m_pFile[maxFrameChannel], ref dbFrameIndex, 1);
