@@ -565,6 +565,7 @@ namespace CaptureITProApplication
                 long noofcounters = 0;
                 Ping ping = new Ping();
                 string remoteHost = _textBoxStorageScuRemoteHost.Text;
+                using (ping)
                 for (int i = 0; i < 4; i++)
                 {
                     PingReply result = ping.Send(remoteHost, timeout);
