@@ -62,6 +62,7 @@ namespace CaptureITProApplication
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show(e.Message + e.StackTrace);
+                return false;
             }
             return true;
         }
