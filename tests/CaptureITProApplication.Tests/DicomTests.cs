@@ -247,21 +247,28 @@ namespace CaptureITProApplication.Tests
         {
             StartMainForm();
             string[] files = WriteSourceImages("ACC-R");
+            // an 8-bit monochrome image with a window, whose picture copy is drawn from its raw pixels
+            string mono = Path.Combine(folder, "mono.dcm");
+            File.WriteAllText(mono + ".dump", "(0008,0016) UI =SecondaryCaptureImageStorage\n(0008,0018) UI [1.2.826.0.1.3680043.9.7.99.1]\n" +
+                "(0010,0020) LO [Q-7]\n(0020,000d) UI [1.2.826.0.1.3680043.9.7.99.2]\n(0020,000e) UI [1.2.826.0.1.3680043.9.7.99.3]\n(0028,0002) US 1\n" +
+                "(0028,0004) CS [MONOCHROME2]\n(0028,0010) US 4\n(0028,0011) US 4\n(0028,0100) US 8\n(0028,0101) US 8\n(0028,0102) US 7\n(0028,0103) US 0\n" +
+                "(0028,1050) DS [128]\n(0028,1051) DS [256]\n(7fe0,0010) OB 00\\10\\20\\30\\40\\50\\60\\70\\80\\90\\a0\\b0\\c0\\d0\\e0\\f0\n");
+            Run("dump2dcm", mono + ".dump " + mono);
             string visitFolder = AddVisit("R-1", "Ann", "Lee", "ACC-R1");
             using (FODicomRecvForm form = new FODicomRecvForm(mainForm))
             {
                 form.Show();
                 Set(form, "_textBoxStorageScpPort", "11131");
                 Click(form, "_buttonStorageScpStartStop");
-                Run("storescu", "-aec CaptureAE 127.0.0.1 11131 " + string.Join(" ", files));
+                Run("storescu", "-aec CaptureAE 127.0.0.1 11131 " + string.Join(" ", files) + " " + mono);
                 ListBox received = Get<ListBox>(form, "listBoxRecvdFiles");
-                WaitFor(() => received.Items.Count == 2, "two received files listed");
+                WaitFor(() => received.Items.Count == 3, "three received files listed");
                 form.Close();
             }
             string[] stored = Directory.GetFiles(visitFolder, "*.dcm");
-            Assert.Equal(2, stored.Length);
-            Assert.Equal(2, Directory.GetFiles(visitFolder, "*.jpg").Length);
-            Assert.Equal(4, RegisteredFiles(mainForm.VisitID));
+            Assert.Equal(3, stored.Length);
+            Assert.Equal(3, Directory.GetFiles(visitFolder, "*.jpg").Length);
+            Assert.Equal(6, RegisteredFiles(mainForm.VisitID));
             Assert.Contains("yes", Run("dcmftest", stored[0]));
         }
 
@@ -274,9 +281,9 @@ namespace CaptureITProApplication.Tests
             {
                 string dump = Path.Combine(folder, "item" + i + ".dump");
                 File.WriteAllText(dump, string.Format("(0008,0005) CS [ISO_IR 100]\n(0008,0050) SH [ACC-W{0}]\n(0010,0010) PN [Walker{0}^Anna]\n" +
-                    "(0010,0020) LO [W-{0}]\n(0010,0030) DA [1980020{0}]\n(0010,0040) CS [F]\n(0010,1040) LO [Storgatan {0}]\n(0020,000d) UI [1.2.826.0.1.3680043.9.7.{0}]\n" +
+                    "(0010,0020) LO [W-{0}]\n(0010,0030) DA [{2}]\n(0010,0040) CS [F]\n(0010,1040) LO [Storgatan {0}]\n(0020,000d) UI [1.2.826.0.1.3680043.9.7.{0}]\n" +
                     "(0032,1060) LO [Colposcopy {0}]\n(0040,0100) SQ\n(fffe,e000) -\n(0008,0060) CS [ES]\n(0040,0001) AE [CAPTUREAE]\n" +
-                    "(0040,0002) DA [{1}]\n(0040,0003) TM [0900]\n(0040,0006) PN [Doctor^Who]\n(0040,0007) LO [Exam {0}]\n(0040,0009) SH [SPS{0}]\n(fffe,e00d) -\n(fffe,e0dd) -\n(0040,1001) SH [RP{0}]\n", i, today));
+                    "(0040,0002) DA [{1}]\n(0040,0003) TM [0900]\n(0040,0006) PN [Doctor^Who]\n(0040,0007) LO [Exam {0}]\n(0040,0009) SH [SPS{0}]\n(fffe,e00d) -\n(fffe,e0dd) -\n(0040,1001) SH [RP{0}]\n", i, today, i == 2 ? "19800202" : ""));
                 Run("dump2dcm", dump + " " + Path.Combine(database, "item" + i + ".wl"));
             }
             StartPeer("wlmscpfs", "-dfp " + Path.GetDirectoryName(database) + " " + port, port);
@@ -306,10 +313,10 @@ namespace CaptureITProApplication.Tests
                 Assert.Equal("Walker2", grid[row, 2]);
                 Assert.Equal("ACC-W2", grid[row, 5]);
                 Assert.Equal("Storgatan 2", grid[row, 9]); // wlmscpfs answers no phone or country
-                grid.ClearSelection();
-                grid.Rows[row].Selected = true;
+                grid.Rows[0].Selected = grid.Rows[1].Selected = true;
                 Click(form, "buttonSelectPatient");
                 Assert.Contains(VisitList.Items.Cast<ListViewItem>(), i => i.SubItems[3].Text == "ACC-W2" && i.Text == "Walker2, Anna");
+                Assert.True(new PatientTableAdapter().GetData().Single(p => p.HospitalID == "W-1").IsDOBNull()); // its item has no birth date
 
                 Set(form, "_textBoxStorageScuRemoteAe", "WRONGAE");
                 Click(form, "buttonReloadWorklis");
