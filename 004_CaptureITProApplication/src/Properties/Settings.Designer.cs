@@ -1,6 +1,0 @@
-namespace CaptureITProApplication.Properties {
-    
-    
-    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
-    }
-}
