@@ -1,5 +1,5 @@
 /*
- * The main window's DICOM part (the new module of 015 while UseNewDICOMModule is set, else the old
+ * The main window's DICOM part (the new module of FODICOMSupport while UseNewDICOMModule is set, else the old
  * one of MainRibbonForm.OldDicom.cs): the DICOM files of the current visit, written by
  * FODICOMSupportClass with the patient and visit in their header; the DICOM menu (send the selected
  * DICOM files, receive into the visit, the worklist, query/retrieve, print, a selected DICOM file to

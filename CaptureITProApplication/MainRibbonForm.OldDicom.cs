@@ -1,5 +1,5 @@
 /*
- * The main window's old DICOM module (001's GarlaTiaClass and 012's forms, live while
+ * The main window's old DICOM module (GarlaTiaClass and the Dicom*Form forms, live while
  * UseNewDICOMModule is off): the DICOM files of the current visit, filled by GarlaTiaClass with
  * the patient and visit in their header and saved here; the menu entries that open the send,
  * receive and worklist forms, and the print form (which serves both modules).

@@ -1,4 +1,4 @@
-// ReportFormRTF (011) imports these namespaces and uses none of their types: VideoCaptureWindow names
+// ReportFormRTF imports these namespaces and uses none of their types: VideoCaptureWindow names
 // no code the program has, and Word's interop comes with the Word stand-in (see README).
 namespace VideoCaptureWindow
 {

@@ -13,7 +13,7 @@ using C1.Win.C1Ribbon;
 
 namespace CaptureITProApplication
 {
-    /// <summary>The RTF report window as 011's ReportFormRTF names it.</summary>
+    /// <summary>The RTF report window as ReportFormRTF names it.</summary>
     public class ReportPreviewRTF : C1RibbonForm
     {
     }

@@ -1,4 +1,4 @@
-// The table adapters of capitpromasterDataSet2 besides VisitTableAdapter (008): one for each table the
+// The table adapters of capitpromasterDataSet2 besides VisitTableAdapter (VisitTableAdapter.Designer.cs): one for each table the
 // program reads and writes, on the SQL Server CE types (over SQLite, see stubs/SqlServerCe).
 namespace CaptureITProApplication.capitpromasterDataSet2TableAdapters {
 

@@ -1,6 +1,6 @@
 namespace CaptureITProApplication.Properties {
     
-    /// <summary>The report forms' strings (022), which no Resources.Designer.cs holds.</summary>
+    /// <summary>The report forms' strings, which no Resources.Designer.cs holds.</summary>
     internal partial class Resources {
         /// <summary>Looks up a localized string similar to Please save or cancel the item being edited before closing.</summary>
         internal static string ListMultiItemsForm_CantCloseError {

@@ -1,5 +1,5 @@
 // Stands in for the MIThumbnail ActiveX control: the two type-library declarations that the interop
-// sources of 010 name but do not hold (the coclass interface MIThumbnail and the event interface
+// sources of MIThumbnailLib/ name but do not hold (the coclass interface MIThumbnail and the event interface
 // _DMIThumbnailEvents_Event). There is no COM object behind them here; the working control is the
 // managed AxMIThumbnailLib.AxMIThumbnail.
 namespace MIThumbnailLib

@@ -1,5 +1,5 @@
 // Stand-in for ClearCanvas's DICOM library (ClearCanvas.Dicom), which can't be had here: the
-// attribute model the old DICOM module (001, 012, 018) writes files with, as a thin layer over the
+// attribute model the old DICOM module (GarlaTia, the Dicom*Form forms, DICOMVideoSupport) writes files with, as a thin layer over the
 // fo-dicom stand-in's engine (stubs/FoDicom). A collection is an engine dataset; an attribute reads
 // and writes the dataset's element of its tag, with the tag's VR from the engine's dictionary; a
 // file is saved by the engine as a Part-10 file with this file's meta information and transfer syntax.

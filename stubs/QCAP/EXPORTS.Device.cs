@@ -1,6 +1,6 @@
 // Stands in for the QCAP capture card SDK (a device library, not to be had here): the functions that the
-// capture channels (002, 005) and the multi-channel player (023) call, as static members of EXPORTS beside
-// 007's enums and callback types. A device made by QCAP_CREATE is a test-pattern source with one signal:
+// capture channels (CaptureHDForm, CaptureFourKForm) and the multi-channel player (MultiPlayerForm) call, as static members of EXPORTS beside
+// QCAP.NET's enums and callback types. A device made by QCAP_CREATE is a test-pattern source with one signal:
 // once run, a thread of its own reports the signal through the registered callbacks (format changed, then
 // preview frames) and paints a moving pattern into the window it was given. Snapshots write real BMP/JPG
 // files; recording writes a Motion-JPEG AVI file, which the file player (QCAP_OPEN_FILE_EX) reads back.

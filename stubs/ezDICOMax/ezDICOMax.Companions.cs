@@ -1,5 +1,5 @@
 // Stands in for the ezDICOMax ActiveX viewer: the type-library declarations that the interop sources of
-// 014 and 017 name but do not hold. There is no COM object behind them here, and nothing in the program
+// ezDICOMax/ and AxezDICOMax/ name but do not hold. There is no COM object behind them here, and nothing in the program
 // uses the viewer.
 namespace stdole
 {
@@ -37,7 +37,7 @@ namespace AxezDICOMax
 
     /// <summary>
     /// The host control of the viewer (the AxHost wrapper that aximp makes), which can't host ActiveX
-    /// under Mono: a plain control with the viewer's events, raised through 017's
+    /// under Mono: a plain control with the viewer's events, raised through AxezDICOMax's
     /// AxezDICOMXEventMulticaster. It shows nothing.
     /// </summary>
     public class AxezDICOMX : Control
