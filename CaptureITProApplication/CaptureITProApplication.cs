@@ -527,7 +527,7 @@ namespace CaptureITProApplication
         void SaveOptionToolsSettingToConfigFile(ref OptionTools toolsSettings);
         void ReadOptionToolsSettingFromConfigFile(ref OptionTools toolsSettings);
         /// <summary>
-        /// This takes only a file name, while SaveVisitImageDataForImport2 also takes an explicit
+        /// This takes only a file name, while SaveVisitImageDataForImport also takes an explicit
         /// visit ID.
         /// </summary>
         bool SaveVisitImageData(string imageFileFullName);
@@ -628,7 +628,7 @@ namespace CaptureITProApplication
         int AddPatientDataVisit(int pTableID, string fName, DateTime visitdate,
                                     string attnddr, string visitnum, string consultdr, string procedure,
                                     ref string visitfldrPath);
-        bool SaveVisitImageDataForImport2(string imageFileFullName, int visitID);
+        bool SaveVisitImageDataForImport(string imageFileFullName, int visitID);
         string GetAttendingDrNameFromCode(string drCode);
         string GetAttendingDrCodeFromName(string drName);
         string GetReferringDrNameFromCode(string drCode);

@@ -404,7 +404,7 @@ namespace CaptureITProApplication
             var file = new DicomFile(dataset);
             file.Save(fullpath);
 
-            MainForm.SaveVisitImageDataForImport2(fullpath, visitID);
+            MainForm.SaveVisitImageDataForImport(fullpath, visitID);
         }
 
         private async void buttonReloadWorklis_Click(object sender, EventArgs e)

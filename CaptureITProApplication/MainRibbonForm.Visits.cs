@@ -315,11 +315,11 @@ namespace CaptureITProApplication
 
         public bool SaveVisitImageData(string imageFileFullName)
         {
-            return currentVisit != null && SaveVisitImageDataForImport2(imageFileFullName, currentVisit.VisitID);
+            return currentVisit != null && SaveVisitImageDataForImport(imageFileFullName, currentVisit.VisitID);
         }
 
         /// <summary>Registers a file of the visit, after the files it has.</summary>
-        public bool SaveVisitImageDataForImport2(string imageFileFullName, int visitID)
+        public bool SaveVisitImageDataForImport(string imageFileFullName, int visitID)
         {
             try
             {

@@ -364,7 +364,7 @@ namespace CaptureITProApplication
                 AddLog(string.Format("{0}: {1} ({2})", Resources.ImportVisit_UnableToCopyFile, srcFileName, ex.Message));
                 return false;
             }
-            if (!MainForm.SaveVisitImageDataForImport2(destFileName, visitId))
+            if (!MainForm.SaveVisitImageDataForImport(destFileName, visitId))
             {
                 AddLog("Unable to add " + destFileName + " to the database.");
                 return false;
