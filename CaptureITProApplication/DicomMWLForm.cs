@@ -27,7 +27,7 @@ namespace CaptureITProApplication
 
         #region Winform events
 
-        private void DicomSendForm_Load(object sender, EventArgs e)
+        private void DicomMWLForm_Load(object sender, EventArgs e)
         {
             try
             {
@@ -46,7 +46,7 @@ namespace CaptureITProApplication
                 MessageBox.Show(exception.Message + exception.StackTrace);
             }
         }
-        private void DicomSendForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void DicomMWLForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

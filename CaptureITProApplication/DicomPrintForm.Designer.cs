@@ -397,8 +397,8 @@ namespace CaptureITProApplication
             this.Icon = null;
             this.Name = "DicomPrintForm";
             this.ShowInTaskbar = false;
-            this.Load += new System.EventHandler(this.DicomSendForm_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DicomSendForm_FormClosing);
+            this.Load += new System.EventHandler(this.DicomPrintForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DicomPrintForm_FormClosing);
             this.SamplesSplitContainer.Panel1.ResumeLayout(false);
             this.SamplesSplitContainer.Panel2.ResumeLayout(false);
             this.SamplesSplitContainer.Panel2.PerformLayout();

@@ -36,7 +36,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_Load(object sender, EventArgs e)
+        private void DicomPrintForm_Load(object sender, EventArgs e)
         {
             try
             {
@@ -73,7 +73,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void DicomPrintForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

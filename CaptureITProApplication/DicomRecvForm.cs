@@ -69,7 +69,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_Load(object sender, EventArgs e)
+        private void DicomRecvForm_Load(object sender, EventArgs e)
         {
             try
             {
@@ -113,7 +113,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void DicomRecvForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -635,8 +635,8 @@ namespace CaptureITProApplication
             this.Controls.Add(this.SamplesSplitContainer);
             this.Name = "DicomRecvForm";
             this.ShowInTaskbar = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DicomSendForm_FormClosing);
-            this.Load += new System.EventHandler(this.DicomSendForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DicomRecvForm_FormClosing);
+            this.Load += new System.EventHandler(this.DicomRecvForm_Load);
             this.SamplesSplitContainer.Panel1.ResumeLayout(false);
             this.SamplesSplitContainer.Panel2.ResumeLayout(false);
             this.SamplesSplitContainer.Panel2.PerformLayout();

@@ -322,8 +322,8 @@ namespace CaptureITProApplication
             this.Controls.Add(this.SamplesSplitContainer);
             this.Name = "FODicomMWLForm";
             this.ShowInTaskbar = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DicomSendForm_FormClosing);
-            this.Load += new System.EventHandler(this.DicomSendForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FODicomMWLForm_FormClosing);
+            this.Load += new System.EventHandler(this.FODicomMWLForm_Load);
             this.SamplesSplitContainer.Panel1.ResumeLayout(false);
             this.SamplesSplitContainer.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.SamplesSplitContainer)).EndInit();

@@ -124,7 +124,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_Load(object sender, EventArgs e)
+        private void FODicomMWLForm_Load(object sender, EventArgs e)
         {
             try
             {
@@ -145,7 +145,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void FODicomMWLForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

@@ -136,7 +136,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_Load(object sender, EventArgs e)
+        private void FODicomQRSCUForm_Load(object sender, EventArgs e)
         {
             try
             {
@@ -161,7 +161,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void FODicomQRSCUForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

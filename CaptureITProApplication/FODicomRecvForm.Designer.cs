@@ -243,8 +243,8 @@ namespace CaptureITProApplication
             this.Controls.Add(this.SamplesSplitContainer);
             this.Name = "FODicomRecvForm";
             this.ShowInTaskbar = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DicomSendForm_FormClosing);
-            this.Load += new System.EventHandler(this.DicomSendForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FODicomRecvForm_FormClosing);
+            this.Load += new System.EventHandler(this.FODicomRecvForm_Load);
             this.SamplesSplitContainer.Panel1.ResumeLayout(false);
             this.SamplesSplitContainer.Panel2.ResumeLayout(false);
             this.SamplesSplitContainer.Panel2.PerformLayout();

@@ -90,7 +90,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_Load(object sender, EventArgs e)
+        private void FODicomRecvForm_Load(object sender, EventArgs e)
         {
             try
             {
@@ -134,7 +134,7 @@ namespace CaptureITProApplication
             }
         }
 
-        private void DicomSendForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void FODicomRecvForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
