@@ -485,7 +485,7 @@ namespace GarlaTia
                 //Following this tag value for each frame set the pixel value
                 UInt32 NumberOfFrames = (uint)bitmapFiles.Length;
                 theSet[DicomTags.NumberOfFrames].SetUInt32(0, NumberOfFrames);//no.of frames (one per image file)
-                theSet[DicomTags.FrameIncrementPointer].SetUInt32(0, 1577059);
+                theSet[DicomTags.FrameIncrementPointer].SetUInt32(0, DicomTags.FrameTime);
                 //calculate the bytes to be set in pixel data
                 int imgHeight = 0;
                 int imgWidth = 0;
@@ -690,7 +690,7 @@ namespace GarlaTia
                 theSet[DicomTags.FrameTime].SetStringValue(FrameTime.ToString("E8"));
 
 
-                theSet[DicomTags.FrameIncrementPointer].SetUInt32(0, 1577059);
+                theSet[DicomTags.FrameIncrementPointer].SetUInt32(0, DicomTags.FrameTime);
                 DicomCompressedPixelDataCP item = new DicomCompressedPixelDataCP(theFile, srcVideoFile);
                 if (!string.IsNullOrEmpty(VideoWidth))
                 {
