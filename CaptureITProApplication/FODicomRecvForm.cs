@@ -158,19 +158,17 @@ namespace CaptureITProApplication
 
                         if (dicomRecvSaveAs == 1)
                         {
-                            string newBmpFileName = filename;
-                            string newJpgFileName = filename;
-                            // Both names start as the DICOM path, and only the extension changes:
-                            // with format 0, "C:\visit\img1.dcm" becomes "C:\visit\img1.bmp",
-                            // otherwise "C:\visit\img1.jpg"; the .dcm path is the source and the
-                            // new path is the target.
-                            string fileExtnType = dicomRecvImgFormat == 0 ? Path.ChangeExtension(newBmpFileName, "bmp") : Path.ChangeExtension(newJpgFileName, "jpg");
-                            SaveDicomtoJPG(newJpgFileName, fileExtnType);
+                            // Only the extension of the DICOM path changes: with format 0,
+                            // "C:\visit\img1.dcm" becomes "C:\visit\img1.bmp", otherwise
+                            // "C:\visit\img1.jpg"; the .dcm path is the source and the new path is
+                            // the target.
+                            string pictureFileName = dicomRecvImgFormat == 0 ? Path.ChangeExtension(filename, "bmp") : Path.ChangeExtension(filename, "jpg");
+                            SaveDicomtoJPG(filename, pictureFileName);
 
                             // When written, the converted picture is registered as a second visit
                             // file next to its DICOM source.
-                            if (File.Exists(fileExtnType))
-                                MainForm.SaveVisitImageData(fileExtnType);
+                            if (File.Exists(pictureFileName))
+                                MainForm.SaveVisitImageData(pictureFileName);
 
                         }
                     }
