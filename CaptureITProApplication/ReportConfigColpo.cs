@@ -84,7 +84,7 @@ namespace CaptureITProApplication {
         }
         private void RefillReportListBasedonTypeSelection() {
             try {
-                if (Convert.ToInt16(comboBoxReportSave.SelectedIndex) == 1) {
+                if (comboBoxReportSave.SelectedIndex == 1) {
                     if (!WordReportHelper.IsWordInstalled()) {
                         MessageBox.Show("MS Word is not installed.");
                         comboBoxReportSave.SelectedIndex = 0;
