@@ -48,7 +48,7 @@ namespace CaptureITProApplication
         /// </summary>
         public IPatientVisitDataInterface MainForm; //reference to the patient visit window.
         /// <summary>
-        /// When true, Load presses the connect button after queuing the files, which sends them
+        /// When true, Load runs the connect button's handler after queuing the files, which sends them
         /// without user input.
         /// </summary>
         private bool autoSendClicked;
@@ -130,10 +130,10 @@ namespace CaptureITProApplication
                     // given. If every file failed to load, it still fires with an empty queue.
                     if (autoSendClicked)
                     {
-                        // PerformClick runs buttonStorageScuConnect_Click. That handler validates
-                        // the fields loaded above, so an empty or invalid config stops the send
-                        // with a message box.
-                        _buttonStorageScuConnect.PerformClick();
+                        // The handler is called directly, because the form is not visible yet in
+                        // Load and PerformClick would be ignored. It validates the fields loaded
+                        // above, so an empty or invalid config stops the send with a message box.
+                        buttonStorageScuConnect_Click(_buttonStorageScuConnect, EventArgs.Empty);
                     }
                 }
             }
