@@ -254,7 +254,7 @@ namespace CaptureITProApplication
                     {
                         NHapi.Model.V231.Segment.PID pid231Seg = (NHapi.Model.V231.Segment.PID)(pidsegment);
 
-                        NHapi.Model.V231.Datatype.XPN patientName = pid231Seg.GetPatientName().Where(n => n.GivenName.Value.Length > 0).FirstOrDefault();
+                        NHapi.Model.V231.Datatype.XPN patientName = pid231Seg.GetPatientName().Where(n => !string.IsNullOrEmpty(n.GivenName.Value)).FirstOrDefault();
                         if (null != patientName)
                         {
                             PatientInfo.PatientFirstName = patientName.GivenName.Value;
@@ -274,7 +274,7 @@ namespace CaptureITProApplication
                     {
                         NHapi.Model.V24.Segment.PID pid24Seg = (NHapi.Model.V24.Segment.PID)(pidsegment);
 
-                        NHapi.Model.V24.Datatype.XPN patientName = pid24Seg.GetPatientName().Where(n => n.GivenName.Value.Length > 0).FirstOrDefault();
+                        NHapi.Model.V24.Datatype.XPN patientName = pid24Seg.GetPatientName().Where(n => !string.IsNullOrEmpty(n.GivenName.Value)).FirstOrDefault();
                         if (null != patientName)
                         {
                             PatientInfo.PatientFirstName = patientName.GivenName.Value;
@@ -294,7 +294,7 @@ namespace CaptureITProApplication
                     {
                         NHapi.Model.V25.Segment.PID pid25Seg = (NHapi.Model.V25.Segment.PID)(pidsegment);
 
-                        NHapi.Model.V25.Datatype.XPN patientName = pid25Seg.GetPatientName().Where(n => n.GivenName.Value.Length > 0).FirstOrDefault();
+                        NHapi.Model.V25.Datatype.XPN patientName = pid25Seg.GetPatientName().Where(n => !string.IsNullOrEmpty(n.GivenName.Value)).FirstOrDefault();
                         if (null != patientName)
                         {
                             PatientInfo.PatientFirstName = patientName.GivenName.Value;
@@ -314,7 +314,7 @@ namespace CaptureITProApplication
                     {
                         NHapi.Model.V251.Segment.PID pid251Seg = (NHapi.Model.V251.Segment.PID)(pidsegment);
 
-                        NHapi.Model.V251.Datatype.XPN patientName = pid251Seg.GetPatientName().Where(n => n.GivenName.Value.Length > 0).FirstOrDefault();
+                        NHapi.Model.V251.Datatype.XPN patientName = pid251Seg.GetPatientName().Where(n => !string.IsNullOrEmpty(n.GivenName.Value)).FirstOrDefault();
                         if (null != patientName)
                         {
                             PatientInfo.PatientFirstName = patientName.GivenName.Value;
@@ -564,7 +564,7 @@ namespace CaptureITProApplication
                         // HL7 V2.4 version
                         if (triggerEvent == "A40")
                         {
-                            NHapi.Model.V24.Group.ADT_A43_PATIENT patient = ((NHapi.Model.V24.Message.ADT_A43)message).GetPATIENT();
+                            NHapi.Model.V24.Group.ADT_A39_PATIENT patient = ((NHapi.Model.V24.Message.ADT_A39)message).GetPATIENT();
 
                             //When patient A merges with patient B, ADT A40 patient merge message will have
                             //patient A id (old id) in MRG segment, and new id for patient B in PID segment
@@ -636,7 +636,7 @@ namespace CaptureITProApplication
                         // HL7 V2.5 version
                         if (triggerEvent == "A40")
                         {
-                            NHapi.Model.V25.Group.ADT_A43_PATIENT patient = ((NHapi.Model.V25.Message.ADT_A43)message).GetPATIENT();
+                            NHapi.Model.V25.Group.ADT_A39_PATIENT patient = ((NHapi.Model.V25.Message.ADT_A39)message).GetPATIENT();
 
                             //When patient A merges with patient B, ADT A40 patient merge message will have
                             //patient A id (old id) in MRG segment, and new id for patient B in PID segment

@@ -89,7 +89,7 @@ namespace NHapi.Base.Model
     {
         public string Value
         {
-            get { return Node.Leaf.Text ?? string.Empty; }
+            get { return Node.Leaf.Text; }
             set { Node.Leaf.Text = value; }
         }
 
@@ -356,7 +356,7 @@ namespace NHapi.Base.Parser
         /// <summary>The structure of an event that has no class of its own, by the first that the version has.</summary>
         private static readonly string[][] EventMap =
         {
-            new[] { "ADT_A40", "ADT_A43" }, new[] { "ADT_A40", "ADT_A39" }, new[] { "ADT_", "ADT_A01" },
+            new[] { "ADT_A40", "ADT_A39" }, new[] { "ADT_", "ADT_A01" },
             new[] { "ORM_", "ORM_O01" }, new[] { "ORU_", "ORU_R01" }, new[] { "ORR_", "ORR_O02" },
         };
 

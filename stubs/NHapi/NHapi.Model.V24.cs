@@ -59,7 +59,7 @@ namespace NHapi.Model.V24.Group
 {
     using NHapi.Model.V24.Segment;
 
-    public class ADT_A43_PATIENT : MergePatient<PID, MRG> { }
+    public class ADT_A39_PATIENT : MergePatient<PID, MRG> { }
 }
 
 namespace NHapi.Model.V24.Message
@@ -68,7 +68,7 @@ namespace NHapi.Model.V24.Message
     using NHapi.Model.V24.Segment;
 
     public class ADT_A01 : Admission<MSH, PID, PV1> { }
-    public class ADT_A43 : Merge<MSH, ADT_A43_PATIENT> { }
+    public class ADT_A39 : Merge<MSH, ADT_A39_PATIENT> { }
     public class ORM_O01 : OrderMessage<MSH, OrderPatient<PID, PatientVisit<PV1>>, Order<ORC, OrderDetail<OBR>>> { }
     public class ORU_R01 : ResultMessage<MSH, PatientResult<ResultPatient<PID, Visit<PV1>>, ObservationRequest<ORC, OBR, Observation<OBX>>>> { }
     public class ORR_O02 : OrderResponse<MSH, MSA> { }

@@ -165,11 +165,14 @@ namespace CaptureITProApplication.Tests
                 Segment("ORC", 1, "NW", 2, "ACC-1", 9, "20260301"), Segment("OBR", 1, "1", 2, "ACC-1", 4, "COLPO^Colposcopy"));
             Drop("admission.HL7", Header("ADT^A04", "MSG-2", version), Segment("EVN", 1, "A04"), Segment("PID", 1, "1", 3, "H-502", 5, "Roe^Rick",
                 8, "M"), Segment("PV1", 1, "1", 7, "D02^Attend^Bob", 19, "V-502", 44, "20260302"));
+            // a name of a surname alone, without a given name
+            Drop("surname.hl7", Header("ADT^A04", "MSG-8", version), Segment("EVN", 1, "A04"), Segment("PID", 1, "1", 3, "H-503", 5, "Poe", 8, "F"),
+                Segment("PV1", 1, "1", 19, "V-503", 44, "20260303"));
             List<string[]> listed = new List<string[]>();
 
             Assert.Equal(new[] { Resources.HL7FLShowPatients_NoHL7MsgToProcess }, InDialog(row => true, listed, "buttonSelectPatient"));
 
-            Assert.Equal(new[] { "ACC-1", "V-502" }, listed.Select(row => row[14]).OrderBy(v => v));
+            Assert.Equal(new[] { "ACC-1", "V-502", "V-503" }, listed.Select(row => row[14]).OrderBy(v => v));
             Assert.All(listed, row => Assert.Equal(20, row.Length));
             capitpromasterDataSet2.PatientRow jane = Patient("H-501");
             Assert.Equal(new[] { "Jane", "Doe", "Female", "12 Main St", "Springfield", "555-1234" },
@@ -182,19 +185,23 @@ namespace CaptureITProApplication.Tests
             capitpromasterDataSet2.VisitRow admission = new VisitTableAdapter().GetDataByVisitNumber("V-502").Single();
             Assert.Equal(new object[] { Patient("H-502").PatientID, "Male", new DateTime(2026, 3, 2) },
                 new object[] { admission.PatientID, Patient("H-502").Sex, admission.VisitDate });
+            Assert.NotNull(Patient("H-503"));
             Assert.Empty(Files("in"));
-            Assert.Equal(new[] { "admission.HL7", "order.hl7" }, Files("done"));
+            Assert.Equal(new[] { "admission.HL7", "order.hl7", "surname.hl7" }, Files("done"));
         }
 
-        [Fact]
-        public void MergeAndUpdateAreCarriedOutAsTheFolderIsRead()
+        [Theory]
+        [InlineData(3, "2.3.1")]
+        [InlineData(4, "2.4")]
+        [InlineData(5, "2.5")]
+        public void MergeAndUpdateAreCarriedOutAsTheFolderIsRead(int setting, string version)
         {
-            Start(3);
+            Start(setting);
             AddVisit("H-100", "Jane", "ACC-6");
             AddVisit("H-300", "John", "ACC-7");
-            Drop("merge.hl7", Header("ADT^A40", "MSG-3", "2.3.1"), Segment("EVN", 1, "A40"), Segment("PID", 1, "1", 3, "H-200", 5, "Doe^Janet", 8, "F"),
-                Segment("MRG", 1, "H-100"));
-            Drop("update.hl7", Header("ADT^A08", "MSG-4", "2.3.1"), Segment("EVN", 1, "A08"), Segment("PID", 1, "1", 3, "H-300", 5, "Roe^Jonathan",
+            Drop("merge.hl7", Header("ADT^A40", "MSG-3", version), Segment("EVN", 1, "A40"), Segment("PID", 1, "1", 2, "H-200", 3, "H-200", 5, "Doe^Janet",
+                8, "F"), Segment("MRG", 1, "H-100", 4, "H-100"));
+            Drop("update.hl7", Header("ADT^A08", "MSG-4", version), Segment("EVN", 1, "A08"), Segment("PID", 1, "1", 3, "H-300", 5, "Roe^Jonathan",
                 8, "M", 11, "1 New Road^^Newtown"), Segment("PV1", 1, "1"));
             List<string[]> listed = new List<string[]>();
 
