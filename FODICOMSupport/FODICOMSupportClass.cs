@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using CaptureITProApplication;
 using Dicom;
 using Dicom.Imaging;
+using Dicom.Imaging.Codec;
 using Dicom.IO;
 using Dicom.IO.Buffer;
 using Dicom.IO.Writer;
@@ -311,9 +312,11 @@ namespace FODICOMSupport
                     if ((windowCenterArray.Length != 0 && windowWidthArray.Length != 0) || IsBitmapBlack(imageBitmap))
                     {
                         imageBitmap.Dispose();
-                        dcmImage.WindowCenter = windowCenterArray[0];
-                        dcmImage.WindowWidth = windowWidthArray[0];
-                        imageBitmap = CreateBitmapFromRawPixels(file.Dataset, windowCenterArray[0], windowWidthArray[0]);
+                        double windowCenter = windowCenterArray.Length != 0 ? windowCenterArray[0] : 0;
+                        double windowWidth = windowWidthArray.Length != 0 ? windowWidthArray[0] : 0;
+                        dcmImage.WindowCenter = windowCenter;
+                        dcmImage.WindowWidth = windowWidth;
+                        imageBitmap = CreateBitmapFromRawPixels(file.Dataset, windowCenter, windowWidth);
                     }
                     else
                     {
@@ -380,6 +383,10 @@ namespace FODICOMSupport
         {
             try
             {
+                if (dataset.InternalTransferSyntax.IsEncapsulated)
+                {
+                    dataset = new DicomTranscoder(dataset.InternalTransferSyntax, DicomTransferSyntax.ExplicitVRLittleEndian).Transcode(dataset);
+                }
                 var pixelData = DicomPixelData.Create(dataset, false);
                 var buffer = pixelData.GetFrame(0);
                 var pixelDataWidth = pixelData.Width;
@@ -387,12 +394,13 @@ namespace FODICOMSupport
                 var image = new Bitmap(pixelDataWidth, pixelDataHeight);
 
                 var data = buffer.Data;
+                var bytesPerPixel = pixelData.BytesAllocated;
 
                 ushort minval = ushort.MaxValue;
                 ushort maxval = ushort.MinValue;
-                for (int i = 0; i < data.Length; i += 2)
+                for (int i = 0; i < data.Length; i += bytesPerPixel)
                 {
-                    var sample = (ushort)(data[i] | (data[i + 1] << 8));
+                    var sample = (ushort)(bytesPerPixel == 1 ? data[i] : (data[i] | (data[i + 1] << 8)));
                     if (sample < minval)
                     {
                         minval = sample;
@@ -415,8 +423,8 @@ namespace FODICOMSupport
                 {
                     for (var x = 0; x < pixelDataWidth; x++)
                     {
-                        var index = (y * pixelDataWidth + x) * 2; // 2 bytes per pixel, 16 bits per channel
-                        var sample = (ushort)(data[index] | (data[index + 1] << 8));
+                        var index = (y * pixelDataWidth + x) * bytesPerPixel; // 1 or 2 bytes per pixel, as allocated
+                        var sample = (ushort)(bytesPerPixel == 1 ? data[index] : (data[index] | (data[index + 1] << 8)));
 
                         // Samples outside the window are clamped to black or white
                         double level;

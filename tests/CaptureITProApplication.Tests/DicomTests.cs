@@ -147,6 +147,18 @@ namespace CaptureITProApplication.Tests
             return files;
         }
 
+        /// <summary>A 4 x 4 8-bit monochrome image (a black first row, then 0x40 to 0xf0) with the given window, made by dcmtk.</summary>
+        private string WriteMonochrome(string name, string center, string width)
+        {
+            string mono = Path.Combine(folder, name);
+            File.WriteAllText(mono + ".dump", "(0008,0016) UI =SecondaryCaptureImageStorage\n(0008,0018) UI [1.2.826.0.1.3680043.9.7.99.1]\n" +
+                "(0010,0020) LO [Q-7]\n(0020,000d) UI [1.2.826.0.1.3680043.9.7.99.2]\n(0020,000e) UI [1.2.826.0.1.3680043.9.7.99.3]\n(0028,0002) US 1\n" +
+                "(0028,0004) CS [MONOCHROME2]\n(0028,0010) US 4\n(0028,0011) US 4\n(0028,0100) US 8\n(0028,0101) US 8\n(0028,0102) US 7\n(0028,0103) US 0\n" +
+                "(0028,1050) DS [" + center + "]\n(0028,1051) DS [" + width + "]\n(7fe0,0010) OB 00\\00\\00\\00\\40\\50\\60\\70\\80\\90\\a0\\b0\\c0\\d0\\e0\\f0\n");
+            Run("dump2dcm", mono + ".dump " + mono);
+            return mono;
+        }
+
         private int RegisteredFiles(int visitID)
         {
             capitpromasterDataSet2 data = new capitpromasterDataSet2();
@@ -193,6 +205,15 @@ namespace CaptureITProApplication.Tests
                 Assert.Equal(Color.FromArgb(200, 100, 50).ToArgb(), bmp.GetPixel(3, 2).ToArgb());
             }
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(Path.Combine(folder, "image.jpg")).Take(2));
+
+            // 8-bit monochrome images drawn through their window, or through their pixels' range when the window is empty
+            Assert.True(support.SaveDicomtoJPG(WriteMonochrome("mono.dcm", "128", "256"), Path.Combine(folder, "mono.bmp"), true));
+            Assert.True(support.SaveDicomtoJPG(WriteMonochrome("empty.dcm", "", ""), Path.Combine(folder, "empty.bmp"), true));
+            using (Bitmap mono = new Bitmap(Path.Combine(folder, "mono.bmp")))
+            using (Bitmap empty = new Bitmap(Path.Combine(folder, "empty.bmp")))
+            {
+                Assert.Equal(new byte[] { 0, 127, 255 }, new[] { mono.GetPixel(0, 0).R, mono.GetPixel(0, 2).R, empty.GetPixel(3, 3).R });
+            }
         }
 
         [Fact]
@@ -248,12 +269,7 @@ namespace CaptureITProApplication.Tests
             StartMainForm();
             string[] files = WriteSourceImages("ACC-R");
             // an 8-bit monochrome image with a window, whose picture copy is drawn from its raw pixels
-            string mono = Path.Combine(folder, "mono.dcm");
-            File.WriteAllText(mono + ".dump", "(0008,0016) UI =SecondaryCaptureImageStorage\n(0008,0018) UI [1.2.826.0.1.3680043.9.7.99.1]\n" +
-                "(0010,0020) LO [Q-7]\n(0020,000d) UI [1.2.826.0.1.3680043.9.7.99.2]\n(0020,000e) UI [1.2.826.0.1.3680043.9.7.99.3]\n(0028,0002) US 1\n" +
-                "(0028,0004) CS [MONOCHROME2]\n(0028,0010) US 4\n(0028,0011) US 4\n(0028,0100) US 8\n(0028,0101) US 8\n(0028,0102) US 7\n(0028,0103) US 0\n" +
-                "(0028,1050) DS [128]\n(0028,1051) DS [256]\n(7fe0,0010) OB 00\\10\\20\\30\\40\\50\\60\\70\\80\\90\\a0\\b0\\c0\\d0\\e0\\f0\n");
-            Run("dump2dcm", mono + ".dump " + mono);
+            string mono = WriteMonochrome("mono.dcm", "128", "256");
             string visitFolder = AddVisit("R-1", "Ann", "Lee", "ACC-R1");
             using (FODicomRecvForm form = new FODicomRecvForm(mainForm))
             {
