@@ -291,26 +291,34 @@ namespace CaptureITProApplication
 
                             int patIDfromDB = -1, visIDfromDB = -1;
                             string visitfldrPath = String.Empty;
+                            // without a birth date the patient is added without one, as the worklist adds it
+                            DateTime? bdate = null;
+                            short? AgeValue = null;
                             if (!string.IsNullOrEmpty(BirthDate))
                             {
 
-                                DateTime bdate = System.Convert.ToDateTime(BirthDate);
+                                bdate = System.Convert.ToDateTime(BirthDate);
 
 
-                                int AgeValue = 0;
-                                AgeValue = DateTime.Now.Year - bdate.Year;
+                                AgeValue = (short)(DateTime.Now.Year - bdate.Value.Year);
 
-                                if (DateTime.Now.Month < bdate.Month || (DateTime.Now.Month == bdate.Month && DateTime.Now.Day < bdate.Day))
+                                if (DateTime.Now.Month < bdate.Value.Month || (DateTime.Now.Month == bdate.Value.Month && DateTime.Now.Day < bdate.Value.Day))
 
                                     AgeValue--;
-                                patIDfromDB = MainForm.AddPatientToDatabase(PatientID, FirstName, LastName, (short)AgeValue, bdate, Sex, null, null, null, null, null, null, null, null, null, null, DateTime.Now, null, AccessionNumber, null);
-                                /// Database insert
-                                if (patIDfromDB > 0)
-                                {
-                                    DateTime vdate;
-                                    if (!string.IsNullOrEmpty(StudyDate)) vdate = DateTime.ParseExact(StudyDate, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture); else vdate = DateTime.Today;
-                                    visIDfromDB = MainForm.AddPatientDataVisit(patIDfromDB, FirstName, vdate, null, AccessionNumber, null, StudyDescription, ref visitfldrPath);
-                                }
+                            }
+                            patIDfromDB = MainForm.AddPatientToDatabase(PatientID, FirstName, LastName, AgeValue, bdate, Sex, null, null, null, null, null, null, null, null, null, null, DateTime.Now, null, AccessionNumber, null);
+                            /// Database insert
+                            if (patIDfromDB > 0)
+                            {
+                                DateTime vdate;
+                                if (!string.IsNullOrEmpty(StudyDate)) vdate = DateTime.ParseExact(StudyDate, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture); else vdate = DateTime.Today;
+                                visIDfromDB = MainForm.AddPatientDataVisit(patIDfromDB, FirstName, vdate, null, AccessionNumber, null, StudyDescription, ref visitfldrPath);
+                            }
+                            // without a visit the study's images have no folder to go to
+                            if (visIDfromDB <= 0)
+                            {
+                                AddLog(Resources.DicomMWLForm_Unable_to_add_patient_to_database);
+                                continue;
                             }
 
                             /// connecting with server
@@ -488,7 +496,7 @@ namespace CaptureITProApplication
                         c1TrueDBGrid1[rowIndex, 2] = dicompersonname == null ? string.Empty : dicompersonname.Last;
 
                         DateTime BirthDate = sId.GetDateTime(DicomTag.PatientBirthDate, DicomTag.PatientBirthTime);
-                        c1TrueDBGrid1[rowIndex, 3] = BirthDate.ToShortDateString();
+                        c1TrueDBGrid1[rowIndex, 3] = BirthDate == DateTime.MinValue ? string.Empty : BirthDate.ToShortDateString();
 
                         string gender = sId.GetSingleValueOrDefault<string>(DicomTag.PatientSex, string.Empty);
                         c1TrueDBGrid1[rowIndex, 4] = gender;

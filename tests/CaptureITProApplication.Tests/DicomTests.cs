@@ -134,12 +134,12 @@ namespace CaptureITProApplication.Tests
         }
 
         /// <summary>Two single-image DICOM files of another patient, written by the program's writer.</summary>
-        private string[] WriteSourceImages(string accession)
+        private string[] WriteSourceImages(string accession, string patientID = "Q-7", string birthDate = "19700102")
         {
-            string source = Directory.CreateDirectory(Path.Combine(folder, "source")).FullName;
+            string source = Directory.CreateDirectory(Path.Combine(folder, "source", accession)).FullName;
             FODICOMSupportClass writer = new FODICOMSupportClass(mainForm)
             {
-                PatientName = "Roe^Rick", PatientID = "Q-7", PatientDOB = "19700102", PatientGender = 'M', AccessioNumber = accession,
+                PatientName = "Roe^Rick", PatientID = patientID, PatientDOB = birthDate, PatientGender = 'M', AccessioNumber = accession,
                 StudyID = 9, SeriesNumber = 1, Modality = "ES", CapturedImage = new Bitmap(32, 24)
             };
             string[] files = { Path.Combine(source, "a.dcm"), Path.Combine(source, "b.dcm") };
@@ -363,7 +363,8 @@ namespace CaptureITProApplication.Tests
         public void QueryRetrieveListsTheStudyAndRetrievesItsImagesIntoANewVisit()
         {
             StartMainForm();
-            string[] files = WriteSourceImages("ACC-Q");
+            // the second study's patient has no birth date
+            string[] files = WriteSourceImages("ACC-Q").Concat(WriteSourceImages("ACC-Q8", "Q-8", "")).ToArray();
             string database = Directory.CreateDirectory(Path.Combine(folder, "archive")).FullName;
             File.WriteAllText(Path.Combine(folder, "qr.cfg"), "NetworkTCPPort = 11134\nMaxPDUSize = 16384\nMaxAssociations = 16\nHostTable BEGIN\nHostTable END\n" +
                 "VendorTable BEGIN\nVendorTable END\nAETable BEGIN\nARCHIVE " + database + " RW (20, 1024mb) ANY\nAETable END\n");
@@ -374,21 +375,24 @@ namespace CaptureITProApplication.Tests
             Run("storescu", "-aec ARCHIVE 127.0.0.1 11134 " + string.Join(" ", files));
             using (FODicomQRSCUForm form = new FODicomQRSCUForm(mainForm))
             {
-                C1TrueDBGrid grid = Query(form, "ARCHIVE", 11134, 1);
-                Assert.Equal("Q-7", grid[0, 0]);
-                Assert.Equal("Rick", grid[0, 1]);
-                Assert.Equal("ACC-Q", grid[0, 5]);
-                grid.Rows[0].Selected = true;
+                C1TrueDBGrid grid = Query(form, "ARCHIVE", 11134, 2);
+                int row = Enumerable.Range(0, 2).Single(r => (string)grid[r, 5] == "ACC-Q");
+                Assert.Equal("Q-7", grid[row, 0]);
+                Assert.Equal("Rick", grid[row, 1]);
+                grid.Rows[0].Selected = grid.Rows[1].Selected = true;
                 Click(form, "buttonSelectPatient");
                 TextBox log = Get<TextBox>(form, "OutputTextBox");
-                WaitFor(() => log.Text.Contains(string.Format(Resources.DicomMWLForm_Successfully_added_patient_to_database, "Rick")), "the retrieval");
+                string added = string.Format(Resources.DicomMWLForm_Successfully_added_patient_to_database, "Rick");
+                WaitFor(() => log.Text.Split('\n').Count(l => l.Contains(added)) == 2, "the two retrievals");
             }
-            ListViewItem visit = VisitList.Items.Cast<ListViewItem>().Single(i => i.SubItems[3].Text == "ACC-Q");
-            Assert.Equal("Roe, Rick", visit.Text);
-            int visitID = (int)visit.Tag;
-            Assert.Equal(2, RegisteredFiles(visitID));
-            string visitFolder = new VisitTableAdapter().GetData(new PatientTableAdapter().GetData().Single(p => p.HospitalID == "Q-7").PatientID).Single().VisitFolder;
-            Assert.Equal(2, Directory.GetFiles(visitFolder, "*.dcm").Length);
+            foreach (string id in new[] { "Q-7", "Q-8" })
+            {
+                capitpromasterDataSet2.VisitRow visit = new VisitTableAdapter().GetData(new PatientTableAdapter().GetData().Single(p => p.HospitalID == id).PatientID).Single();
+                Assert.Equal(2, RegisteredFiles(visit.VisitID));
+                Assert.Equal(2, Directory.GetFiles(visit.VisitFolder, "*.dcm").Length);
+            }
+            Assert.Equal("Roe, Rick", VisitList.Items.Cast<ListViewItem>().Single(i => i.SubItems[3].Text == "ACC-Q").Text);
+            Assert.True(new PatientTableAdapter().GetData().Single(p => p.HospitalID == "Q-8").IsDOBNull());
         }
     }
 }
