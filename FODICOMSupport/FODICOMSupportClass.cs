@@ -609,7 +609,7 @@ namespace FODICOMSupport
             LogMessage("Setting Video SOP Data");
             try
             {
-                dataset.Add(DicomTag.SOPClassUID, DicomUID.SecondaryCaptureImageStorage);
+                dataset.Add(DicomTag.SOPClassUID, DicomUID.VideoEndoscopicImageStorage);
                 dataset.Add(DicomTag.InstanceCreatorUID, DicomUID.Generate().UID);
                 dataset.Add(DicomTag.SpecificCharacterSet, CharSet);
             }

@@ -412,7 +412,7 @@ namespace GarlaTia
         {
             try
             {
-                theSet[DicomTags.SopClassUid].SetStringValue(ClearCanvas.Dicom.SopClass.SecondaryCaptureImageStorageUid);
+                theSet[DicomTags.SopClassUid].SetStringValue(ClearCanvas.Dicom.SopClass.VideoEndoscopicImageStorageUid);
                 theSet[DicomTags.SopInstanceUid].SetStringValue(DicomUid.GenerateUid().UID);
                 theSet[DicomTags.InstanceCreatorUid].SetStringValue(DicomUid.GenerateUid().UID);
                 theSet[DicomTags.SpecificCharacterSet].SetStringValue(CharSet);

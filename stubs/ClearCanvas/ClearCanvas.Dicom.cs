@@ -123,6 +123,7 @@ namespace ClearCanvas.Dicom
     public static class SopClass
     {
         public const string SecondaryCaptureImageStorageUid = "1.2.840.10008.5.1.4.1.1.7";
+        public const string VideoEndoscopicImageStorageUid = "1.2.840.10008.5.1.4.1.1.77.1.1.1";
     }
 
     /// <summary>The element of one tag in a dataset: read as text, written from text, numbers, dates or bytes.</summary>

@@ -232,6 +232,7 @@ namespace CaptureITProApplication.Tests
             // the setting's default 0 is H.264; the video's odd length is padded to even
             Assert.Contains("TransferSyntaxUID", dump);
             Assert.Contains("=MPEG4HighProfile/Level4.1", dump);
+            Assert.Contains("=VideoEndoscopicImageStorage", dump);
             Assert.Contains("OB (PixelSequence #=2)", dump);
             Assert.Contains("# 1002, 1 Item", dump);
         }
