@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.Xml;
 using System.Xml.Schema;
 using System.Windows.Forms;
@@ -243,7 +245,8 @@ namespace CaptureITProApplication
                 ChildNode.SetAttribute("EnableSSL", EnableSSL.ToString());
 
                 ChildNode.SetAttribute("SmtpUserName", SmtpUserName);
-                ChildNode.SetAttribute("SmtpPassword", SmtpPassword);
+                // the password leaves the program only protected for the current user
+                ChildNode.SetAttribute("SmtpPassword", Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(SmtpPassword ?? string.Empty), null, DataProtectionScope.CurrentUser)));
 
                 ChildNode.SetAttribute("FromEmailAddress", FromEmailAddress);
 

@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using CaptureITProApplication.Properties;
@@ -184,6 +186,7 @@ namespace CaptureITProApplication.Tests
             ProfileHandler profile = new ProfileHandler(mainForm);
             profile.LoadSettingsDataFromCurrentConfig();
             profile.HospitalName = "General Hospital";
+            profile.SmtpPassword = "secret";
             string current = Environment.CurrentDirectory;
             string profileFolder = Directory.CreateDirectory(Path.Combine(folder, "Profile")).FullName;
             try
@@ -200,6 +203,10 @@ namespace CaptureITProApplication.Tests
                 document.Load(file);
                 Assert.Equal("General Hospital", document.DocumentElement.GetAttribute("HospitalName"));
                 Assert.Equal("ProfileSettings", document.DocumentElement.Name);
+                // the mail password is kept protected for the user, not as plain text
+                string password = document.DocumentElement.GetAttribute("SmtpPassword");
+                Assert.NotEqual("secret", password);
+                Assert.Equal("secret", Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(password), null, DataProtectionScope.CurrentUser)));
             }
             finally
             {
