@@ -17,8 +17,6 @@ namespace CaptureITProApplication
 {
     using Dicom;
     using Dicom.Imaging;
-    using Dicom.Imaging.Codec;
-    using Dicom.IO.Buffer;
     using Dicom.Log;
     using Dicom.Network;
     using System.IO;
@@ -305,89 +303,6 @@ namespace CaptureITProApplication
             return true;
         }
 
-        private static Bitmap CreateBitmapFromRawPixels(DicomDataset dataset, double windowCenter, double windowWidth)
-        {
-            try
-            {
-                // retrieve pixel data and dimensions, decompressing encapsulated data first
-                if (dataset.InternalTransferSyntax.IsEncapsulated)
-                {
-                    dataset = new DicomTranscoder(dataset.InternalTransferSyntax, DicomTransferSyntax.ExplicitVRLittleEndian).Transcode(dataset);
-                }
-                var pixelData = DicomPixelData.Create(dataset);
-                // Only frame 0 is read, so multi-frame images yield their first frame.
-                IByteBuffer buffer = pixelData.GetFrame(0);
-                ushort width = pixelData.Width;
-                ushort height = pixelData.Height;
-
-                // Create a new Bitmap object for the image
-                Bitmap bitmap = new Bitmap(width, height);
-                // convert the buffer to unsigned 16-bit values
-                byte[] byteData = buffer.Data;
-                // Each pixel is taken as one byte, or as two bytes low byte first, as allocated;
-                // this array gives the minimum and maximum below and the pixel values.
-                int bytesPerPixel = pixelData.BytesAllocated;
-                ushort[] uint16Data = new ushort[byteData.Length / bytesPerPixel];
-                for (int i = 0; i < byteData.Length; i += bytesPerPixel)
-                {
-                    uint16Data[i / bytesPerPixel] = (ushort)(bytesPerPixel == 1 ? byteData[i] : (byteData[i] | (byteData[i + 1] << 8)));
-                }
-
-                // set optimal window center and width for the image
-                if (windowWidth == 0)
-                {
-                    // Without a window width, the window spans the data range: with minimum 100
-                    // and maximum 900, the center is 500 and the width 800.
-                    ushort minValue = ushort.MaxValue, maxValue = ushort.MinValue;
-                    foreach (ushort pixel in uint16Data)
-                    {
-                        if (pixel < minValue)
-                            minValue = pixel;
-                        if (pixel > maxValue)
-                            maxValue = pixel;
-                    }
-
-                    windowCenter = (maxValue + minValue) / 2.0;
-                    windowWidth = (maxValue - minValue);
-                }
-
-
-                // Convert uint16Data to grayscale and set on the bitmap object
-                double minPixelValue = windowCenter - windowWidth / 2.0;
-                double maxPixelValue = windowCenter + windowWidth / 2.0;
-
-                for (int y = 0; y < height; y++)
-                {
-                    for (int x = 0; x < width; x++)
-                    {
-                        // Index of pixel (x, y) in row-major order: for width 512, pixel (3, 2) is
-                        // at 2*512+3 = 1027.
-                        int i = y * width + x;
-                        double pixelValue = uint16Data[i];
-
-                        // Clamp the pixel value to the range [minPixelValue, maxPixelValue]
-                        if (pixelValue < minPixelValue)
-                            pixelValue = 0.0;
-                        else if (pixelValue > maxPixelValue)
-                            pixelValue = 255.0;
-                        else
-                            pixelValue = (pixelValue - minPixelValue) / windowWidth * 255.0;
-
-                        var grayValue = (byte)Math.Max(0, Math.Min(255, pixelValue));
-                        var color = Color.FromArgb(grayValue, grayValue, grayValue);
-                        bitmap.SetPixel(x, y, color);
-                    }
-                }
-                return bitmap;
-            }
-            catch (Exception ex)
-            {
-                // After the message the exception is rethrown, so the caller's catch reports it a
-                // second time and nothing is saved.
-                MessageBox.Show(ex.Message + ex.StackTrace, "Error in manual pixel processing of DICOM Image");
-                throw;
-            }
-        }
         private void SaveDicomtoJPG(string fileName, string newFileName)
         {
             Bitmap bitmap = null;
@@ -435,7 +350,7 @@ namespace CaptureITProApplication
                         image.WindowWidth = width;
 
                         // Create a new Bitmap object with the optimal window center and width
-                        bitmap = CreateBitmapFromRawPixels(dataset, center, width);
+                        bitmap = FODICOMSupportClass.CreateBitmapFromRawPixels(dataset, center, width);
                     }
                     else
                     {

@@ -379,7 +379,7 @@ namespace FODICOMSupport
         /// </summary>
         /// <param name="dataset">The dataset that contains a retired transfer syntax in its file meta information</param>
         /// <returns>The decoded and formatted image.</returns>
-        private static Bitmap CreateBitmapFromRawPixels(DicomDataset dataset, double windowCenter, double windowWidth)
+        internal static Bitmap CreateBitmapFromRawPixels(DicomDataset dataset, double windowCenter, double windowWidth)
         {
             try
             {
